@@ -1,0 +1,15 @@
+using System.Security;
+
+namespace Siemens.Engineering
+{
+	[SecuritySafeCritical]
+	public enum EngineeringCreateRelevance
+	{
+		[SecuritySafeCritical]
+		None,
+		[SecuritySafeCritical]
+		Relevant,
+		[SecuritySafeCritical]
+		Mandatory
+	}
+}

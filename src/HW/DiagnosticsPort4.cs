@@ -1,0 +1,14 @@
+namespace Siemens.Engineering.HW
+{
+    /// <summary>
+    /// Off and on switch for port 4. Deactivated is 0, the default.
+    /// </summary>
+    [System.Security.SecuritySafeCritical]
+    public enum DiagnosticsPort4
+    {
+        [System.Security.SecuritySafeCritical]
+        Deactivated = 0,
+        [System.Security.SecuritySafeCritical]
+        Active = 1,
+    }
+}

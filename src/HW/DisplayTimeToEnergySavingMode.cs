@@ -1,0 +1,26 @@
+namespace Siemens.Engineering.HW
+{
+    /// <summary>
+    /// Each value is the time in seconds, so Value30Minutes is 1800. Disabled is 0.
+    /// </summary>
+    [System.Security.SecuritySafeCritical]
+    public enum DisplayTimeToEnergySavingMode : ulong
+    {
+        [System.Security.SecuritySafeCritical]
+        Disabled = 0,
+        [System.Security.SecuritySafeCritical]
+        Value30Seconds = 30,
+        [System.Security.SecuritySafeCritical]
+        Value1Minute = 60,
+        [System.Security.SecuritySafeCritical]
+        Value2Minutes = 120,
+        [System.Security.SecuritySafeCritical]
+        Value5Minutes = 300,
+        [System.Security.SecuritySafeCritical]
+        Value10Minutes = 600,
+        [System.Security.SecuritySafeCritical]
+        Value15Minutes = 900,
+        [System.Security.SecuritySafeCritical]
+        Value30Minutes = 1800,
+    }
+}

@@ -1,0 +1,24 @@
+using Siemens.Engineering.Internal.TypeMapping;
+using System.Security;
+
+
+namespace Siemens.Engineering.HW
+{
+	/// <summary>
+	/// Enumeration, that describes setting for deactivated/activated .
+	/// </summary>
+	[SecuritySafeCritical]
+	public enum Failsafe_ShortCircuitTest_4 : int
+	{
+		/// <summary>
+		/// Deactivated
+		/// </summary>
+		[SecuritySafeCritical]
+		Deactivated = 0,
+		/// <summary>
+		/// Active
+		/// </summary>
+		[SecuritySafeCritical]
+		Active = 1,
+	}
+}

@@ -1,0 +1,134 @@
+using System;
+using Siemens.Engineering;
+using Siemens.Engineering.Private;
+using Siemens.Engineering.Contract;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Security;
+using Siemens.Engineering.HW.Features;
+
+
+namespace Siemens.Engineering.HW.Features
+{
+	/// <summary>
+	///This interface enables you to access the device-item features of a GsdDeviceItems.
+	///</summary>
+	[DebuggerNonUserCode]
+	[SecuritySafeCritical]
+	public sealed class GsdDeviceItem : DeviceItemFeature, IGsdObject, IEngineeringService, IEngineeringObject, IEngineeringCompositionOrObject, IEngineeringInstance, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess, IEquatable<object>
+	{
+		/// <summary>
+		/// Internal access object for core functionalities.
+		/// </summary>
+		[SecurityCritical][DebuggerBrowsable(DebuggerBrowsableState.Never)] readonly InternalObjectAccess m_InternalAccess;
+
+		[SecurityCritical]
+		internal GsdDeviceItem(InternalObjectAccess internalAccess) : base(internalAccess)
+		{
+			if (internalAccess == null) throw new ArgumentNullException("internalAccess");
+			m_InternalAccess = internalAccess;
+		}
+
+		[SecurityCritical]
+		object IInternalInstanceAccess.GetBoxedContract()
+		{ return m_InternalAccess.GetBoxedContract(); }
+
+		#region GsdDeviceItem Members
+		/// <summary>
+		/// Returns the ID as specified in the GSD file.
+		/// </summary>
+		public string GsdId
+		{ [SecuritySafeCritical] get { return m_InternalAccess.GetAttribute<string>("GsdId"); } }
+
+		/// <summary>
+		/// Returns the name of the associated GSD file as specified (without extension ".gsd" resp. ".gse").
+		/// </summary>
+		public string GsdName
+		{ [SecuritySafeCritical] get { return m_InternalAccess.GetAttribute<string>("GsdName"); } }
+
+		/// <summary>
+		/// Returns the type of GSD file as specified.
+		/// </summary>
+		public string GsdType
+		{ [SecuritySafeCritical] get { return m_InternalAccess.GetAttribute<string>("GsdType"); } }
+
+		/// <summary>
+		/// Returns true if the GSD file is a GSD profibus file.
+		/// </summary>
+		public bool IsProfibus
+		{ [SecuritySafeCritical] get { return m_InternalAccess.GetAttribute<bool>("IsProfibus"); } }
+
+		/// <summary>
+		/// Returns true if the GSD file is a GSD profinet file.
+		/// </summary>
+		public bool IsProfinet
+		{ [SecuritySafeCritical] get { return m_InternalAccess.GetAttribute<bool>("IsProfinet"); } }
+		#endregion
+	
+		#region GsdDeviceItem
+		/// <summary>
+		/// Get the byte stream from the PrmData data set defined by the parameter number as transferred with the parameter request during slave start up.
+		/// This function expects a byte-offset and a stream length to read only a part of the byte stream.
+		/// </summary>             
+		/// <param name="dsNumber">the parameter number</param>
+		/// <param name="byteOffset">the offset to the first byte of the stream to read</param>
+		/// <param name="length">the number of bytes to read</param>
+		/// <exception cref="System.ServerException">﻿
+		///   Runtime exceptions that are thrown from within a remote object on the Engineering server
+		///   will be send back and rethrown on the Engineering client.
+		/// </exception>
+        [SecuritySafeCritical]
+		public byte[] GetPrmData(int dsNumber, int byteOffset, int length)
+		{ IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> { new KeyValuePair<Type, object>(typeof(int), dsNumber), new KeyValuePair<Type, object>(typeof(int), byteOffset), new KeyValuePair<Type, object>(typeof(int), length) };
+			return m_InternalAccess.InvokeFunc<byte[]>("GetPrmData", parameters);
+		}
+		/// <summary>
+		/// Set the byte stream to PrmData data set defined by the parameter number to be transferred with the parameter request during slave start up.
+		/// This function expects a byte-offset to set only a part of the byte stream.
+		/// </summary>             
+		/// <param name="dsNumber">the parameter number</param>
+		/// <param name="byteOffset">the offset of the stream to set</param>
+		/// <param name="prmData">the byte stream to set</param>
+		/// <exception cref="System.ServerException">﻿
+		///   Runtime exceptions that are thrown from within a remote object on the Engineering server
+		///   will be send back and rethrown on the Engineering client.
+		/// </exception>
+        [SecuritySafeCritical]
+		public void SetPrmData(int dsNumber, int byteOffset, IEnumerable<byte> prmData)
+		{ IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> { new KeyValuePair<Type, object>(typeof(int), dsNumber), new KeyValuePair<Type, object>(typeof(int), byteOffset), new KeyValuePair<Type, object>(typeof(IEnumerable<byte>), prmData) }; m_InternalAccess.InvokeAction("SetPrmData", parameters);
+		}
+		#endregion
+	
+		/// <summary>Determines whether the specified object is equal to the decorated remote object.</summary> 
+		/// <param name="obj">The object to compare with the decorated remote object.</param>
+		/// <returns>Returns "true" if the objects are equal.</returns>             
+		/// <exception cref="System.ServerException">﻿
+		///   Runtime exceptions that are thrown from within a remote object on the Engineering server
+		///   will be send back and rethrown on the Engineering client.
+		/// </exception>
+		[SecuritySafeCritical]
+		public override bool Equals(object obj)
+		{ return m_InternalAccess.RemoteEquals(obj); }
+
+		/// <summary>Functions as a hash function for hashing algorithms or data structures.</summary> 
+		/// <returns>Returns the hash code of the decorated remote object.</returns>             
+		/// <exception cref="System.ServerException">﻿
+		///   Runtime exceptions that are thrown from within a remote object on the Engineering server
+		///   will be send back and rethrown on the Engineering client.
+		/// </exception>
+		[SecuritySafeCritical]
+		public override int GetHashCode()
+		{ return m_InternalAccess.RemoteGetHashCode(); }
+
+		/// <summary>Returns the fully qualified name of the instance.</summary> 
+		/// <returns>Returns the fully qualified name of the instance.</returns>             
+		/// <exception cref="System.ServerException">﻿
+		///   Runtime exceptions that are thrown from within a remote object on the Engineering server
+		///   will be send back and rethrown on the Engineering client.
+		/// </exception>
+		[SecuritySafeCritical]
+		public override string ToString()
+		{ return m_InternalAccess.GetFullName(); }
+
+	}
+}

@@ -1,0 +1,37 @@
+using System.Security;
+using Siemens.Engineering;
+using Siemens.Engineering.Ccg;
+using Siemens.Engineering.Connection;
+using Siemens.Engineering.EventNotification;
+using Siemens.Engineering.Hmi;
+using Siemens.Engineering.HW;
+using Siemens.Engineering.HW.Features;
+using Siemens.Engineering.HwConfigurationHmi;
+using Siemens.Engineering.SW;
+using Siemens.Engineering.SW.Blocks;
+using Siemens.Engineering.SW.ExternalSources;
+using Siemens.Engineering.SW.Tags;
+using Siemens.Engineering.SW.Types;
+using Siemens.Engineering.Tags;
+using Siemens.Engineering.Compiler;
+
+
+namespace Siemens.Engineering.HW
+{
+    /// <summary>
+    /// When limit monitor 3 is active. Codes match those of the other monitors and must stay equal
+    /// to them.
+    /// </summary>
+    [SecuritySafeCritical]
+    public enum LimitMonitor3ActiveStatus : uint
+    {
+        [SecuritySafeCritical]
+        AlwaysOn = 0X0U,
+        [SecuritySafeCritical]
+        AlwaysExceptWithTpf = 0X1U,
+        [SecuritySafeCritical]
+        IfMotorIsRunningExceptTpf = 0X2U,
+        [SecuritySafeCritical]
+        IfMotorIsRunningExceptTpfWithStartupOverride = 0X3U,
+    }
+}

@@ -1,0 +1,24 @@
+namespace Siemens.Engineering.HW
+{
+    /// <summary>
+    /// IoLinkAutostart is 8 here but 0 in PortMode, so a PortMode cannot be cast straight to this
+    /// type. 2, 5 and 6 are unused.
+    /// </summary>
+    [System.Security.SecuritySafeCritical]
+    public enum PortModePort1 : ulong
+    {
+        [System.Security.SecuritySafeCritical]
+        None = 0,
+        [System.Security.SecuritySafeCritical]
+        IoLinkManual = 1,
+        [System.Security.SecuritySafeCritical]
+        Di = 3,
+        [System.Security.SecuritySafeCritical]
+        Dq = 4,
+        [System.Security.SecuritySafeCritical]
+        Deactivated = 7,
+        [System.Security.SecuritySafeCritical]
+        IoLinkAutostart = 8
+    }
+
+}

@@ -1,0 +1,14 @@
+namespace Siemens.Engineering.HW {
+    /// <summary>
+    /// The value equals the substitute level, using a ulong underlying type like DQ0.
+    /// </summary>
+    [System.Security.SecuritySafeCritical()]
+    public enum SubstituteValueDQA : ulong {
+        
+        [System.Security.SecuritySafeCritical()]
+        Value0 = ((ulong)(0ul)),
+        
+        [System.Security.SecuritySafeCritical()]
+        Value1 = ((ulong)(1ul)),
+    }
+}

@@ -1,0 +1,14 @@
+namespace Siemens.Engineering.HW {
+    /// <summary>
+    /// Zero synchronises once and one repeats periodically.
+    /// </summary>
+    [System.Security.SecuritySafeCritical()]
+    public enum SynchronizationFrequency : ulong {
+        
+        [System.Security.SecuritySafeCritical()]
+        Once = ((ulong)(0ul)),
+        
+        [System.Security.SecuritySafeCritical()]
+        Periodic = ((ulong)(1ul)),
+    }
+}

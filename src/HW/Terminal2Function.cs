@@ -1,0 +1,14 @@
+namespace Siemens.Engineering.HW {
+    /// <summary>
+    /// Terminal 2 is an input at 0 and an output at 1, the same as the other terminal types.
+    /// </summary>
+    [System.Security.SecuritySafeCritical()]
+    public enum Terminal2Function : ulong {
+        
+        [System.Security.SecuritySafeCritical()]
+        Input = ((ulong)(0ul)),
+        
+        [System.Security.SecuritySafeCritical()]
+        Output = ((ulong)(1ul)),
+    }
+}

@@ -1,0 +1,29 @@
+using System.Diagnostics;
+using System.Security;
+using System.Security.Permissions;
+using Siemens.Engineering.Hmi.Internal.FactoryFacade;
+using Siemens.Engineering.Private;
+using Siemens.Engineering.Library.Types;
+using Siemens.Engineering.Hmi.Internal.MethodInvokerFacade;
+
+namespace Siemens.Engineering.Hmi.Faceplate
+{
+  /// <summary>
+  /// This factory creates faceplate version wrappers from accessor objects.
+  /// </summary>
+  [DebuggerNonUserCode]
+  [SecurityCritical]
+  internal static class FaceplateLibraryTypeVersionFactoryFacade
+  {
+    [SecurityCritical]
+    internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+    {
+      // A null accessor yields null instead of an exception, unlike the constructors, which throw.
+      if (internalAccess == null)
+        return null;
+
+      // The wrapper is created only when an accessor is present.
+      return new FaceplateLibraryTypeVersion(internalAccess);
+    }
+  }
+}

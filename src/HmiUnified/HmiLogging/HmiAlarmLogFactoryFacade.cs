@@ -1,0 +1,31 @@
+using System.Diagnostics;
+using System.Security;
+using Siemens.Engineering.Private;
+
+namespace Siemens.Engineering.HmiUnified.HmiLogging
+{
+  [DebuggerNonUserCode]
+  [SecurityCritical]
+  internal static class HmiAlarmLogFactoryFacade
+  {
+    /// <summary>
+    /// A null access maps to null, matching the other object factories, so callers must expect a
+    /// null result.
+    /// </summary>
+    [SecurityCritical]
+    internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+    {
+      IInternalObjectAccess result;
+      bool flag = !(internalAccess == null);
+      if (!flag)
+      {
+        result = null;
+      }
+      else
+      {
+        result = new HmiAlarmLog(internalAccess);
+      }
+      return result;
+    }
+  }
+}

@@ -1,0 +1,29 @@
+using System.Diagnostics;
+using System.Security;
+using Siemens.Engineering.Private;
+
+namespace Siemens.Engineering.HmiUnified.HmiLogging.HmiLoggingCommon
+{
+    [SecurityCritical]
+    [DebuggerNonUserCode]
+    internal static class SegmentDurationFactoryFacade
+    {
+        [SecurityCritical]
+        internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+        {
+            // A null access object gives a null result instead of being passed to the
+            // SegmentDuration constructor. Callers must handle null.
+            bool flag = internalAccess == null;
+            IInternalObjectAccess result;
+            if (flag)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new SegmentDuration(internalAccess);
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace Siemens.Engineering.HmiUnified.HmiTags
+{
+    // Summary:
+    //     Supported options to when invalid value substitute exists.
+    [System.Security.SecuritySafeCritical]
+    public enum HmiSubstituteValueUsage
+    {
+        // Summary:
+        //     Value substitute disabled.
+        [System.Security.SecuritySafeCritical]
+        None = 0,
+        //
+        // Summary:
+        //     The substitute value is replacing the current runtime value of the tag, if the
+        //     actual value is invalid.
+        [System.Security.SecuritySafeCritical]
+        InvalidValue = 1,
+        //
+        // Summary:
+        //     The substitute value is replacing the current runtime value of the tag, if the
+        //     actual value violates the range.
+        [System.Security.SecuritySafeCritical]
+        RangeViolation = 2,
+        //
+        // Summary:
+        //     The substitute value is replacing the current runtime value of the tag, if the
+        //     actual value is invalid or violates the range.
+        [System.Security.SecuritySafeCritical]
+        InvalidValueOrRangeViolation = 3,
+    }
+}

@@ -1,0 +1,39 @@
+using System.Security;
+using System.Security.Permissions;
+using System.Security.Cryptography;
+
+using Siemens.Engineering.Private;
+using Siemens.Engineering.Impl;
+using Siemens.Engineering.Internal;
+using Siemens.Engineering.SW;
+using Siemens.Engineering.SW.Tasks;
+using Siemens.Engineering.SW.Blocks;
+using Siemens.Engineering.SW.Types;
+using Siemens.Engineering.SW.ExternalSource;
+using Siemens.Engineering.SW.Tags;
+using Siemens.Engineering.SW.Networks;
+using Siemens.Engineering.SW.Templates;
+using Siemens.Engineering.HW;
+using Siemens.Engineering.HW.Features;
+
+namespace Siemens.Engineering.HmiUnified.HmiTags
+{
+	#region UpperRangeFactoryFacade template
+
+	/// <summary>
+	/// Maps a raw access object to its UpperRange wrapper; a null access gives a null result
+	/// instead of an exception.
+	/// </summary>
+	[System.Diagnostics.DebuggerNonUserCode]
+	[System.Security.SecurityCritical]
+	internal static class UpperRangeFactoryFacade
+	{
+		[System.Security.SecurityCritical]
+		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+		{
+			return internalAccess == null ? null : new UpperRange(internalAccess);
+		}
+	}
+
+	#endregion
+}

@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Security;
+using Siemens.Engineering.HmiUnified.UI.Dynamization.Script;
+using Siemens.Engineering.HmiUnified.UI.Enum;
+using Siemens.Engineering.Private;
+
+namespace Siemens.Engineering.HmiUnified.UI.Events
+{
+    /// <summary>
+    /// Returns null for a null access object rather than throwing, so absent remote objects map to
+    /// null.
+    /// </summary>
+    [SecurityCritical]
+    [DebuggerNonUserCode]
+    internal static class HmiCircleSegmentEventHandlerFactoryFacade
+    {
+        [SecurityCritical]
+        internal static IInternalObjectAccess? Factory(InternalObjectAccess? internalAccess)
+        {
+            bool flag = internalAccess == null;
+            return flag ? null : new HmiCircleSegmentEventHandler(internalAccess);
+        }
+    }
+
+    /// <summary>
+    /// Typed view over one circle-segment event handler; every member forwards to the remote access
+    /// object.
+    /// </summary>
+    [DebuggerNonUserCode]
+    [SecuritySafeCritical]
+    public sealed class HmiCircleSegmentEventHandler : IEngineeringObject, IEngineeringCompositionOrObject, IEngineeringInstance, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess, IEquatable<object?>
+    {
+        [SecurityCritical]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private readonly InternalObjectAccess m_InternalAccess;
+
+        /// <summary>
+        /// Null is rejected once here so members need no checks.
+        /// </summary>
+        [SecurityCritical]
+        internal HmiCircleSegmentEventHandler(InternalObjectAccess internalAccess)
+        {
+            bool flag = internalAccess == null;
+            if (flag)
+            {
+                throw new ArgumentNullException("internalAccess");
+            }
+            m_InternalAccess = internalAccess;
+        }
+
+        [SecurityCritical]
+        object IInternalInstanceAccess.GetBoxedContract()
+        {
+            object result = m_InternalAccess.GetBoxedContract();
+            return result;
+        }
+
+        [SecuritySafeCritical]
+        IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string? name)
+        {
+            IEngineeringCompositionOrObject result = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
+            return result;
+        }
+
+        [SecuritySafeCritical]
+        IList<EngineeringCompositionInfo> IEngineeringObject.GetCompositionInfos()
+        {
+            IList<EngineeringCompositionInfo> result = m_InternalAccess.GetCompositionInfos();
+            return result;
+        }
+
+        /// <summary>
+        /// Untyped read by name; a wrong name fails on the back end.
+        /// </summary>
+        [SecuritySafeCritical]
+        public object? GetAttribute(string name)
+        {
+            object result = m_InternalAccess.GetAttribute<object>(name);
+            return result;
+        }
+
+        [SecuritySafeCritical]
+        public IList<object?> GetAttributes(IEnumerable<string> names)
+        {
+            IList<object?> result = m_InternalAccess.GetAttributes(names);
+            return result;
+        }
+
+        [SecuritySafeCritical]
+        public IList<EngineeringAttributeInfo> GetAttributeInfos()
+        {
+            IList<EngineeringAttributeInfo> result = m_InternalAccess.GetAttributeInfos();
+            return result;
+        }
+
+        [SecuritySafeCritical]
+        public void SetAttribute(string name, object? value)
+        {
+            m_InternalAccess.SetAttribute(name, value);
+        }
+
+        [SecuritySafeCritical]
+        public void SetAttributes(IEnumerable<KeyValuePair<string, object?>>? attributes)
+        {
+            m_InternalAccess.SetAttributes(attributes);
+        }
+
+        /// <summary>
+        /// The error handler overload reports failing attributes one by one instead of ending the
+        /// call on the first failure.
+        /// </summary>
+        [SecuritySafeCritical]
+        public void SetAttributes(IEnumerable<KeyValuePair<string, object?>>? attributes, AttributeDelegate errorHandler)
+        {
+            m_InternalAccess.SetAttributes(attributes, errorHandler);
+        }
+
+        [SecuritySafeCritical]
+        IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos()
+        {
+            IList<EngineeringInvocationInfo> result = m_InternalAccess.GetInvocationInfos();
+            return result;
+        }
+
+        [SecuritySafeCritical]
+        object? IEngineeringObject.Invoke(string? name, IEnumerable<KeyValuePair<Type, object?>>? parameters)
+        {
+            object? result = m_InternalAccess.InvokeFunc<object?>(name, parameters);
+            return result;
+        }
+
+        [SecuritySafeCritical]
+        IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object?>>? parameters)
+        {
+            IEngineeringObject result = m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
+            return result;
+        }
+
+        [SecuritySafeCritical]
+        IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string? compositionName)
+        {
+            IList<EngineeringCreationInfo> result = m_InternalAccess.GetCreationInfos(compositionName);
+            return result;
+        }
+
+        /// <summary>
+        /// Read as the composition named "Parent", not through a dedicated parent call.
+        /// </summary>
+        public IEngineeringObject Parent
+        {
+            [SecuritySafeCritical]
+            get
+            {
+                IEngineeringObject result = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// No setter; the event type is set when the handler is created.
+        /// </summary>
+        public HmiCircleSegmentEventType EventType
+        {
+            [SecuritySafeCritical]
+            get
+            {
+                HmiCircleSegmentEventType result = m_InternalAccess.GetAttribute<HmiCircleSegmentEventType>("EventType");
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// Null when the back end holds no script.
+        /// </summary>
+        public IHmiScript? Script
+        {
+            [SecuritySafeCritical]
+            get
+            {
+                IHmiScript result = m_InternalAccess.GetAttribute<IHmiScript>("Script");
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// Removes the handler on the back end; the wrapper itself stays alive.
+        /// </summary>
+        [SecuritySafeCritical]
+        public void Delete()
+        {
+            m_InternalAccess.InvokeAction("Delete", null);
+        }
+
+        /// <summary>
+        /// Equality and hashing are remote, so separate wrappers for one handler are equal.
+        /// </summary>
+        [SecuritySafeCritical]
+        public override bool Equals(object? obj)
+        {
+            bool result = m_InternalAccess.RemoteEquals(obj);
+            return result;
+        }
+
+        [SecuritySafeCritical]
+        public override int GetHashCode()
+        {
+            int result = m_InternalAccess.RemoteGetHashCode();
+            return result;
+        }
+
+        [SecuritySafeCritical]
+        public override string? ToString()
+        {
+            string? result = m_InternalAccess.GetFullName();
+            return result;
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System.Diagnostics;
+using System.Security;
+using System.Runtime.Versioning;
+using Siemens.Engineering.Internal;
+using Siemens.Engineering.Private;
+using Siemens.Engineering;
+using Siemens.Engineering.HmiUnified.UI.Events;
+using Siemens.Engineering.HmiUnified.UI.Features;
+using Siemens.Engineering.HmiUnified.UI.Elements;
+using Siemens.Engineering.HmiUnified.UI.Actions;
+using Siemens.Engineering.HmiUnified.UI.Tags;
+using Siemens.Engineering.HmiUnified.UI.Utility;
+using Siemens.Engineering.HmiUnified.UI.DynamizationEvents;
+using Siemens.Engineering.HmiUnified.UI.Screens;
+using Siemens.Engineering.HmiUnified.UI.Shapes;
+using Siemens.Engineering.HmiUnified.UI.Resources;
+using Siemens.Engineering.HmiUnified.UI.Widgets;
+using Siemens.Engineering.HmiUnified.UI.Dynamization;
+using Siemens.Engineering.HmiUnified.UI.Panels;
+using Siemens.Engineering.HmiUnified.UI.Parts;
+using Siemens.Engineering.HmiUnified.UI.Enum;
+using Siemens.Engineering.HmiUnified.FullyIntegrated;
+using Siemens.Engineering.HmiUnified.ScreenManagement;
+using Siemens.Engineering.HmiUnified.Settings;
+using Siemens.Engineering.HmiUnified.ProcessView;
+using Siemens.Engineering.HmiUnified.GraphCollectionManagement;
+using Siemens.Engineering.HmiUnified.UI.ConditionalCompose;
+using Siemens.Engineering.HmiUnified.Trends;
+
+namespace Siemens.Engineering.HmiUnified.UI.Parts
+{
+    /// <summary>
+    /// Builds the base type itself, so a handle routed here yields an HmiTrendAreaPartBase, not the
+    /// derived HmiTrendAreaPart.
+    /// </summary>
+    [DebuggerNonUserCode, SecurityCritical]
+    internal static class HmiTrendAreaPartBaseFactoryFacade
+    {
+        [SecurityCritical]
+        internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+        {
+            // A null handle yields null instead of throwing.
+            IInternalObjectAccess returnValue;
+            if (internalAccess == null)
+                returnValue = null;
+            else
+                returnValue = new HmiTrendAreaPartBase(internalAccess);
+            return returnValue;
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System.Diagnostics;
+using System.Security;
+using Siemens.Engineering;
+using Siemens.Engineering.Compiler;
+using Siemens.Engineering.Connection;
+using Siemens.Engineering.CrossReference;
+using Siemens.Engineering.DI.SiWorkbench;
+using Siemens.Engineering.HmiUnified.UI;
+using Siemens.Engineering.HmiUnified.UI.Alarm;
+using Siemens.Engineering.HmiUnified.UI.Enum;
+using Siemens.Engineering.HmiUnified.UI.Events;
+using Siemens.Engineering.HmiUnified.UI.Exceptions;
+using Siemens.Engineering.HmiUnified.UI.Features;
+using Siemens.Engineering.HmiUnified.UI.Parts;
+using Siemens.Engineering.HmiUnified.UI.Shapes;
+using Siemens.Engineering.Library;
+using Siemens.Engineering.Library.MasterCopies;
+using Siemens.Engineering.Library.Types;
+using Siemens.Engineering.MC.Controllers;
+using Siemens.Engineering.MC.Drives;
+using Siemens.Engineering.MC.Drives.Extensions;
+using Siemens.Engineering.MC.Drives.Measurings;
+using Siemens.Engineering.MC.Drives.Structuring;
+using Siemens.Engineering.MC.Extensions.Extensions;
+using Siemens.Engineering.MC.Extensions.Tools;
+using Siemens.Engineering.Online;
+using Siemens.Engineering.Private;
+using Siemens.Engineering.SW;
+using Siemens.Engineering.SW.AML;
+using Siemens.Engineering.SW.Blocks;
+using Siemens.Engineering.SW.ExternalSource;
+using Siemens.Engineering.SW.ExternalTexts;
+using Siemens.Engineering.SW.Networks;
+using Siemens.Engineering.SW.Parameters;
+using Siemens.Engineering.SW.Properties;
+using Siemens.Engineering.SW.References;
+using Siemens.Engineering.SW.ReferenceUsages;
+using Siemens.Engineering.SW.Tags;
+using Siemens.Engineering.SW.TextGridTables;
+using Siemens.Engineering.SW.Tooling;
+using Siemens.Engineering.SW.Types;
+using Siemens.Engineering.SW.UserMemoryData;
+using Siemens.Engineering.SW.WatchAndForceTables;
+using Siemens.Engineering.SW.WatchAndForceTables.Enums;
+using Siemens.Engineering.Utils.TraceSources;
+namespace Siemens.Engineering.HmiUnified.UI.Shapes
+{
+	/// <summary>
+	/// Builds the surface-shape base wrapper; a null access object gives null, as with the other
+	/// factories.
+	/// </summary>
+	[SecurityCritical]
+	[DebuggerNonUserCode]
+	internal static class HmiSurfaceShapeBaseFactoryFacade
+	{
+		[SecurityCritical]
+		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+		{
+			if (internalAccess == null)
+			{
+				return null;
+			}
+			return new HmiSurfaceShapeBase(internalAccess);
+		}
+	}
+}

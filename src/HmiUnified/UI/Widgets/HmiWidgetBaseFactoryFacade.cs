@@ -1,0 +1,34 @@
+using System.Security;
+using System.Diagnostics;
+using Siemens.Engineering.Private;
+using Siemens.Engineering.HmiUnified.UI.Widgets;
+
+namespace Siemens.Engineering.HmiUnified.UI.Widgets
+{
+  #region Facade class
+  /// <summary>
+  /// The factory returns a widget base wrapper for any non-null internal access object.
+  /// </summary>
+  [DebuggerNonUserCode]
+  [SecurityCritical]
+  internal static class HmiWidgetBaseFactoryFacade
+  {
+    // Instantiates the appropriate managed wrapper for an internal InternalObjectAccess object 
+    // that has been provided by the Engineering System. 
+    [SecurityCritical]
+    internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+    {
+      // Is there really an instance to wrap ?
+      if (internalAccess == null)
+      {
+        // Null input returns null rather than a wrapper around a missing object.
+        return null;
+      }
+
+      // Yes, instantiate the appropriate managed wrapper
+      return new HmiWidgetBase(internalAccess);
+    }
+
+  }
+  #endregion
+}

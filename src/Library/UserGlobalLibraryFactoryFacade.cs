@@ -1,0 +1,26 @@
+using System.Diagnostics;
+using System.Security;
+using Siemens.Engineering.Private;
+
+namespace Siemens.Engineering.Library
+{
+	/// <summary>
+	/// Builds the client proxy for a remote user global library.
+	/// </summary>
+	[SecurityCritical]
+	[DebuggerNonUserCode]
+	internal static class UserGlobalLibraryFactoryFacade
+	{
+		[SecurityCritical]
+		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+		{
+			// A null access yields null instead of an exception, so an absent remote object maps
+			// to a null proxy.
+			if (internalAccess == null)
+			{
+				return null;
+			}
+			return new UserGlobalLibrary(internalAccess);
+		}
+	}
+}

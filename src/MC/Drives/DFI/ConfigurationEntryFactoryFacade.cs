@@ -1,0 +1,32 @@
+namespace Siemens.Engineering.MC.Drives.DFI 
+{
+	
+	using Siemens.Engineering.MC.Drives.DFI;
+	using Siemens.Engineering.Private;
+	using System.Diagnostics;
+	using System.Security;
+
+	/// <exclude />
+	[SecurityCritical]
+	[DebuggerNonUserCode]
+	internal static class ConfigurationEntryFactoryFacade
+	{
+		[SecurityCritical]
+		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+		{
+			// Null input maps to a null wrapper so callers can pass through absent internal
+			// objects without an exception.
+			bool flag = internalAccess == null;
+			IInternalObjectAccess result;
+			if (flag)
+			{
+				result = null;
+			}
+			else
+			{
+				result = new ConfigurationEntry(internalAccess);
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,144 @@
+namespace Siemens.Engineering.Multiuser
+{
+   using System;
+   using System.Collections.Generic;
+   using System.Diagnostics;
+   using System.Security;
+   using Siemens.Engineering;
+   using Siemens.Engineering.Private;
+
+   [SecuritySafeCritical]
+   [DebuggerNonUserCode]
+   public sealed class MarkStateInfo : IEngineeringObject, IEngineeringCompositionOrObject, IEngineeringInstance, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess, IEquatable<object>
+   {
+      [SecurityCritical]
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      private readonly InternalObjectAccess m_InternalAccess;
+
+      [SecurityCritical]
+      internal MarkStateInfo(InternalObjectAccess internalAccess)
+      {
+         // Rejects a null access so the wrapper is never left unusable.
+         if (internalAccess == null)
+            throw new ArgumentNullException("internalAccess");
+         this.m_InternalAccess = internalAccess;
+      }
+
+      [SecurityCritical]
+      object IInternalInstanceAccess.GetBoxedContract()
+      {
+         return m_InternalAccess.GetBoxedContract();
+      }
+
+      [SecuritySafeCritical]
+      IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
+      {
+         return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
+      }
+
+      [SecuritySafeCritical]
+      IList<EngineeringCompositionInfo> IEngineeringObject.GetCompositionInfos()
+      {
+         return m_InternalAccess.GetCompositionInfos();
+      }
+
+      [SecuritySafeCritical]
+      public object GetAttribute(string name)
+      {
+         return m_InternalAccess.GetAttribute<object>(name);
+      }
+
+      [SecuritySafeCritical]
+      public IList<object> GetAttributes(IEnumerable<string> names)
+      {
+         return m_InternalAccess.GetAttributes(names);
+      }
+
+      [SecuritySafeCritical]
+      public IList<EngineeringAttributeInfo> GetAttributeInfos()
+      {
+         return m_InternalAccess.GetAttributeInfos();
+      }
+
+      [SecuritySafeCritical]
+      public void SetAttribute(string name, object value)
+      {
+         m_InternalAccess.SetAttribute(name, value);
+      }
+
+      [SecuritySafeCritical]
+      public void SetAttributes(IEnumerable<KeyValuePair<string, object>> attributes)
+      {
+         m_InternalAccess.SetAttributes(attributes);
+      }
+
+      [SecuritySafeCritical]
+      public void SetAttributes(IEnumerable<KeyValuePair<string, object>> attributes, AttributeDelegate errorHandler)
+      {
+         m_InternalAccess.SetAttributes(attributes, errorHandler);
+      }
+
+      [SecuritySafeCritical]
+      IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos()
+      {
+         return m_InternalAccess.GetInvocationInfos();
+      }
+
+      [SecuritySafeCritical]
+      object IEngineeringObject.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
+      {
+         // Dynamic invoke by name; results come back untyped as object.
+         return m_InternalAccess.InvokeFunc<object>(name, parameters);
+      }
+
+      [SecuritySafeCritical]
+      IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
+      {
+         return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
+      }
+
+      [SecuritySafeCritical]
+      IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
+      {
+         return m_InternalAccess.GetCreationInfos(compositionName);
+      }
+
+      public IEngineeringObject Parent
+      {
+         [SecuritySafeCritical]
+         get { return m_InternalAccess.GetComposition<IEngineeringObject>("Parent"); }
+      }
+
+      public bool IsMarkable
+      {
+         [SecuritySafeCritical]
+         get { return m_InternalAccess.GetAttribute<bool>("IsMarkable"); }
+      }
+
+      public MarkState MarkState
+      {
+         [SecuritySafeCritical]
+         get { return m_InternalAccess.GetAttribute<MarkState>("MarkState"); }
+      }
+
+      [SecuritySafeCritical]
+      public override bool Equals(object obj)
+      {
+         // Equality and hashing both come from the remote side so they stay consistent with each
+         // other.
+         return m_InternalAccess.RemoteEquals(obj);
+      }
+
+      [SecuritySafeCritical]
+      public override int GetHashCode()
+      {
+         return m_InternalAccess.RemoteGetHashCode();
+      }
+
+      [SecuritySafeCritical]
+      public override string ToString()
+      {
+         return m_InternalAccess.GetFullName();
+      }
+   }
+}

@@ -1,0 +1,30 @@
+using System.Diagnostics;
+using System.Security;
+
+namespace Siemens.Engineering.SW.ExternalSources
+{
+    /// <summary>
+    /// Gives null for a null handle instead of building a source wrapper.
+    /// </summary>
+    [DebuggerNonUserCode]
+    [SecurityCritical]
+    internal static class PlcExternalSourceFactoryFacade
+    {
+        [SecurityCritical]
+        internal static Private.IInternalObjectAccess Factory(Private.InternalObjectAccess internalAccess)
+        {
+            Private.IInternalObjectAccess var;
+            // A null handle gives a null result, so a missing external source reaches the caller
+            // as null.
+            if (internalAccess == null)
+            {
+                var = null;
+            }
+            else
+            {
+                var = new PlcExternalSource(internalAccess);
+            }
+            return var;
+        }
+    }
+}

@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using Siemens.Engineering.Private;
+using Siemens.Engineering.Security.Remoting;
+
+namespace Siemens.Engineering.SiVArc
+{
+    /// <summary>
+    /// Contains the typed composition of <see cref="Siemens.Engineering.SiVArc.TextlistRuleGroup" />.
+    /// </summary>
+    [global::System.Security.SecuritySafeCriticalAttribute]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public sealed class TextlistRuleGroupComposition : IEngineeringComposition, IEngineeringCompositionOrObject, IEngineeringInstance, IInternalCompositionAccess, IInternalCollectionAccess, IInternalInstanceAccess, IInternalBaseAccess, global::System.Collections.Generic.IEnumerable<global::Siemens.Engineering.SiVArc.TextlistRuleGroup>, global::System.IEquatable<object>
+    {
+        #pragma warning disable 1591
+        /// <summary>
+        /// Every member of this wrapper forwards to this access object, so it holds no state of its
+        /// own and never caches counts, items or names between calls.
+        /// </summary>
+        [global::System.Security.SecurityCriticalAttribute]
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private readonly InternalCompositionAccess m_InternalAccess;
+
+        /// <summary>
+        /// A null access object is rejected here, so every later member can call it without a null
+        /// check.
+        /// </summary>
+        [global::System.Security.SecurityCriticalAttribute]
+        internal TextlistRuleGroupComposition(InternalCompositionAccess internalAccess)
+        {
+            if (internalAccess == null)
+            {
+                throw new global::System.ArgumentNullException("internalAccess");
+            }
+            m_InternalAccess = internalAccess;
+        }
+
+        [global::System.Security.SecurityCriticalAttribute]
+        object IInternalInstanceAccess.GetBoxedContract()
+        {
+            // Hands back the underlying contract object from the access layer, not this wrapper.
+            return m_InternalAccess.GetBoxedContract();
+        }
+
+        #region IEngineeringInstance
+        IEngineeringObject IEngineeringInstance.Parent
+        {
+            [global::System.Security.SecuritySafeCriticalAttribute]
+            get { return m_InternalAccess.GetParent(); ; }
+        }
+
+        int IEngineeringComposition.Count
+        {
+            [global::System.Security.SecuritySafeCriticalAttribute]
+            get { return m_InternalAccess.GetCount(); }
+        }
+
+        bool IEngineeringComposition.IsReadOnly
+        {
+            [global::System.Security.SecuritySafeCriticalAttribute]
+            get { return m_InternalAccess.GetIsReadOnly(); }
+        }
+
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        bool global::Siemens.Engineering.IEngineeringComposition.Contains(IEngineeringObject item)
+        {
+            // Takes any engineering object, not only a TextlistRuleGroup; the typed overload below
+            // forwards to the same call.
+            return m_InternalAccess.Contains(item);
+        }
+
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        int global::Siemens.Engineering.IEngineeringComposition.IndexOf(IEngineeringObject item)
+        {
+            return m_InternalAccess.IndexOf(item);
+        }
+
+        IEngineeringObject IEngineeringComposition.this[int index]
+        {
+            [global::System.Security.SecuritySafeCriticalAttribute]
+            get { return m_InternalAccess.GetItem<IEngineeringObject>(index); }
+        }
+
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        global::System.Collections.Generic.IList<global::Siemens.Engineering.EngineeringInvocationInfo> global::Siemens.Engineering.IEngineeringComposition.GetInvocationInfos()
+        {
+            return m_InternalAccess.GetInvocationInfos();
+        }
+
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        object global::Siemens.Engineering.IEngineeringComposition.Invoke(string name, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<global::System.Type, object>> parameters)
+        {
+            // Runs the operation named by name with type-keyed arguments; the typed CreateFrom and
+            // Find below go through this same InvokeFunc path with fixed names.
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
+        }
+
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        global::System.Collections.Generic.IList<global::Siemens.Engineering.EngineeringCreationInfo> global::Siemens.Engineering.IEngineeringComposition.GetCreationInfos()
+        {
+            return m_InternalAccess.GetCreationInfos();
+        }
+
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        IEngineeringObject global::Siemens.Engineering.IEngineeringComposition.Create(global::System.Type type, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>> parameters)
+        {
+            // Generic creation keyed by parameter name, unlike Invoke, which keys its arguments by
+            // type.
+            return m_InternalAccess.Create<IEngineeringObject>(type, parameters);
+        }
+        #endregion
+
+        #region IEnumerable<TextlistRuleGroup>
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        public global::System.Collections.Generic.IEnumerator<global::Siemens.Engineering.SiVArc.TextlistRuleGroup> GetEnumerator()
+        {
+            // Elements are fetched through the access layer as TextlistRuleGroup; no list is held
+            // locally.
+            return m_InternalAccess.GetEnumerator<global::Siemens.Engineering.SiVArc.TextlistRuleGroup>();
+        }
+
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
+        {
+            // The non-generic enumerator yields the same typed elements as the generic one.
+            return m_InternalAccess.GetEnumerator<global::Siemens.Engineering.SiVArc.TextlistRuleGroup>();
+        }
+        #endregion
+
+
+
+
+        /// <summary>
+        /// Gets the parent object in the engineering tool object hierarchy.
+        /// </summary>
+        /// <value>Returns the parent object.</value>
+        public IEngineeringObject Parent
+        {
+            [global::System.Security.SecuritySafeCriticalAttribute]
+            get { return m_InternalAccess.GetParent(); }
+        }
+
+        /// <summary>
+        /// Gets the number of elements contained in the composition.
+        /// </summary>
+        /// <value>Returns the number of elements contained in the composition.</value>
+        public int Count
+        {
+            [global::System.Security.SecuritySafeCriticalAttribute]
+            get { return m_InternalAccess.GetCount(); }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether the composition is read-only.
+        /// </summary>
+        /// <value>Returns <see langword="true" /> if the composition is read-only; otherwise returns <see langword="false" />.</value>
+        public bool IsReadOnly
+        {
+            [global::System.Security.SecuritySafeCriticalAttribute]
+            get { return m_InternalAccess.GetIsReadOnly(); }
+        }
+
+        /// <summary>
+        /// Gets the composition element with the specified index.
+        /// </summary>
+        /// <value>Returns the element with the specified index.</value>
+        public TextlistRuleGroup this[int index] {
+            [global::System.Security.SecuritySafeCriticalAttribute]
+            get { return m_InternalAccess.GetItem<TextlistRuleGroup>(index); }
+        }
+
+        /// <summary>
+        /// Determines whether the composition contains a specific object.
+        /// </summary>
+        /// <param name="item">The object to be queried.</param>
+        /// <returns>Returns <see langword="true" /> if the specified object is contained in the composition; otherwise returns <see langword="false" />.</returns>
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        public bool Contains(TextlistRuleGroup item)
+        {
+            return m_InternalAccess.Contains(item);
+        }
+
+        /// <summary>
+        /// Determines the index of specific object in the composition.
+        /// </summary>
+        /// <param name="item">The object to be queried.</param>
+        /// <returns>Returns the index of the queried object or -1, if the composition does not contain the specified object.</returns>
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        public int IndexOf(TextlistRuleGroup item)
+        {
+            return m_InternalAccess.IndexOf(item);
+        }
+
+        // Factory
+        /// <summary>
+        /// Creates a new group from a master copy.
+        /// </summary>
+        /// <param name="groupMasterCopy">The group master copy.</param>
+        /// <returns>Returns a <see cref="Siemens.Engineering.SiVArc.TextlistRuleGroup" />.</returns>
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        public TextlistRuleGroup CreateFrom(global::Siemens.Engineering.Library.MasterCopies.MasterCopy groupMasterCopy)
+        {
+            // Arguments are matched by declared type, so the key is typeof(MasterCopy) even when
+            // groupMasterCopy is null.
+            global::System.Collections.Generic.IList<global::System.Collections.Generic.KeyValuePair<global::System.Type, object>> args;
+            args = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<global::System.Type, object>>();
+            args.Add(new System.Collections.Generic.KeyValuePair<global::System.Type, object>(typeof(global::Siemens.Engineering.Library.MasterCopies.MasterCopy), groupMasterCopy));
+            global::Siemens.Engineering.SiVArc.TextlistRuleGroup result;
+            // The operation name "CreateFrom" must match the remote operation; the one-argument
+            // and two-argument overloads share this name and differ only by their argument list.
+            result = m_InternalAccess.InvokeFunc<global::Siemens.Engineering.SiVArc.TextlistRuleGroup>("CreateFrom", args);
+            return result;
+        }
+
+        /// <summary>
+        /// Creates a new group from a master copy.
+        /// </summary>
+        /// <param name="groupMasterCopy">The group master copy.</param>
+        /// <param name="createOption">The group create option.</param>
+        /// <returns>Returns a <see cref="Siemens.Engineering.SiVArc.TextlistRuleGroup" />.</returns>
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        public TextlistRuleGroup CreateFrom(global::Siemens.Engineering.Library.MasterCopies.MasterCopy groupMasterCopy, CreateOptions createOption)
+        {
+            // Same call as the one-argument overload plus a CreateOptions entry; argument order is
+            // master copy first, then option.
+            global::System.Collections.Generic.IList<global::System.Collections.Generic.KeyValuePair<global::System.Type, object>> args;
+            args = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<global::System.Type, object>>();
+            args.Add(new System.Collections.Generic.KeyValuePair<global::System.Type, object>(typeof(global::Siemens.Engineering.Library.MasterCopies.MasterCopy), groupMasterCopy));
+            // The option is passed under typeof(CreateOptions) so it is not confused with the
+            // master copy argument.
+            args.Add(new System.Collections.Generic.KeyValuePair<global::System.Type, object>(typeof(CreateOptions), createOption));
+            global::Siemens.Engineering.SiVArc.TextlistRuleGroup result;
+            result = m_InternalAccess.InvokeFunc<global::Siemens.Engineering.SiVArc.TextlistRuleGroup>("CreateFrom", args);
+            return result;
+        }
+
+        /// <summary>
+        /// Creates a object of type TextlistRuleGroup.
+        /// </summary>
+        /// <param name="name">New object will have this name.</param>
+        /// <returns>Returns a TextlistRuleGroup object.</returns>
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        public TextlistRuleGroup Create(string name)
+        {
+            // Create keys its arguments by parameter name rather than by type; "Name" must match
+            // the name the remote side expects for the new group.
+            global::System.Collections.Generic.IDictionary<string, object> args;
+            args = new System.Collections.Generic.Dictionary<string, object>();
+            args.Add("Name", name);
+            // Creates the group directly in this composition through the generic Create path, not
+            // through InvokeFunc.
+            return m_InternalAccess.Create<global::Siemens.Engineering.SiVArc.TextlistRuleGroup>(typeof(global::Siemens.Engineering.SiVArc.TextlistRuleGroup), args);
+        }
+
+        /// <summary>
+        /// Searches for a specific object in the composition.
+        /// </summary>
+        /// <param name="name">The name of the object to be searched for.</param>
+        /// <returns>Returns the found object or null if no object is found.</returns>
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        public TextlistRuleGroup Find(string name)
+        {
+            global::System.Collections.Generic.IList<global::System.Collections.Generic.KeyValuePair<global::System.Type, object>> args;
+            args = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<global::System.Type, object>>();
+            // The search name is keyed as typeof(string), so a null name is still sent with that
+            // type.
+            args.Add(new System.Collections.Generic.KeyValuePair<global::System.Type, object>(typeof(string), name));
+            global::Siemens.Engineering.SiVArc.TextlistRuleGroup result;
+            // Per the documented contract, a missing group yields null rather than an exception.
+            result = m_InternalAccess.InvokeFunc<global::Siemens.Engineering.SiVArc.TextlistRuleGroup>("Find", args);
+            return result;
+        }
+
+        #region Object members
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        public override bool Equals(object obj)
+        {
+            // Equality and hashing are decided remotely, so two wrapper instances over the same
+            // group can compare equal.
+            return m_InternalAccess.RemoteEquals(obj);
+        }
+
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        public override int GetHashCode()
+        {
+            return m_InternalAccess.RemoteGetHashCode();
+        }
+
+        [global::System.Security.SecuritySafeCriticalAttribute]
+        public override string ToString()
+        {
+            // Returns the object's full name from the access layer, not the type name.
+            return m_InternalAccess.GetFullName();
+        }
+        #endregion
+        #pragma warning restore 1591
+    }
+}

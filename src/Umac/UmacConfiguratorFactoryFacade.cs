@@ -1,0 +1,32 @@
+using System.Diagnostics;
+using System.Security;
+using Siemens.Engineering;
+using Siemens.Engineering.Private;
+
+namespace Siemens.Engineering.Umac
+{
+	/// <summary>
+	/// A null access object yields a null result rather than an exception; only a non-null one is
+	/// wrapped.
+	/// </summary>
+	[SecurityCritical]
+	[DebuggerNonUserCode]
+	internal static class UmacConfiguratorFactoryFacade
+	{
+		[SecurityCritical]
+		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+		{
+			bool flag = internalAccess == null;
+			IInternalObjectAccess result;
+			if (flag)
+			{
+				result = null;
+			}
+			else
+			{
+				result = new UmacConfigurator(internalAccess);
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Security;
+
+namespace Siemens.Engineering.Umac
+{
+	/// <summary>
+	/// Thin wrapper over an engineering object. Every member forwards to m_InternalAccess by string
+	/// name, so a renamed property string fails only at run time, not at compile time.
+	/// </summary>
+	[DebuggerNonUserCode]
+	[SecuritySafeCritical]
+	public sealed class UmacDevice : IEngineeringService, IEngineeringObject, IEngineeringCompositionOrObject, IEngineeringInstance, Siemens.Engineering.Private.IInternalObjectAccess, Siemens.Engineering.Private.IInternalInstanceAccess, Siemens.Engineering.Private.IInternalBaseAccess, IEquatable<object>
+	{
+		public IEngineeringObject Parent
+		{
+			[SecuritySafeCritical]
+			get
+			{
+				return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
+			}
+		}
+
+		/// <summary>
+		/// Read-only here, because the class exposes no setter for this property. The generic
+		/// SetAttribute below still accepts the same name and leaves any check to m_InternalAccess.
+		/// </summary>
+		public DeviceFunctionRightAssociation AvailableDeviceFunctionRights
+		{
+			[SecuritySafeCritical]
+			get
+			{
+				return m_InternalAccess.GetAttribute<DeviceFunctionRightAssociation>("AvailableDeviceFunctionRights");
+			}
+		}
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		[SecurityCritical]
+		private readonly Siemens.Engineering.Private.InternalObjectAccess m_InternalAccess;
+
+		/// <summary>
+		/// Rejecting null here lets every member use m_InternalAccess without a null check.
+		/// </summary>
+		[SecurityCritical]
+		internal UmacDevice(Siemens.Engineering.Private.InternalObjectAccess internalAccess)
+		{
+			if (internalAccess == null)
+			{
+				throw new ArgumentNullException("internalAccess");
+			}
+			m_InternalAccess = internalAccess;
+		}
+
+		[SecurityCritical]
+		object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
+		{
+			return m_InternalAccess.GetBoxedContract();
+		}
+
+		[SecuritySafeCritical]
+		IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
+		{
+			return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
+		}
+
+		[SecuritySafeCritical]
+		IList<EngineeringCompositionInfo> IEngineeringObject.GetCompositionInfos()
+		{
+			return m_InternalAccess.GetCompositionInfos();
+		}
+
+		[SecuritySafeCritical]
+		public object GetAttribute(string name)
+		{
+			return m_InternalAccess.GetAttribute<object>(name);
+		}
+
+		[SecuritySafeCritical]
+		public IList<object> GetAttributes(IEnumerable<string> names)
+		{
+			return m_InternalAccess.GetAttributes(names);
+		}
+
+		[SecuritySafeCritical]
+		public IList<EngineeringAttributeInfo> GetAttributeInfos()
+		{
+			return m_InternalAccess.GetAttributeInfos();
+		}
+
+		[SecuritySafeCritical]
+		public void SetAttribute(string name, object value)
+		{
+			m_InternalAccess.SetAttribute(name, value);
+		}
+
+		[SecuritySafeCritical]
+		public void SetAttributes(IEnumerable<KeyValuePair<string, object>> attributes)
+		{
+			m_InternalAccess.SetAttributes(attributes);
+		}
+
+		[SecuritySafeCritical]
+		public void SetAttributes(IEnumerable<KeyValuePair<string, object>> attributes, AttributeDelegate errorHandler)
+		{
+			m_InternalAccess.SetAttributes(attributes, errorHandler);
+		}
+
+		[SecuritySafeCritical]
+		IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos()
+		{
+			return m_InternalAccess.GetInvocationInfos();
+		}
+
+		[SecuritySafeCritical]
+		object IEngineeringObject.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
+		{
+			return m_InternalAccess.InvokeFunc<object>(name, parameters);
+		}
+
+		[SecuritySafeCritical]
+		IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
+		{
+			return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
+		}
+
+		[SecuritySafeCritical]
+		IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
+		{
+			return m_InternalAccess.GetCreationInfos(compositionName);
+		}
+
+		/// <summary>
+		/// Equality and hashing both go through m_InternalAccess, so two wrappers around the same
+		/// underlying object can compare equal. The two calls must stay paired so that Equals and
+		/// GetHashCode agree.
+		/// </summary>
+		[SecuritySafeCritical]
+		public override bool Equals(object obj)
+		{
+			return m_InternalAccess.RemoteEquals(obj);
+		}
+
+		[SecuritySafeCritical]
+		public override int GetHashCode()
+		{
+			return m_InternalAccess.RemoteGetHashCode();
+		}
+
+		/// <summary>
+		/// The string returned is the full name from m_InternalAccess, not a type name, so callers
+		/// may show it or log it.
+		/// </summary>
+		[SecuritySafeCritical]
+		public override string ToString()
+		{
+			return m_InternalAccess.GetFullName();
+		}
+	}
+}
