@@ -7,7 +7,6 @@ using System.Linq;
 using System.Security;
 using System.Security.Permissions;
 using Siemens.Engineering.Hmi;
-using Siemens.Engineering.ClientAdapter.Interfaces;
 namespace Siemens.Engineering
 {
     namespace HmiUnified.HmiLogging.HmiLoggingCommon

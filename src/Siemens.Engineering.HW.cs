@@ -8,12 +8,9 @@ using Siemens.Engineering.Library;
 using Siemens.Engineering.Settings;
 using Siemens.Engineering.Compiler;
 using Siemens.Engineering.MC.Drives;
-using Siemens.Engineering.Diagnostic;
-using Siemens.Engineering.Scheduler;
 using Siemens.Engineering.SW.Types;
 using Siemens.Engineering.Connection;
 using Siemens.Engineering.SW.Blocks;
-using Siemens.Engineering.SW.TechnologicalObjects.Drive;
 
 namespace Siemens.Engineering
 {

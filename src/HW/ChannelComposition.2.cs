@@ -5,7 +5,6 @@ using System.Linq;
 using System.Security;
 using Siemens.Engineering.Library.MasterCopies;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Collections.Generic;
 using Siemens.Engineering.HW;
 using Siemens.Engineering;
 

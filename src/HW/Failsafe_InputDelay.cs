@@ -1,4 +1,3 @@
-using Siemens.Engineering.Internal.TypeMapping;
 using System.Security;
 
 

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Security;
 using Siemens.Engineering.Library.MasterCopies;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Collections.Generic;
 using Siemens.Engineering.HW;
 using Siemens.Engineering.HW.Extensions;
 using Siemens.Engineering.Compare;

@@ -13,8 +13,6 @@ namespace Siemens.Engineering.HW
     using Siemens.Engineering.Hmi.Globalization;
     using Siemens.Engineering.Hmi.Tag;
     using Siemens.Engineering.Hmi.RuntimeScripting;
-    using Siemens.Engineering.Hmi.TextGroup;
-    using Siemens.Engineering.Hmi.UserManagement;
     using Siemens.Engineering.Compiler;
     using Siemens.Engineering.Library;
     using Siemens.Engineering.Library.Types;

@@ -1,19 +1,15 @@
 using System;
 using System.Security;
 using Siemens.Engineering;
-using Siemens.Engineering.Ccg;
 using Siemens.Engineering.Connection;
-using Siemens.Engineering.EventNotification;
 using Siemens.Engineering.Hmi;
 using Siemens.Engineering.HW;
 using Siemens.Engineering.HW.Features;
-using Siemens.Engineering.HwConfigurationHmi;
 using Siemens.Engineering.SW;
 using Siemens.Engineering.SW.Blocks;
 using Siemens.Engineering.SW.ExternalSources;
 using Siemens.Engineering.SW.Tags;
 using Siemens.Engineering.SW.Types;
-using Siemens.Engineering.Tags;
 using Siemens.Engineering.Compiler;
 
 

@@ -6,12 +6,8 @@ namespace Siemens.Engineering.HW
 	using Siemens.Engineering.Hmi.Cycle;
 	using Siemens.Engineering.Hmi.Communication;
 	using Siemens.Engineering.Hmi.Screen;
-	using Siemens.Engineering.Hmi.TextGroup;
 	using Siemens.Engineering.Hmi.Globalization;
-	using Siemens.Engineering.Hmi.Screen.Alarm;
 	using Siemens.Engineering.Hmi.RuntimeScripting;
-	using Siemens.Engineering.Hmi.UserManagement;
-	using Siemens.Engineering.Hmi.Language;
 	using Siemens.Engineering.HW;
 	using Siemens.Engineering.SW;
 	using Siemens.Engineering.SW.Units;
@@ -24,9 +20,6 @@ namespace Siemens.Engineering.HW
 	using Siemens.Engineering.Library.Types;
 	using Siemens.Engineering.Library.MasterCopies;
 	using Siemens.Engineering.Connection;
-	using Siemens.Engineering.GlobalLibraries;
-	using Siemens.Engineering.GlobalLibraries.Storage;
-	using Siemens.Engineering.Information;
 	
 	/// <summary>
 	/// Each member's number is the fixed code for one signal source, not a position in a list.

@@ -5,19 +5,15 @@ using Siemens.Engineering.SW;
 using Siemens.Engineering.SW.Blocks;
 using Siemens.Engineering.SW.Tags;
 using Siemens.Engineering.SW.Types;
-using Siemens.Engineering.SW.ExternalSource;
-using Siemens.Engineering.SW.Templates;
 using Siemens.Engineering.Compiler;
 using Siemens.Engineering.Download;
 using Siemens.Engineering.Download.Configurations;
 
 
 using Siemens.Engineering.Online;
-using Siemens.Engineering.Online.Navigation;
 using Siemens.Engineering.Upload;
 
 using Siemens.Engineering.Connection;
-using Siemens.Engineering.Cloud.Services;
 
 namespace Siemens.Engineering.HW
 {

@@ -11,47 +11,21 @@ namespace Siemens.Engineering.Online
     using Siemens.Engineering.Connection;
     using Siemens.Engineering.Hmi;
     using Siemens.Engineering.Library;
-    using Siemens.Engineering.Library.Flg;
-    using Siemens.Engineering.Library.Master;
     using Siemens.Engineering.Library.Types;
     using Siemens.Engineering.Online;
-    using Siemens.Engineering.Project;
     using Siemens.Engineering.SW;
-    using Siemens.Engineering.SW.ExternalSource;
     using Siemens.Engineering.SW.Tags;
     using Siemens.Engineering.SW.Blocks;
     using Siemens.Engineering.SW.WatchAndForceTables;
     using Siemens.Engineering.SW.Types;
     using Siemens.Engineering.SW.Units;
-    using Siemens.Engineering.SW.ExtendedInstructions;
-    using Siemens.Engineering.CrossReferencing;
     using Siemens.Engineering.Settings;
     using Siemens.Engineering.HW;
     using Siemens.Engineering.HW.Features;
-    using Siemens.Engineering.HW.Diagnostics;
-    using Siemens.Engineering.DI;
-    using Siemens.Engineering.DL;
-    using Siemens.Engineering.RA;
-    using Siemens.Engineering.RA.GlobalScripting;
-    using Siemens.Engineering.Teamcenter;
     using Siemens.Engineering.Upload;
     using Siemens.Engineering.Download;
-    using Siemens.Engineering.ExternalApplication;
-    using Siemens.Engineering.Scripting;
-    using Siemens.Engineering.Admin;
-    using Siemens.Engineering.GraphicsImporting;
-    using Siemens.Engineering.ThirdPartyBundles;
     using Siemens.Engineering.Security;
-    using Siemens.Engineering.Extensibility;
-    using Siemens.Engineering.Forces;
-    using Siemens.Engineering.AddIn.Menu;
-    using Siemens.Engineering.ReferenceData;
-    using Siemens.Engineering.SimulationRuntime;
-    using Siemens.Engineering.PlantModel;
     using Siemens.Engineering.Multiuser;
-    using Siemens.TIAPortal.OpennessInternal;
-    using Siemens.Engineering.ClientAdapter.Interfaces;
-    using Siemens.Engineering.ClientAdapter.Contract;
 
     /// <summary>
     /// Maps a null access to a null result instead of throwing, so a missing service surfaces as

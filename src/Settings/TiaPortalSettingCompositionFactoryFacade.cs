@@ -8,8 +8,6 @@ using Siemens.Engineering.HmiUnified.UI.Dynamization;
 using Siemens.Engineering.HmiUnified.UI.Events;
 using Siemens.Engineering.HmiUnified.UI.Screens;
 using Siemens.Engineering.HmiUnified.UI.Shapes;
-using Siemens.Engineering.HmiUnified.UI.SymbolLibrary;
-using Siemens.Engineering.HmiUnified.UI.Tags;
 using Siemens.Engineering.Private;
 
 namespace Siemens.Engineering.Settings

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Security.Remoting;
 
 namespace Siemens.Engineering.SiVArc
 {

@@ -1,7 +1,6 @@
 using System;
 using Siemens.Engineering.Library.Types;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Security.Remoting;
 
 namespace Siemens.Engineering.SiVArc
 {

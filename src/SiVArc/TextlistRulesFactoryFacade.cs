@@ -1,5 +1,4 @@
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Security.Remoting;
 
 namespace Siemens.Engineering.SiVArc
 {

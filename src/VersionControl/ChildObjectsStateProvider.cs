@@ -1,5 +1,4 @@
 using System;
-using Siemens.Simatic.Publishing;
 using Siemens.Engineering;
 using Siemens.Engineering.Private;
 using System.Collections.Generic;

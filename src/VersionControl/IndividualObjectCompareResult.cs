@@ -1,7 +1,6 @@
 using System;
 using Siemens.Engineering;
 using Siemens.Engineering.Private;
-using Siemens.Simatic.Publishing;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;

@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.Security;
 using Siemens.Engineering;
-using Siemens.Simatic.Publishing;
 using Siemens.Engineering.Private;
 namespace Siemens.Engineering.VersionControl
 {

@@ -1,5 +1,4 @@
 using Siemens.Engineering;
-using Siemens.Simatic.Publishing;
 using Siemens.Engineering.Private;
 using System.Runtime.Remoting;
 using System.Diagnostics;

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Security;
 using Siemens.Engineering;
-using Siemens.Engineering.ClientAdapter.Interfaces;
 using Siemens.Engineering.Contract;
 using Siemens.Engineering.Hmi;
 using Siemens.Engineering.Private;

@@ -4,7 +4,6 @@ namespace Siemens.Engineering.Download.Configurations
 {
 	using Siemens.Engineering;
 	using Siemens.Engineering.Internal;
-	using Siemens.Engineering.Internal.Tcci;
 	using Siemens.Engineering.Private;
 	using Siemens.Engineering.Library;
 	using Siemens.Engineering.Library.Types;
@@ -24,8 +23,6 @@ namespace Siemens.Engineering.Download.Configurations
 	using Siemens.Engineering.Compiler;
 	using Siemens.Engineering.Cax;
 	using Siemens.Engineering.Connection;
-	using Siemens.Engineering.Scripting;
-	using Siemens.Engineering.MultiUserEngineering;
 	using Siemens.Engineering.Safety;
 	using System;
 	using System.Diagnostics;

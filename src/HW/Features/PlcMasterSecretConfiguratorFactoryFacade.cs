@@ -6,20 +6,13 @@ namespace Siemens.Engineering.HW.Features
 
     using Siemens.Engineering;
     using Siemens.Engineering.Private;
-    using Siemens.Engineering.Invocation;
     using Siemens.Engineering.HW;
     using Siemens.Engineering.HW.Features;
-    using Siemens.Engineering.HW.Information;
     using Siemens.Engineering.SW;
     using Siemens.Engineering.SW.ExternalSources;
     using Siemens.Engineering.SW.Tags;
     using Siemens.Engineering.SW.Types;
     using Siemens.Engineering.SW.Blocks;
-    using Siemens.Engineering.SW.Compiler;
-    using Siemens.Engineering.SW.HardwareConfiguration;
-    using Siemens.Engineering.SW.HmiTags;
-    using Siemens.Engineering.SW.Modifications;
-    using Siemens.Engineering.CrossReferences;
 
     /// <summary>
     /// Factory used to wrap an access object in its feature type.

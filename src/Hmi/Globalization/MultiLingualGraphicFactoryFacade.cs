@@ -1,9 +1,7 @@
 using System.Diagnostics;
 using System.Security;
 using System.Security.Permissions;
-using Siemens.Engineering.Hmi.Internal.FactoryFacade;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Hmi.Internal.MethodInvokerFacade;
 
 namespace Siemens.Engineering.Hmi.Globalization
 {

@@ -8,7 +8,6 @@ namespace Siemens.Engineering.Hmi.Screen
 	using Siemens.Engineering;
 	using Siemens.Engineering.Internal;
 	using Siemens.Engineering.Private;
-	using Siemens.Engineering.Compatibility;
 	/// <summary>
 	/// Provides methods and attributes to access type information about a ScreenLibraryTypeVersion.
 	/// </summary>

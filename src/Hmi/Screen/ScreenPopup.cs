@@ -10,7 +10,6 @@ namespace Siemens.Engineering.Hmi.Screen
 	using Siemens.Engineering;
 	using Siemens.Engineering.Internal;
 	using Siemens.Engineering.Private;
-	using Siemens.Engineering.Compatibility;
 	using global::Siemens.Engineering.Library.MasterCopies;
 	/// <summary>
 	/// Provides methods and attributes to access type information about a ScreenPopup.

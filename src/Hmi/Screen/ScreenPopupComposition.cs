@@ -10,7 +10,6 @@ namespace Siemens.Engineering.Hmi.Screen
 	using Siemens.Engineering;
 	using Siemens.Engineering.Internal;
 	using Siemens.Engineering.Private;
-	using Siemens.Engineering.Compatibility;
 	using global::Siemens.Engineering.Library.MasterCopies;
 	/// <summary>
 	/// Controls the access to a readable only composition of <see cref="Siemens.Engineering.Hmi.Screen.ScreenPopup" /> instances. For performance reasons the 

@@ -6,15 +6,12 @@ namespace Siemens.Engineering.HmiUnified.Cpm
     using System.Runtime.Remoting;
     using System.Security;
     using Siemens.Engineering;
-    using Siemens.Engineering.Cpm;
-    using Siemens.Engineering.Downstream;
     using Siemens.Engineering.Library;
     using Siemens.Engineering.Library.MasterCopies;
     using Siemens.Engineering.Library.Types;
     using Siemens.Engineering.Private;
     using Siemens.Engineering.SW;
     using Siemens.Engineering.SW.Blocks;
-    using Siemens.Engineering.SW.ExternalSource;
     using Siemens.Engineering.SW.Tags;
     using Siemens.Engineering.SW.Types;
     using Siemens.Engineering.SW.WatchAndForceTables;

@@ -4,16 +4,11 @@ using System.Security.Permissions;
 using System.Security.Cryptography;
 
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Impl;
 using Siemens.Engineering.Internal;
 using Siemens.Engineering.SW;
-using Siemens.Engineering.SW.Tasks;
 using Siemens.Engineering.SW.Blocks;
 using Siemens.Engineering.SW.Types;
-using Siemens.Engineering.SW.ExternalSource;
 using Siemens.Engineering.SW.Tags;
-using Siemens.Engineering.SW.Networks;
-using Siemens.Engineering.SW.Templates;
 using Siemens.Engineering.HW;
 using Siemens.Engineering.HW.Features;
 

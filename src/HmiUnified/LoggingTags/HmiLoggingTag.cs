@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using Siemens.Engineering;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Private.Enums;
-using Siemens.Engineering.Private.ManagedApi.CoreObjects;
 using System.Diagnostics;
-using Siemens.Engineering.Supporting;
 using System.Security;
 namespace Siemens.Engineering.HmiUnified.LoggingTags
 {

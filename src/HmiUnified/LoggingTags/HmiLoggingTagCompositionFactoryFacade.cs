@@ -1,10 +1,7 @@
 using Siemens.Engineering;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Private.Enums;
-using Siemens.Engineering.Private.ManagedApi.CoreObjects;
 using System.Diagnostics;
 using Siemens.Engineering.HmiUnified.LoggingTags;
-using Siemens.Engineering.Supporting;
 using System.Security;
 namespace Siemens.Engineering.HmiUnified.LoggingTags
 {

@@ -3,7 +3,6 @@ using System.Security.Permissions;
 using System.Security.Cryptography;
 
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Impl;
 using Siemens.Engineering.Internal;
 using Siemens.Engineering.SW.Tags;
 using Siemens.Engineering.SW;

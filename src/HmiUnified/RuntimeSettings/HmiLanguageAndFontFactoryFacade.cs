@@ -1,9 +1,6 @@
 using Siemens.Engineering;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Private.Enums;
-using Siemens.Engineering.Private.ManagedApi.CoreObjects;
 using System.Diagnostics;
-using Siemens.Engineering.Supporting;
 using System.Security;
 namespace Siemens.Engineering.HmiUnified.RuntimeSettings
 {

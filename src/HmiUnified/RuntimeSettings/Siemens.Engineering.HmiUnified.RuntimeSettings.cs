@@ -7,7 +7,6 @@ using System.Security;
 
 using EngineeringMi = Siemens.Engineering;
 using Siemens.Engineering;
-using Siemens.Engineering.ClientAdapter.Interfaces;
 using Siemens.Engineering.Hmi;
 using Siemens.Engineering.HmiUnified;
 using Siemens.Engineering.Private;

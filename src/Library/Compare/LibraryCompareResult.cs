@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Security;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Private.Marshal.ClientAdapter;
 
 
 namespace Siemens.Engineering.Library.Compare

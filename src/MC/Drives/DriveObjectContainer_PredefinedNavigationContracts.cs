@@ -6,10 +6,8 @@ namespace Siemens.Engineering.MC.Drives
     using System.Diagnostics;
     using System.Security;
 
-    using Siemens.Engineering.Contract.SimaticAdapter;
 
     using Siemens.Engineering.Private;
-    using Siemens.Engineering.Private.Contract;
 
     /// <summary>
     /// Provides navigation to the drive objects defined in a given axis.For more information, see <a href=#member-drive-objects>Member Details</a>.

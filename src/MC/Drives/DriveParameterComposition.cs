@@ -8,10 +8,8 @@ namespace Siemens.Engineering.MC.Drives
     using System.Linq;
     using System.Security;
 
-    using Siemens.Engineering.Contract.SimaticAdapter;
 
     using Siemens.Engineering.Private;
-    using Siemens.Engineering.Private.Contract;
 
     /// <summary>
     /// Typed list of drive parameters, used both for a parameter's Bits and for an online drive

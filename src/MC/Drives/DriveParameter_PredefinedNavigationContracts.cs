@@ -7,10 +7,8 @@ namespace Siemens.Engineering.MC.Drives
     using System.Diagnostics;
     using System.Security;
 
-    using Siemens.Engineering.Contract.SimaticAdapter;
 
     using Siemens.Engineering.Private;
-    using Siemens.Engineering.Private.Contract;
 
     /// <summary>
     /// Provides navigation to the parameters of a drive object.For more information, see <a href=#member-parameters>Member Details</a>.

@@ -6,10 +6,8 @@ namespace Siemens.Engineering.MC.Drives
     using System.Diagnostics;
     using System.Security;
 
-    using Siemens.Engineering.Contract.SimaticAdapter;
 
     using Siemens.Engineering.Private;
-    using Siemens.Engineering.Private.Contract;
 
     /// <summary>
     /// Provides navigation to the hardware identifiers of a module access point.For more information, see <a href=#member-hw-identifiers>Member Details</a>.

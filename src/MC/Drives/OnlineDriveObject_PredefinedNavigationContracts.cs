@@ -7,10 +7,8 @@ namespace Siemens.Engineering.MC.Drives
     using System.Diagnostics;
     using System.Security;
 
-    using Siemens.Engineering.Contract.SimaticAdapter;
 
     using Siemens.Engineering.Private;
-    using Siemens.Engineering.Private.Contract;
 
     /// <summary>
     /// Provides access to the parameters of an online drive object.

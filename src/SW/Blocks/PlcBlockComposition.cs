@@ -7,7 +7,6 @@ namespace Siemens.Engineering.SW.Blocks
     using Siemens.Engineering.Library.Types;
     using Siemens.Engineering.Private;
     using Siemens.Engineering.SW;
-    using Siemens.Engineering.SW.ExternalSource;
     using Siemens.Engineering.SW.Types;
     using System;
     using System.Collections;

@@ -5,7 +5,6 @@ namespace Siemens.Engineering.SW.ExternalSources
     using Siemens.Engineering;
     using Siemens.Engineering.Library.MasterCopies;
     using Siemens.Engineering.Private;
-    using Siemens.Engineering.Private.UniqueConstraint;
     using System;
     using System.Collections;
     using System.Collections.Generic;

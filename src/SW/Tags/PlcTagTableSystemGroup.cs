@@ -8,16 +8,11 @@ using Siemens.Engineering.HW.Extensions;
 using Siemens.Engineering.Library;
 using Siemens.Engineering.Library.Types;
 using Siemens.Engineering.Compiler;
-using Siemens.Engineering.Validation;
 using Siemens.Engineering.Download;
-using Siemens.Engineering.Download.Messages;
-using Siemens.Engineering.SW.ExternalSource;
-using Siemens.Engineering.Link;
 using Siemens.Engineering.Upload;
 using Siemens.Engineering.Compare;
 using Siemens.Engineering.Online;
 using Siemens.Engineering.Cax;
-using Siemens.Engineering.GSI;
 
 namespace Siemens.Engineering.SW.Tags
 {

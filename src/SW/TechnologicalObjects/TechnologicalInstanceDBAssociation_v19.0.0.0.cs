@@ -7,8 +7,6 @@ using System.Linq;
 using System.Runtime.Remoting;
 using Siemens.Engineering.Private;
 using Siemens.Engineering.Contract;
-using Siemens.Engineering.ClientAdapter;
-using Siemens.Engineering.ClientAdapter.Interfaces;
 using System.Security;
     
 namespace Siemens.Engineering.SW.TechnologicalObjects 

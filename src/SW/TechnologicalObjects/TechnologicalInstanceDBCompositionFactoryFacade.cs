@@ -3,8 +3,6 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting;
 using Siemens.Engineering.Private;
 using Siemens.Engineering.Contract;
-using Siemens.Engineering.ClientAdapter;
-using Siemens.Engineering.ClientAdapter.Interfaces;
 using System.Security;
 using Siemens.Engineering.SW.Tags;
 using Siemens.Engineering.SW.Types;

@@ -7,8 +7,6 @@ using System.IO;
 using System.Runtime.Remoting;
 using Siemens.Engineering.Private;
 using Siemens.Engineering.Contract;
-using Siemens.Engineering.ClientAdapter;
-using Siemens.Engineering.ClientAdapter.Interfaces;
 using System.Security;
 using Siemens.Engineering.SW.Blocks;
     

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Security;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Private.Permissions;
 
 namespace Siemens.Engineering.SW.TechnologicalObjects
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Security;
-using Siemens.Simatic.Publishing;
 using Siemens.Engineering.Private;
 namespace Siemens.Engineering.Upload.Configurations
 {

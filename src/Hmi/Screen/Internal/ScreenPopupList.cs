@@ -10,7 +10,6 @@ namespace Siemens.Engineering.Hmi.Screen.Internal
 	using Siemens.Engineering;
 	using Siemens.Engineering.Internal;
 	using Siemens.Engineering.Private;
-	using Siemens.Engineering.Compatibility;
 
 	/// <summary>
 	/// Controls the access to a readable only list of <see cref="Siemens.Engineering.Hmi.Screen.ScreenPopup" /> instances. For performance reasons the items will be fetched lazy as needed. Attention: The list will not reflect any object modification while its operation.

@@ -7,7 +7,6 @@ namespace Siemens.Engineering.Hmi.Screen.Internal
 	using Siemens.Engineering;
 	using Siemens.Engineering.Internal;
 	using Siemens.Engineering.Private;
-	using Siemens.Engineering.Compatibility;
 	/// <summary>
 	/// Creates the list access for a list of ScreenPopup instances.
 	/// </summary>

@@ -6,18 +6,12 @@ using System.Security;
 using Siemens.Engineering;
 using Siemens.Engineering.Private;
 using Siemens.Engineering.HmiUnified.UI;
-using Siemens.Engineering.HmiUnified.UI.Animations;
 using Siemens.Engineering.HmiUnified.UI.Base;
 using Siemens.Engineering.HmiUnified.UI.Controls;
 using Siemens.Engineering.HmiUnified.UI.Dynamization;
 using Siemens.Engineering.HmiUnified.UI.Enum;
 using Siemens.Engineering.HmiUnified.UI.Events;
-using Siemens.Engineering.HmiUnified.UI.Graphics;
-using Siemens.Engineering.HmiUnified.UI.Layers;
-using Siemens.Engineering.HmiUnified.UI.Models;
 using Siemens.Engineering.HmiUnified.UI.Screens;
-using Siemens.Engineering.HmiUnified.UI.Tags;
-using Siemens.Engineering.HmiUnified.UI.Texts;
 using Siemens.Engineering.HmiUnified.UI.Widgets;
 using Siemens.Engineering.HmiUnified.UI.Dynamization.Script;
 

@@ -7,7 +7,6 @@ using Siemens.Engineering.Hmi;
 using Siemens.Engineering.Private;
 using Siemens.Engineering.HmiUnified.UI.Enum;
 using Siemens.Engineering.HmiUnified.UI.Base;
-using Siemens.Engineering.HmiUnified.IO;
 using Siemens.Engineering.HmiUnified.UI.Dynamization;
 
 #pragma warning disable 1591

@@ -7,7 +7,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Siemens.Engineering;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Compatibility;
 using Siemens.Engineering.HmiUnified.UI.Enum;
 namespace Siemens.Engineering.HmiUnified.UI.Events
 {

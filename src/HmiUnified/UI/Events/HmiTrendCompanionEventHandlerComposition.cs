@@ -3,7 +3,6 @@ using System.Security;
 using System.Collections.Generic;
 using System.Collections;
 using Siemens.Engineering;
-using Siemens.Engineering.Compatibility;
 using Siemens.Engineering.HmiUnified.UI.Enum;
 using Siemens.Engineering.Private;
 using System.Runtime.CompilerServices;

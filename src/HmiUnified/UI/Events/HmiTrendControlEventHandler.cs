@@ -2,7 +2,6 @@ using System;
 using System.Security;
 using System.Collections.Generic;
 using Siemens.Engineering;
-using Siemens.Engineering.Compatibility;
 using Siemens.Engineering.HmiUnified.UI.Dynamization.Script;
 using Siemens.Engineering.HmiUnified.UI.Enum;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,4 @@
 using Siemens.Engineering.HmiUnified.UI.Base;
-using Siemens.Engineering.HmiUnified.UI.Animations;
 using Siemens.Engineering.HmiUnified.UI.Events;
 using Siemens.Engineering.HmiUnified.UI.Enum;
 using System.Security;

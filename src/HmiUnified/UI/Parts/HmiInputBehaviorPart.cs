@@ -1,8 +1,6 @@
 namespace Siemens.Engineering.HmiUnified.UI.Parts
 {
   using Siemens.Engineering.Private;
-  using Siemens.Engineering.Private.Base;
-  using Siemens.Engineering.Private.Behavior;
   using Siemens.Engineering;
   using System;
   using System.Diagnostics;

@@ -7,7 +7,6 @@ using Siemens.Engineering.Hmi.Cycle;
 using Siemens.Engineering.Hmi.Communication;
 using Siemens.Engineering.Hmi.Screen;
 using Siemens.Engineering.Hmi.Globalization;
-using Siemens.Engineering.Hmi.TextGroup;
 
 
 
@@ -16,12 +15,10 @@ using Siemens.Engineering.HW;
 using Siemens.Engineering.SW;
 using Siemens.Engineering.SW.Blocks;
 using Siemens.Engineering.SW.Types;
-using Siemens.Engineering.SW.ExternalSource;
 using Siemens.Engineering.SW.Tags;
 using Siemens.Engineering.CrossReference;
 using System.Security;
 using Siemens.Engineering.Internal;
-using Siemens.Engineering.Internal.Tasks;
 using Siemens.Engineering.Compiler;
 using Siemens.Engineering.Cax;
 using Siemens.Engineering.Upload;
@@ -36,7 +33,6 @@ using Siemens.Engineering.Library;
 using Siemens.Engineering.Library.Types;
 using Siemens.Engineering.Library.MasterCopies;
 using Siemens.Engineering.Compare;
-using Siemens.Engineering.Extensions;
 
 namespace Siemens.Engineering.HmiUnified.UI.Parts
 {

@@ -4,7 +4,6 @@ using Siemens.Engineering;
 using Siemens.Engineering.Internal;
 using Siemens.Engineering.SW;
 using Siemens.Engineering.SW.Types;
-using Siemens.Engineering.SW.ExternalSource;
 using Siemens.Engineering.SW.Tags;
 using Siemens.Engineering.SW.WatchAndForceTables;
 using Siemens.Engineering.CrossReference;
@@ -19,23 +18,12 @@ using Siemens.Engineering.Hmi.Tag;
 using Siemens.Engineering.Hmi.Cycle;
 using Siemens.Engineering.Hmi.Screen;
 using Siemens.Engineering.Hmi.Globalization;
-using Siemens.Engineering.Hmi.TextGroup;
 using Siemens.Engineering.HmiUnified.UI.Parts;
 using Siemens.Engineering.HmiUnified.UI.Events;
-using Siemens.Engineering.HmiUnified.UI.Animations;
 using Siemens.Engineering.HmiUnified.UI.Controls;
-using Siemens.Engineering.HmiUnified.UI.Controls.ControlItems;
-using Siemens.Engineering.HmiUnified.UI.Controls.Diagnosis;
-using Siemens.Engineering.HmiUnified.UI.Controls.Trends;
-using Siemens.Engineering.HmiUnified.UI.Controls.Trends.TrendRanges;
-using Siemens.Engineering.HmiUnified.UI.Controls.Trends.TrendEvents;
-using Siemens.Engineering.HmiUnified.UI.Controls.TimeBasedIOField;
-using Siemens.Engineering.HmiUnified.UI.Controls.Base;
 using Siemens.Engineering.SW.Blocks.Interface;
-using Siemens.Engineering.SW.Types.Interface;
 using Siemens.Engineering.Connection;
 using Siemens.Engineering.Compare;
-using Siemens.Engineering.Extensions;
 
 namespace Siemens.Engineering.HmiUnified.UI.Parts
 {

@@ -1,7 +1,4 @@
-using Siemens.Engineering.Base;
-using Siemens.Engineering.Base.Creator;
 using Siemens.Engineering.Private;
-using Siemens.Engineering.Private.Security;
 using System;
 using System.Diagnostics;
 using System.Security;

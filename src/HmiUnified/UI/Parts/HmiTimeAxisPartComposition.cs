@@ -10,26 +10,12 @@ using System.Collections.Generic;
 using Siemens.Engineering;
 using Siemens.Engineering.HmiUnified.UI.Events;
 using Siemens.Engineering.HmiUnified.UI.Features;
-using Siemens.Engineering.HmiUnified.UI.Elements;
-using Siemens.Engineering.HmiUnified.UI.Actions;
-using Siemens.Engineering.HmiUnified.UI.Tags;
-using Siemens.Engineering.HmiUnified.UI.Utility;
-using Siemens.Engineering.HmiUnified.UI.DynamizationEvents;
 using Siemens.Engineering.HmiUnified.UI.Screens;
 using Siemens.Engineering.HmiUnified.UI.Shapes;
-using Siemens.Engineering.HmiUnified.UI.Resources;
 using Siemens.Engineering.HmiUnified.UI.Widgets;
 using Siemens.Engineering.HmiUnified.UI.Dynamization;
-using Siemens.Engineering.HmiUnified.UI.Panels;
 using Siemens.Engineering.HmiUnified.UI.Parts;
 using Siemens.Engineering.HmiUnified.UI.Enum;
-using Siemens.Engineering.HmiUnified.FullyIntegrated;
-using Siemens.Engineering.HmiUnified.ScreenManagement;
-using Siemens.Engineering.HmiUnified.Settings;
-using Siemens.Engineering.HmiUnified.ProcessView;
-using Siemens.Engineering.HmiUnified.GraphCollectionManagement;
-using Siemens.Engineering.HmiUnified.UI.ConditionalCompose;
-using Siemens.Engineering.HmiUnified.Trends;
 using Siemens.Engineering.HmiUnified.UI.Base;
 
 namespace Siemens.Engineering.HmiUnified.UI.Parts

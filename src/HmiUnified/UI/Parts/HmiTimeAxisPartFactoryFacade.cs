@@ -4,7 +4,6 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 {
 	using Siemens.Engineering;
 	using Siemens.Engineering.Internal;
-	using Siemens.Engineering.Internal.Attributes;
 	using Siemens.Engineering.Private;
 	using System.Diagnostics;
 	using System.Runtime.Remoting;

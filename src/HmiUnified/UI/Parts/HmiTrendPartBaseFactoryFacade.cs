@@ -3,7 +3,6 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
     using System.Diagnostics;
     using System.Security;
     using Siemens.Engineering;
-    using Siemens.Engineering.HmiUnified.Shell;
     using Siemens.Engineering.HmiUnified.UI;
     using Siemens.Engineering.HmiUnified.UI.Enum;
     using Siemens.Engineering.Private;

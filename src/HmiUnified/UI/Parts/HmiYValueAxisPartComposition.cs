@@ -7,9 +7,7 @@ using System.Runtime.Remoting;
 using System.Security;
 using Siemens.Engineering;
 using Siemens.Engineering.Hmi;
-using Siemens.Engineering.Hmi.Audit;
 using Siemens.Engineering.Hmi.Tag;
-using Siemens.Engineering.HmiRuntime;
 using Siemens.Engineering.Private;
 
 namespace Siemens.Engineering.HmiUnified.UI.Parts {

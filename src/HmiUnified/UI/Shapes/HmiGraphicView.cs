@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Runtime.Remoting;
 using System.Security;
 using System.Security.Permissions;
-using Siemens.Engineering.Common;
 using Siemens.Engineering.HmiUnified;
 using Siemens.Engineering.HmiUnified.UI.Events;
 using Siemens.Engineering.HmiUnified.UI.Shapes;

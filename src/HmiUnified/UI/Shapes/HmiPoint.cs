@@ -6,7 +6,6 @@ using System.IO;
 using System.Runtime.Remoting;
 using System.Security;
 using System.Security.Permissions;
-using Siemens.Engineering.Common;
 using Siemens.Engineering.HmiUnified;
 using Siemens.Engineering.HmiUnified.UI.Shapes;
 using Siemens.Engineering.Private;

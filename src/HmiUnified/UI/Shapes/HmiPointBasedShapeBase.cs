@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Remoting;
 using System.Security;
 using System.Security.Permissions;
-using Siemens.Engineering.Common;
 using Siemens.Engineering.HmiUnified;
 using Siemens.Engineering.HmiUnified.UI;
 using Siemens.Engineering.HmiUnified.UI.Shapes;

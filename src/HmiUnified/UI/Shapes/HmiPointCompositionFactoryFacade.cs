@@ -4,7 +4,6 @@ using System.Runtime.Remoting;
 using System.Security;
 using System.Security.Permissions;
 using Siemens.Engineering.HmiUnified.UI.Shapes;
-using Siemens.Engineering.Common;
 using Siemens.Engineering.Private;
 
 namespace Siemens.Engineering.HmiUnified.UI.Shapes

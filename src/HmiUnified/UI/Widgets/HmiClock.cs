@@ -11,7 +11,6 @@ namespace Siemens.Engineering.HmiUnified.UI.Widgets
     using System;
     using System.Drawing;
     using System.Diagnostics;
-    using Siemens.Engineering.AddIn.Menu;
     using Siemens.Engineering.HmiUnified.UI.Events;
     using Siemens.Engineering.Hmi.Screen;
     using Siemens.Engineering.HmiUnified.UI.Features;

@@ -10,7 +10,6 @@ namespace Siemens.Engineering.HmiUnified.UI.Widgets
     using Siemens.Engineering.Private;
     using System;
     using System.Diagnostics;
-    using Siemens.Engineering.AddIn.Menu;
     using Siemens.Engineering.HmiUnified.UI.Events;
     using Siemens.Engineering.Hmi.Screen;
     using Siemens.Engineering.HmiUnified.UI.Features;
