@@ -18,6 +18,22 @@ namespace Siemens.Engineering
     [DebuggerNonUserCode]//This class is not a user defined class; instead, it is an entry class or a wrapper class; in both cases debugging should not be made at this class level.
     public sealed partial class TiaPortal : IApplicationEntryPoint, IInternalApplicationAccess, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess, IEngineeringRoot, IEngineeringObject, IEngineeringCompositionOrObject, IEngineeringInstance, IEngineeringServiceProvider, IServiceProvider, IEquatable<object>, IDisposable
     {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [SecurityCritical]
+        private readonly ApplicationEntryPoint m_ApplicationEntryPoint;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [SecurityCritical]
+        private InternalApplicationAccess m_InternalAccess;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [SecurityCritical]
+        private EventHandler<EventArgs> m_Disposed;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [SecurityCritical]
+        private bool m_DisposedFired;
+
         [SecurityCritical]
         static TiaPortal()
         {

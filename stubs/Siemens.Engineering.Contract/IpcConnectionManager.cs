@@ -1,0 +1,153 @@
+// Stand-in for the maker's IPC connection manager: serves and reaches contract objects between
+// processes (and application domains) through .NET Remoting's IpcChannel with the binary formatter.
+// A service registered with an empty guid is the process's well-known service of that type.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Ipc;
+using System.Runtime.Serialization.Formatters;
+using System.Threading;
+
+namespace Siemens.Engineering.Loader
+{
+    public static class IpcConnectionManager
+    {
+        private static readonly object s_Lock = new object();
+        private static readonly HashSet<string> s_Ports = new HashSet<string>();
+        private static bool s_ClientRegistered;
+
+        /// <summary>Waits until the process serves its well-known service of type T; false when the time runs out.</summary>
+        public static bool WaitOnService<T>(Process process, int millisecondsTimeout) where T : class
+        {
+            return WaitOnService<T>(process, TimeSpan.FromMilliseconds(millisecondsTimeout));
+        }
+
+        public static bool WaitOnService<T>(Process process, TimeSpan timeout) where T : class
+        {
+            if (process == null)
+                throw new ArgumentNullException("process");
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            while (true)
+            {
+                try
+                {
+                    // Any remote call answers only when the service is there.
+                    ActivateService<T>(process).ToString();
+                    return true;
+                }
+                catch (RemotingException)
+                {
+                }
+                catch (System.Net.Sockets.SocketException)
+                {
+                }
+                catch (System.IO.IOException)
+                {
+                }
+                if (stopwatch.Elapsed >= timeout || process.HasExited)
+                    return false;
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>The process's well-known service of type T.</summary>
+        public static T ActivateService<T>(Process process) where T : class
+        {
+            return Activate<T>(PortName(process.Id, null), Uri<T>(Guid.Empty));
+        }
+
+        /// <summary>The service of type T that the given application domain of the process registered under the guid.</summary>
+        public static T ActivateService<T>(Process process, int appDomainId, Guid guid) where T : class
+        {
+            return Activate<T>(PortName(process.Id, appDomainId), Uri<T>(guid));
+        }
+
+        /// <summary>Serves the object as the service of type T under the guid until the result is disposed.</summary>
+        public static IDisposable RegisterService<T>(MarshalByRefObject service, Guid guid) where T : class
+        {
+            if (service == null)
+                throw new ArgumentNullException("service");
+            int processId = Process.GetCurrentProcess().Id;
+            EnsureChannel(guid == Guid.Empty ? PortName(processId, null) : PortName(processId, AppDomain.CurrentDomain.Id));
+            RemotingServices.Marshal(service, Uri<T>(guid), typeof(T));
+            return new Registration(service);
+        }
+
+        private static T Activate<T>(string portName, string uri) where T : class
+        {
+            EnsureClient();
+            return (T)Activator.GetObject(typeof(T), "ipc://" + portName + "/" + uri);
+        }
+
+        private static string PortName(int processId, int? appDomainId)
+        {
+            return appDomainId.HasValue ? "SiemensEngineering_" + processId + "_" + appDomainId.Value : "SiemensEngineering_" + processId;
+        }
+
+        private static string Uri<T>(Guid guid)
+        {
+            return typeof(T).Name + "_" + guid.ToString("N");
+        }
+
+        /// <summary>
+        /// Every domain that reaches another one also serves on its own port: objects it hands on
+        /// as arguments (callbacks, event handlers) are called back there.
+        /// </summary>
+        private static void EnsureClient()
+        {
+            lock (s_Lock)
+            {
+                if (s_ClientRegistered)
+                    return;
+                string portName = PortName(Process.GetCurrentProcess().Id, AppDomain.CurrentDomain.Id);
+                IDictionary properties = new Hashtable();
+                properties["name"] = portName;
+                properties["portName"] = portName;
+                ChannelServices.RegisterChannel(new IpcChannel(properties, new BinaryClientFormatterSinkProvider(), ServerProvider()), false);
+                s_Ports.Add(portName);
+                s_ClientRegistered = true;
+            }
+        }
+
+        private static void EnsureChannel(string portName)
+        {
+            EnsureClient();
+            lock (s_Lock)
+            {
+                if (!s_Ports.Add(portName))
+                    return;
+                IDictionary properties = new Hashtable();
+                properties["name"] = portName;
+                properties["portName"] = portName;
+                ChannelServices.RegisterChannel(new IpcServerChannel(properties, ServerProvider()), false);
+            }
+        }
+
+        private static IServerChannelSinkProvider ServerProvider()
+        {
+            BinaryServerFormatterSinkProvider serverProvider = new BinaryServerFormatterSinkProvider();
+            serverProvider.TypeFilterLevel = TypeFilterLevel.Full;
+            return serverProvider;
+        }
+
+        private sealed class Registration : IDisposable
+        {
+            private MarshalByRefObject m_Service;
+
+            internal Registration(MarshalByRefObject service)
+            {
+                m_Service = service;
+            }
+
+            public void Dispose()
+            {
+                MarshalByRefObject service = Interlocked.Exchange(ref m_Service, null);
+                if (service != null)
+                    RemotingServices.Disconnect(service);
+            }
+        }
+    }
+}
