@@ -52,7 +52,7 @@ namespace Siemens.Engineering
             bool isValid = internalAccess != null && m_InternalAccess == null;
             if (!isValid)
             {
-                throw NonRecoverableException.CreateInstance();
+                throw NonRecoverableException.CreateInstance(null);
             }
             m_InternalAccess = internalAccess;
         }

@@ -8,7 +8,7 @@ namespace Siemens.Engineering.Internal {
 	///   A placeholder object that exposes the information of an internal object access but supports no operations on it.
 	/// </summary>
 	[DebuggerNonUserCode, SecurityCritical]
-	internal sealed class EngineeringDummy : IInternalObjectAccess, IEngineeringInstance
+	internal sealed class EngineeringDummy : IInternalObjectAccess, IEngineeringObject, IEngineeringInstance
 	{
 		#region Contructor
 

@@ -174,6 +174,7 @@ internal sealed class ApplicationEntryPoint : LifetimeContractBase, IApplication
 		try
 		{
 			m_Session.NonRecoverable = true;
+			m_ApplicationEntryPoint.OnDisposed();
 		}
 		catch (Exception exception) when (!(exception is OutOfMemoryException))
 		{
