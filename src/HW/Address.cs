@@ -23,7 +23,7 @@ using __Siemens_Engineering_SW_Blocks = Siemens.Engineering.SW.Blocks;
 	/// </summary>
 	[DebuggerNonUserCode()]
 	[SecuritySafeCritical()]
-	public sealed class Address : object, IEngineeringObject
+	public sealed class Address : object, IEngineeringObject, IInternalObjectAccess
 {
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -18,7 +18,7 @@ namespace Siemens.Engineering.HW
 	/// </summary>
 	[DebuggerNonUserCode()]
 	[SecuritySafeCritical()]
-	public sealed class AddressAssociation : object, IEngineeringAssociation, System.Collections.Generic.IEnumerable<Address>
+	public sealed class AddressAssociation : object, IEngineeringAssociation, IInternalAssociationAccess, System.Collections.Generic.IEnumerable<Address>
 {
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -11,7 +11,7 @@ namespace Siemens.Engineering.HW
     /// </summary>
     [DebuggerNonUserCode]
     [SecuritySafeCritical]
-    public sealed class TransferAreaMappingRule : IEngineeringObject, IEngineeringInstance
+    public sealed class TransferAreaMappingRule : IEngineeringObject, IEngineeringInstance, IInternalObjectAccess
     {
         /// <summary>
         /// Every member forwards to this access object, so it is the only state the rule holds and

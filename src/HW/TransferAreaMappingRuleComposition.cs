@@ -11,7 +11,7 @@ using Siemens.Engineering.Private;
 namespace Siemens.Engineering.HW
 {
     [SecuritySafeCritical, DebuggerNonUserCode]
-    public sealed class TransferAreaMappingRuleComposition : IEngineeringComposition, IEnumerable<TransferAreaMappingRule>
+    public sealed class TransferAreaMappingRuleComposition : IEngineeringComposition, IInternalCompositionAccess, IEnumerable<TransferAreaMappingRule>
     {
         /// <summary>
         /// The composition keeps no local list; count, items and enumeration are asked for from

@@ -11,7 +11,7 @@ namespace Siemens.Engineering.HW
     /// </summary>
     [SecuritySafeCritical, DebuggerNonUserCode]
     public sealed class WatchTableAccessRule
-        : IEngineeringObject, IEngineeringInstance
+        : IEngineeringObject, IEngineeringInstance, IInternalObjectAccess
     {
         #region Object methods
 

@@ -12,7 +12,7 @@ namespace Siemens.Engineering.HW
 {
     [SecuritySafeCritical, DebuggerNonUserCode]
     public sealed class WatchTableAccessRuleComposition :
-        IEngineeringComposition, IEnumerable<WatchTableAccessRule>
+        IEngineeringComposition, IInternalCompositionAccess, IEnumerable<WatchTableAccessRule>
     {
         #region Object methods
 

@@ -50,10 +50,10 @@ namespace Siemens.Engineering.HW.Features
         /// <summary>
         /// Gets or sets an attributes 'HardwareResource' of type 'HardwareResource' representing the HardwareResource that is assigned to the PCInterface.
         /// </summary>
-        public Siemens.Engineering.HW.Information.HardwareResource HardwareResource
+        public Siemens.Engineering.HW.HardwareResource HardwareResource
         {
             [SecuritySafeCritical]
-            get { return m_InternalAccess.GetAttribute<Siemens.Engineering.HW.Information.HardwareResource>("HardwareResource"); }
+            get { return m_InternalAccess.GetAttribute<Siemens.Engineering.HW.HardwareResource>("HardwareResource"); }
             // The value goes straight to the access object, which decides whether it is accepted.
             [SecuritySafeCritical]
             set { m_InternalAccess.SetAttribute("HardwareResource", value); }
@@ -73,11 +73,11 @@ namespace Siemens.Engineering.HW.Features
         /// <summary>
         /// Gets an attributes 'PcInterfaceAssignmentMode' of type 'PcInterfaceAssignmentMode' representing the PcInterfaceAssignmentMode of the PCInterface.
         /// </summary>
-        public Siemens.Engineering.HW.Features.PcInterfaceAssignmentMode PcInterfaceAssignmentMode
+        public Siemens.Engineering.HW.PcInterfaceAssignmentMode PcInterfaceAssignmentMode
         {
             // Read-only here; it is changed through AssignInterface.
             [SecuritySafeCritical]
-            get { return m_InternalAccess.GetAttribute<Siemens.Engineering.HW.Features.PcInterfaceAssignmentMode>("PcInterfaceAssignmentMode"); }
+            get { return m_InternalAccess.GetAttribute<Siemens.Engineering.HW.PcInterfaceAssignmentMode>("PcInterfaceAssignmentMode"); }
         }
 
         /// <summary>
@@ -95,12 +95,12 @@ namespace Siemens.Engineering.HW.Features
         /// <para>Public stable member of the Siemens.Engineering.HW.Features.PcInterfaceAssignment feature.</para>
         /// </summary>
         [SecuritySafeCritical]
-        public void AssignInterface(Siemens.Engineering.HW.Features.PcInterfaceAssignmentMode interfaceAssignmentFor)
+        public void AssignInterface(Siemens.Engineering.HW.PcInterfaceAssignmentMode interfaceAssignmentFor)
         {
             // Parameters are passed as type/value pairs, with the declared type given explicitly
             // so that the remote side can pick the matching overload.
             IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> {
-                new KeyValuePair<Type, object>(typeof(Siemens.Engineering.HW.Features.PcInterfaceAssignmentMode), interfaceAssignmentFor)
+                new KeyValuePair<Type, object>(typeof(Siemens.Engineering.HW.PcInterfaceAssignmentMode), interfaceAssignmentFor)
             };
             m_InternalAccess.InvokeAction("AssignInterface", parameters);
         }
@@ -110,13 +110,13 @@ namespace Siemens.Engineering.HW.Features
         /// <para>Public stable member of the Siemens.Engineering.HW.Features.PcInterfaceAssignment feature.</para>
         /// </summary>
         [SecuritySafeCritical]
-        public void AssignInterface(Siemens.Engineering.HW.Features.PcInterfaceAssignmentMode interfaceAssignmentFor, Siemens.Engineering.HW.DeviceItem softwareTarget)
+        public void AssignInterface(Siemens.Engineering.HW.PcInterfaceAssignmentMode interfaceAssignmentFor, Siemens.Engineering.HW.DeviceItem softwareTarget)
         {
             // Both overloads send the action name "AssignInterface"; only the number and types of
             // the parameter pairs tell them apart, so the order of the pairs must stay mode first,
             // target second.
             IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> {
-                new KeyValuePair<Type, object>(typeof(Siemens.Engineering.HW.Features.PcInterfaceAssignmentMode), interfaceAssignmentFor),
+                new KeyValuePair<Type, object>(typeof(Siemens.Engineering.HW.PcInterfaceAssignmentMode), interfaceAssignmentFor),
                 new KeyValuePair<Type, object>(typeof(Siemens.Engineering.HW.DeviceItem), softwareTarget)
             };
             m_InternalAccess.InvokeAction("AssignInterface", parameters);

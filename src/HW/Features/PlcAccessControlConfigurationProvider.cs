@@ -49,12 +49,12 @@ namespace Siemens.Engineering.HW.Features
         /// <summary>
         /// Gets or sets an attributes 'PlcAccessControlConfiguration' of type 'PlcAccessControlConfiguration' representing the property PlcAccessControlConfiguration.
         /// </summary>
-        public Siemens.Engineering.HW.Features.PlcAccessControlConfiguration PlcAccessControlConfiguration
+        public Siemens.Engineering.HW.PlcAccessControlConfiguration PlcAccessControlConfiguration
         {
             // The attribute is read and written by name through the access object on every use, so
             // no value is held in the wrapper.
             [SecuritySafeCritical]
-            get { return m_InternalAccess.GetAttribute<Siemens.Engineering.HW.Features.PlcAccessControlConfiguration>("PlcAccessControlConfiguration"); }
+            get { return m_InternalAccess.GetAttribute<Siemens.Engineering.HW.PlcAccessControlConfiguration>("PlcAccessControlConfiguration"); }
             [SecuritySafeCritical]
             set { m_InternalAccess.SetAttribute("PlcAccessControlConfiguration", value); }
         }

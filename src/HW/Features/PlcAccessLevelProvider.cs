@@ -50,12 +50,12 @@ namespace Siemens.Engineering.HW.Features
         /// <summary>
         /// Gets or sets an attributes 'PlcProtectionAccessLevel' of type 'PlcProtectionAccessLevel' representing the property PlcProtectionAccessLevel.
         /// </summary>
-        public Siemens.Engineering.HW.Features.PlcProtectionAccessLevel PlcProtectionAccessLevel
+        public Siemens.Engineering.HW.PlcProtectionAccessLevel PlcProtectionAccessLevel
         {
             // The level is read and written by name; any check on the value is left to the access
             // object.
             [SecuritySafeCritical]
-            get { return m_InternalAccess.GetAttribute<Siemens.Engineering.HW.Features.PlcProtectionAccessLevel>("PlcProtectionAccessLevel"); }
+            get { return m_InternalAccess.GetAttribute<Siemens.Engineering.HW.PlcProtectionAccessLevel>("PlcProtectionAccessLevel"); }
             [SecuritySafeCritical]
             set { m_InternalAccess.SetAttribute("PlcProtectionAccessLevel", value); }
         }
@@ -66,12 +66,12 @@ namespace Siemens.Engineering.HW.Features
         /// <para>Public stable member of the Siemens.Engineering.HW.Features.PlcAccessLevelProvider feature.</para>
         /// </summary>
         [SecuritySafeCritical]
-        public void ResetPassword(Siemens.Engineering.HW.Features.PlcProtectionAccessLevel accessLevelType)
+        public void ResetPassword(Siemens.Engineering.HW.PlcProtectionAccessLevel accessLevelType)
         {
             // The level is given as an argument, so a password can be reset for a level other than
             // the one set in PlcProtectionAccessLevel.
             IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> {
-                new KeyValuePair<Type, object>(typeof(Siemens.Engineering.HW.Features.PlcProtectionAccessLevel), accessLevelType)
+                new KeyValuePair<Type, object>(typeof(Siemens.Engineering.HW.PlcProtectionAccessLevel), accessLevelType)
             };
             m_InternalAccess.InvokeAction("ResetPassword", parameters);
         }
@@ -81,13 +81,13 @@ namespace Siemens.Engineering.HW.Features
         /// <para>Public stable member of the Siemens.Engineering.HW.Features.PlcAccessLevelProvider feature.</para>
         /// </summary>
         [SecuritySafeCritical]
-        public void SetPassword(Siemens.Engineering.HW.Features.PlcProtectionAccessLevel accessLevelType, System.Security.SecureString password)
+        public void SetPassword(Siemens.Engineering.HW.PlcProtectionAccessLevel accessLevelType, System.Security.SecureString password)
         {
             // The password is passed on as the SecureString itself, typed as SecureString, without
             // being read or converted here; the order of the pairs must stay level first, password
             // second.
             IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> {
-                new KeyValuePair<Type, object>(typeof(Siemens.Engineering.HW.Features.PlcProtectionAccessLevel), accessLevelType),
+                new KeyValuePair<Type, object>(typeof(Siemens.Engineering.HW.PlcProtectionAccessLevel), accessLevelType),
                 new KeyValuePair<Type, object>(typeof(System.Security.SecureString), password)
             };
             m_InternalAccess.InvokeAction("SetPassword", parameters);

@@ -51,10 +51,10 @@ namespace Siemens.Engineering.HW.Features
         /// <summary>
         /// Gets an attributes 'MasterSecretConfiguration' of type 'MasterSecretConfiguration' representing the property MasterSecretConfiguration.
         /// </summary>
-        public Siemens.Engineering.HW.Features.MasterSecretConfiguration MasterSecretConfiguration
+        public Siemens.Engineering.HW.MasterSecretConfiguration MasterSecretConfiguration
         {
             [SecuritySafeCritical]
-            get { return m_InternalAccess.GetAttribute<Siemens.Engineering.HW.Features.MasterSecretConfiguration>("MasterSecretConfiguration"); }
+            get { return m_InternalAccess.GetAttribute<Siemens.Engineering.HW.MasterSecretConfiguration>("MasterSecretConfiguration"); }
         }
 
 

@@ -5,7 +5,7 @@ namespace Siemens.Engineering.HW.Features
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCode]
 	[global::System.Security.SecuritySafeCritical]
-	public sealed class WebserverUserManagement : global::Siemens.Engineering.HW.Features.DeviceItemFeature, global::Siemens.Engineering.IEngineeringService
+	public sealed class WebserverUserManagement : global::Siemens.Engineering.HW.Features.DeviceItemFeature, global::Siemens.Engineering.IEngineeringService, global::Siemens.Engineering.Private.IInternalObjectAccess
 	{
 		/// <summary>
 		/// The access object through which every member of this feature reaches the remote object.
@@ -39,14 +39,14 @@ namespace Siemens.Engineering.HW.Features
 		/// <summary>
 		/// Gets the users of the integrated webserver.
 		/// </summary>
-		public global::Siemens.Engineering.HW.Features.WebserverUserComposition WebserverUsers
+		public global::Siemens.Engineering.HW.WebserverUserComposition WebserverUsers
 		{
 			[global::System.Security.SecuritySafeCritical]
 			get
 			{
 				// Each read asks the access object for the composition by name, so the name must
 				// match the remote one exactly.
-				return m_InternalAccess.GetComposition<global::Siemens.Engineering.HW.Features.WebserverUserComposition>("WebserverUsers");
+				return m_InternalAccess.GetComposition<global::Siemens.Engineering.HW.WebserverUserComposition>("WebserverUsers");
 			}
 		}
 		

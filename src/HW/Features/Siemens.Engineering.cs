@@ -44,14 +44,14 @@ namespace Siemens.Engineering.HW.Features
     }
     
     /// <remarks />
-    public Siemens.Engineering.HW.Features.SubnetComposition Subnets
+    public Siemens.Engineering.HW.SubnetComposition Subnets
     {
       [SecuritySafeCritical()]
       get
       {
         // Each get asks the engine for the "Subnets" composition by name and wraps the result. The
         // string must match the engine's composition name exactly.
-        return this.m_InternalAccess.GetComposition<Siemens.Engineering.HW.Features.SubnetComposition>("Subnets");
+        return this.m_InternalAccess.GetComposition<Siemens.Engineering.HW.SubnetComposition>("Subnets");
       }
     }
     
@@ -143,12 +143,12 @@ namespace Siemens.Engineering.HW.Features
     }
     
     /// <remarks />
-    public Siemens.Engineering.HW.Features.SyncDomainComposition SyncDomains
+    public Siemens.Engineering.HW.SyncDomainComposition SyncDomains
     {
       [SecuritySafeCritical()]
       get
       {
-        return this.m_InternalAccess.GetComposition<Siemens.Engineering.HW.Features.SyncDomainComposition>("SyncDomains");
+        return this.m_InternalAccess.GetComposition<Siemens.Engineering.HW.SyncDomainComposition>("SyncDomains");
       }
     }
     
@@ -787,26 +787,26 @@ namespace Siemens.Engineering.HW.Features
     }
     
     /// <remarks />
-    public Siemens.Engineering.HW.Features.ForceTableAccessRuleComposition ForcetableAccessRules
+    public Siemens.Engineering.HW.ForceTableAccessRuleComposition ForcetableAccessRules
     {
       [SecuritySafeCritical()]
       get
       {
         // The engine-side name is "ForcetableAccessRules", with a lower-case "t". It must be kept
         // exactly as written, even though the type name spells it ForceTable.
-        return this.m_InternalAccess.GetComposition<Siemens.Engineering.HW.Features.ForceTableAccessRuleComposition>("ForcetableAccessRules");
+        return this.m_InternalAccess.GetComposition<Siemens.Engineering.HW.ForceTableAccessRuleComposition>("ForcetableAccessRules");
       }
     }
     
     /// <remarks />
-    public Siemens.Engineering.HW.Features.WatchTableAccessRuleComposition WatchtableAccessRules
+    public Siemens.Engineering.HW.WatchTableAccessRuleComposition WatchtableAccessRules
     {
       [SecuritySafeCritical()]
       get
       {
         // Same as above: "WatchtableAccessRules" must be kept with its lower-case "t" to match the
         // engine.
-        return this.m_InternalAccess.GetComposition<Siemens.Engineering.HW.Features.WatchTableAccessRuleComposition>("WatchtableAccessRules");
+        return this.m_InternalAccess.GetComposition<Siemens.Engineering.HW.WatchTableAccessRuleComposition>("WatchtableAccessRules");
       }
     }
     
@@ -880,13 +880,13 @@ namespace Siemens.Engineering.HW.Features
     
     /// <remarks />
     [SecuritySafeCritical()]
-    public System.Collections.Generic.IList<Siemens.Engineering.SW.Blocks.PlcBlock> GenerateBlocks(Siemens.Engineering.HW.WebDBGenerateOptions generateOptions)
+    public System.Collections.Generic.IList<Siemens.Engineering.SW.Blocks.PlcBlock> GenerateBlocks(Siemens.Engineering.HW.Features.WebDBGenerateOptions generateOptions)
     {
       // This overload sends only the options, keyed by their type. The engine tells it apart from
       // the four-argument overload by the length and types of the parameter list alone, since both
       // use the same function name.
       System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<System.Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<System.Type, object>>() {
-                  new System.Collections.Generic.KeyValuePair<System.Type, object>(typeof(Siemens.Engineering.HW.WebDBGenerateOptions), generateOptions)};
+                  new System.Collections.Generic.KeyValuePair<System.Type, object>(typeof(Siemens.Engineering.HW.Features.WebDBGenerateOptions), generateOptions)};
       // The result is typed as a list of PlcBlock. Any conversion of the remote result is done
       // inside InvokeFunc, not here.
       return this.m_InternalAccess.InvokeFunc<System.Collections.Generic.IList<Siemens.Engineering.SW.Blocks.PlcBlock>>("GenerateBlocks", parameters);
@@ -894,7 +894,7 @@ namespace Siemens.Engineering.HW.Features
     
     /// <remarks />
     [SecuritySafeCritical()]
-    public System.Collections.Generic.IList<Siemens.Engineering.SW.Blocks.PlcBlock> GenerateBlocks(System.IO.DirectoryInfo htmlDirectory, System.IO.FileInfo defaultHTMLPage, string applicationName, Siemens.Engineering.HW.WebDBGenerateOptions generateOptions)
+    public System.Collections.Generic.IList<Siemens.Engineering.SW.Blocks.PlcBlock> GenerateBlocks(System.IO.DirectoryInfo htmlDirectory, System.IO.FileInfo defaultHTMLPage, string applicationName, Siemens.Engineering.HW.Features.WebDBGenerateOptions generateOptions)
     {
       // The four pairs must stay in this order and keep these declared types: directory, default
       // page, application name, options. The engine picks the "GenerateBlocks" overload by this
@@ -904,7 +904,7 @@ namespace Siemens.Engineering.HW.Features
                   new System.Collections.Generic.KeyValuePair<System.Type, object>(typeof(System.IO.DirectoryInfo), htmlDirectory),
                   new System.Collections.Generic.KeyValuePair<System.Type, object>(typeof(System.IO.FileInfo), defaultHTMLPage),
                   new System.Collections.Generic.KeyValuePair<System.Type, object>(typeof(string), applicationName),
-                  new System.Collections.Generic.KeyValuePair<System.Type, object>(typeof(Siemens.Engineering.HW.WebDBGenerateOptions), generateOptions)};
+                  new System.Collections.Generic.KeyValuePair<System.Type, object>(typeof(Siemens.Engineering.HW.Features.WebDBGenerateOptions), generateOptions)};
       return this.m_InternalAccess.InvokeFunc<System.Collections.Generic.IList<Siemens.Engineering.SW.Blocks.PlcBlock>>("GenerateBlocks", parameters);
     }
     

@@ -48,7 +48,7 @@ namespace Siemens.Engineering.HW.Features
         /// <summary>
         /// Gets a composition of 'Software' representing the property Software.
         /// </summary>
-        public Siemens.Engineering.HW.Features.Software Software
+        public Siemens.Engineering.HW.Software Software
         {
             [SecuritySafeCritical]
             get { return m_InternalAccess.GetComposition<Software>("Software"); }

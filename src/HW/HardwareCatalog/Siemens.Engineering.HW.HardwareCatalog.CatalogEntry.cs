@@ -5,7 +5,7 @@ namespace Siemens.Engineering.HW.HardwareCatalog
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCode]
 	[global::System.Security.SecuritySafeCritical]
-	public sealed class CatalogEntry : global::Siemens.Engineering.IEngineeringObject
+	public sealed class CatalogEntry : global::Siemens.Engineering.IEngineeringObject, global::Siemens.Engineering.Private.IInternalObjectAccess
 	{
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.Security.SecurityCritical]
