@@ -228,7 +228,7 @@ namespace Siemens.Engineering.HW
         {
             // After Delete the wrapper still exists, but it refers to a removed object, so further
             // calls on it go to the access layer for an object that is gone.
-            m_InternalAccess.InvokeAction("Delete");
+            m_InternalAccess.InvokeAction("Delete", null);
         }
 
         /// <summary>

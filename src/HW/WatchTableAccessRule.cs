@@ -142,7 +142,7 @@ namespace Siemens.Engineering.HW
         {
             // After Delete this wrapper refers to a removed rule, so further calls on it go to the
             // access layer for an object that is gone.
-            m_InternalAccess.InvokeAction("Delete");
+            m_InternalAccess.InvokeAction("Delete", null);
         }
 
         #region Object methods
