@@ -27,7 +27,7 @@ namespace Siemens.Engineering.HW.Features
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class NetworkInterface : DeviceItemFeature, ISyncDomainParticipant, IInternalObjectAccess
+    public sealed class NetworkInterface : DeviceItemFeature, IEngineeringService, ISyncDomainParticipant, IInternalObjectAccess
     {
         [SecurityCritical]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

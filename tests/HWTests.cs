@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Siemens.Engineering;
+using Siemens.Engineering.HW;
+using Siemens.Engineering.HW.Features;
+using Siemens.Engineering.HW.HardwareCatalog;
+using Xunit;
+
+namespace Siemens.Engineering.Tests
+{
+    /// <summary>
+    /// Job 7, hardware configuration: devices, device items, network interfaces, subnets and the
+    /// hardware catalog, from a new TiaPortal through the suite stand-in.
+    /// </summary>
+    public class HWTests
+    {
+        [Fact]
+        public void HardwareConfigurationRunsThroughTheSuite()
+        {
+            var directory = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "hw-job-" + Guid.NewGuid().ToString("N")));
+            directory.Create();
+            try
+            {
+                using (var tia = new TiaPortal(TiaPortalMode.WithoutUserInterface))
+                {
+                    Project project = tia.Projects.Create(directory, "HwJob");
+
+                    Device created = project.Devices.CreateWithItem("OrderNumber:6ES7 515-2AM02-0AB0/V2.9", "PLC_1", "S71500/ET200MP station_1");
+                    Assert.NotNull(created);
+                    Device found = project.Devices.Find("PLC_1");
+                    Assert.NotNull(found);
+                    Assert.Equal("PLC_1", found.Name);
+
+                    // The stand-in starts every composition empty, so the item is added through
+                    // the composition's own Create before the walk.
+                    var itemParameters = new[] { new KeyValuePair<string, object>("Name", "PROFINET interface_1") };
+                    ((IEngineeringComposition)found.DeviceItems).Create(typeof(DeviceItem), itemParameters);
+                    DeviceItem item = Assert.Single(found.DeviceItems);
+                    Assert.Equal("PROFINET interface_1", item.Name);
+
+                    NetworkInterface networkInterface = item.GetService<NetworkInterface>();
+                    Assert.IsType<NetworkInterface>(networkInterface);
+
+                    Subnet subnet = project.Subnets.Create("System:Subnet.Ethernet", "PN/IE_1");
+                    Assert.IsType<Subnet>(subnet);
+                    Assert.Equal("PN/IE_1", subnet.Name);
+                    Assert.Equal("PN/IE_1", project.Subnets.Find("PN/IE_1").Name);
+
+                    var nodeParameters = new[] { new KeyValuePair<string, object>("Name", "PROFINET interface_1") };
+                    ((IEngineeringComposition)networkInterface.Nodes).Create(typeof(Node), nodeParameters);
+                    Node node = Assert.Single(networkInterface.Nodes);
+                    Assert.Equal("PROFINET interface_1", node.Name);
+                    node.ConnectToSubnet(subnet);
+
+                    HardwareCatalog catalog = tia.HardwareCatalog;
+                    Assert.IsType<HardwareCatalog>(catalog);
+                    IList<CatalogEntry> entries = catalog.Find("CPU 1515-2 PN");
+                    Assert.NotNull(entries);
+                    foreach (CatalogEntry entry in entries)
+                    {
+                        Assert.IsType<CatalogEntry>(entry);
+                        Assert.NotNull(entry.TypeIdentifier);
+                    }
+
+                    project.Close();
+                }
+            }
+            finally
+            {
+                directory.Delete(true);
+            }
+        }
+    }
+}
