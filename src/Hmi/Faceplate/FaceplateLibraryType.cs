@@ -11,7 +11,7 @@ namespace Siemens.Engineering.Hmi.Faceplate
   /// </summary>
   [DebuggerNonUserCode]
   [SecuritySafeCritical]
-  public sealed class FaceplateLibraryType: LibraryType, IInternalInstanceAccess
+  public sealed class FaceplateLibraryType: LibraryType, IInternalObjectAccess, IInternalInstanceAccess
   {
     #region Attribute
 

@@ -11,7 +11,7 @@ namespace Siemens.Engineering.Hmi.Faceplate
   /// </summary>
   [DebuggerNonUserCode]
   [SecuritySafeCritical]
-  public sealed class FaceplateLibraryTypeVersion: LibraryTypeVersion, IInternalInstanceAccess
+  public sealed class FaceplateLibraryTypeVersion: LibraryTypeVersion, IInternalObjectAccess, IInternalInstanceAccess
   {
     #region Attribute
 
