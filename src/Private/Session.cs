@@ -487,7 +487,8 @@ namespace Siemens.Engineering.Private {
 
 		/// <summary>
 		/// Turns a view object into what crosses to the suite: a wrapper into its contract, a
-		/// delegate into a callback, a sequence of wrappers into an array of contracts.
+		/// delegate into a callback, a secure string into its text, a sequence of wrappers into an array
+		/// of contracts.
 		/// </summary>
 		[SecurityCritical]
 		internal object ViewToContract(object value) {
@@ -497,6 +498,11 @@ namespace Siemens.Engineering.Private {
 			IInternalInstanceAccess internalInstanceAccess = value as IInternalInstanceAccess;
 			if (internalInstanceAccess != null) {
 				return internalInstanceAccess.GetBoxedContract();
+			}
+			SecureString secureString = value as SecureString;
+			if (secureString != null) {
+				// A secure string can't be serialized; its text crosses as a plain string.
+				return new System.Net.NetworkCredential(string.Empty, secureString).Password;
 			}
 			MulticastDelegate multicastDelegate = value as MulticastDelegate;
 			if (multicastDelegate != null) {
