@@ -72,7 +72,9 @@ namespace Siemens.Engineering.Loader
                 throw new ArgumentNullException("service");
             int processId = Process.GetCurrentProcess().Id;
             EnsureChannel(guid == Guid.Empty ? PortName(processId, null) : PortName(processId, AppDomain.CurrentDomain.Id));
-            RemotingServices.Marshal(service, Uri<T>(guid), typeof(T));
+            // Marshalled as its own class: Mono refuses a call of an Object method (WaitOnService's ToString)
+            // on an object marshalled as an interface type.
+            RemotingServices.Marshal(service, Uri<T>(guid));
             return new Registration(service);
         }
 

@@ -134,6 +134,14 @@ namespace Siemens.Engineering.Pipeline
             if (representation == null)
                 throw new ArgumentNullException("representation");
             m_Contract = representation.Contract;
+            if (System.Runtime.Remoting.RemotingServices.IsTransparentProxy(m_Contract))
+            {
+                // Mono learns the interfaces of a proxy whose server class it can't load only as it is
+                // cast to them; a call through generic code (the Session's TC) before that jumps to null.
+                typeof(T).IsInstanceOfType(m_Contract);
+                foreach (Type type in typeof(T).GetInterfaces())
+                    type.IsInstanceOfType(m_Contract);
+            }
             ILifetimeContract lifetimeContract = m_Contract as ILifetimeContract;
             if (lifetimeContract != null)
                 m_Token = lifetimeContract.AcquireLifetimeToken();
