@@ -67,11 +67,10 @@ namespace PortalStandIn
             }
             catch (Exception e)
             {
-                Console.WriteLine("Add-in failed: " + e.Message);
+                Console.WriteLine("Add-in failed: " + ((e as NonRecoverableException)?.MessageData.DetailText ?? e.ToString()));
                 exitCode = 1;
             }
-            Console.Out.Flush();
-            Environment.Exit(exitCode);
+            Program.Exit(exitCode);
             return exitCode;
         }
     }
@@ -86,7 +85,10 @@ namespace PortalStandIn
             IAddInSupport support = (IAddInSupport)library.GetType("Siemens.Engineering.Private.IApplicationEntryPoint").GetMethod("GetAddInSupport").Invoke(entryPoint, null);
             Type addIn = Assembly.LoadFrom(assemblyPath).GetType(typeName, true);
             AddInSupportCallback callback = (method, parameters) =>
-                addIn.GetMethod(method).Invoke(null, new[] { support.GetEngineeringRoot() }.Concat(parameters ?? new object[0]).ToArray());
+            {
+                try { return addIn.GetMethod(method).Invoke(null, new[] { support.GetEngineeringRoot() }.Concat(parameters ?? new object[0]).ToArray()); }
+                catch (TargetInvocationException e) { throw e.InnerException; }
+            };
             new Thread(() =>
             {
                 try { support.InitializeAndWaitOne(processId, appDomainId, guid, callback); }

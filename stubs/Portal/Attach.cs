@@ -90,7 +90,7 @@ namespace PortalStandIn
                 Thread.Sleep(500);
                 lock (s_Sessions)
                     if (always || s_Sessions.Count == 0)
-                        Environment.Exit(0);
+                        Program.Exit(0);
             });
         }
     }

@@ -57,7 +57,7 @@ namespace PortalStandIn
 
         internal Node CreateItem(string typeName, string[] names, object[] values)
         {
-            Node item = new Node(Schema.Concrete(Schema.FindType(typeName) ?? ItemType), this);
+            Node item = new Node(Schema.Concrete(Schema.FindType(typeName) ?? ItemType, Owner), this);
             for (int index = 0; index < names.Length; index++)
                 item.Attributes[Operations.Capitalize(names[index])] = values[index];
             if (Schema.IsProject(item.Class))

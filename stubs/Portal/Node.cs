@@ -85,6 +85,9 @@ namespace PortalStandIn
             Owner = owner;
         }
 
+        /// <summary>The shared root for a session's view of it, else the object itself.</summary>
+        internal Node Self => Session != null ? Tree.Root : this;
+
         internal Node ParentNode => Owner is Coll coll ? coll.Owner : Owner as Node;
 
         internal string Name => Attributes.TryGetValue("Name", out object name) ? name as string : null;
@@ -167,7 +170,7 @@ namespace PortalStandIn
                 Kind kind = Schema.KindOf(type);
                 if (kind != Kind.Composition && kind != Kind.Association)
                     throw Tree.NotSupported("'" + name + "' is not a composition of " + Class.FullName + ".");
-                Collections[name] = coll = new Coll(kind, type, this);
+                Collections[name] = coll = new Coll(kind, type, Self);
             }
             return coll;
         }
@@ -175,7 +178,7 @@ namespace PortalStandIn
         internal Node Child(string key, Type type)
         {
             if (!Children.TryGetValue(key, out Node child))
-                Children[key] = child = new Node(Schema.Concrete(type), this);
+                Children[key] = child = new Node(Schema.Concrete(type, this), Self);
             return child;
         }
 
@@ -194,9 +197,9 @@ namespace PortalStandIn
                 return null;
             try
             {
-                if (type.IsEnum && value is IConvertible)
+                if (type.IsEnum && value.GetType().IsPrimitive)
                     value = Enum.ToObject(type, value);
-                else if (value is IConvertible && typeof(IConvertible).IsAssignableFrom(type))
+                else if (type.IsPrimitive && value.GetType().IsPrimitive)
                     value = Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
                 else
                     return "AttributeTypeUnsupported";
@@ -284,7 +287,7 @@ namespace PortalStandIn
 
         public object Invoke(string name, string[] parameterTypes, object[] parameters)
         {
-            return Do(() => Operations.Invoke(this, null, name, parameterTypes, parameters ?? new object[0]));
+            return Do(() => Operations.Invoke(Self, null, name, parameterTypes, parameters ?? new object[0]));
         }
 
         public InvocationInfo[] GetInvocationInfos() => Do(() => Operations.InvocationInfos(Class));

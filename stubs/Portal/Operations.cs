@@ -59,7 +59,7 @@ namespace PortalStandIn
                     return null;
                 }
                 if (name.StartsWith("Create") && created != null)
-                    return Result(returns, node, new[] { Add(coll, New(created, coll, method, values, true)) });
+                    return Result(returns, node, new[] { Add(coll, New(created, node, method, values, true)) });
                 if (name == "Import" && file != null)
                     return Result(returns, node, new[] { Add(coll, Files.Read(file, coll)) });
                 if (Schema.IsProject(coll.ItemType) && file != null && name.StartsWith("Open"))
@@ -103,9 +103,9 @@ namespace PortalStandIn
         }
 
         /// <summary>A new object of the type; the parameters become its attributes (all, or those it has).</summary>
-        private static Node New(Type type, object owner, MethodInfo method, object[] values, bool all)
+        private static Node New(Type type, Node owner, MethodInfo method, object[] values, bool all)
         {
-            Node node = new Node(Schema.Concrete(type), owner);
+            Node node = new Node(Schema.Concrete(type, owner), owner);
             ParameterInfo[] parameters = method.GetParameters();
             for (int index = 0; index < parameters.Length && index < values.Length; index++)
             {
@@ -127,6 +127,16 @@ namespace PortalStandIn
         /// <summary>The answer to any other call: a new object of the return type, an empty list or collection, or the type's default.</summary>
         private static object NewResult(Type returns, Node node, MethodInfo method, object[] values)
         {
+            // A delegate handed over is called once with new objects of its parameter types.
+            ParameterInfo[] parameters = method.GetParameters();
+            for (int index = 0; index < parameters.Length && index < values.Length; index++)
+                if (values[index] is ICallbackContract callback && typeof(Delegate).IsAssignableFrom(parameters[index].ParameterType))
+                {
+                    object[] arguments = parameters[index].ParameterType.GetMethod("Invoke").GetParameters()
+                        .Select(p => Schema.KindOf(p.ParameterType) == Kind.Object ? Tree.Rep(new Node(Schema.Concrete(p.ParameterType, node), node)) : Schema.Default(p.ParameterType))
+                        .ToArray();
+                    Tree.CallOut(() => callback.Invoke(arguments));
+                }
             if (returns == typeof(void))
                 return null;
             Kind kind = Schema.KindOf(returns);
@@ -232,7 +242,7 @@ namespace PortalStandIn
         {
             EventInfo info = target.Class.GetEvent(eventName);
             ParameterInfo[] parameters = info.EventHandlerType.GetMethod("Invoke").GetParameters();
-            Node args = new Node(Schema.Concrete(parameters[parameters.Length - 1].ParameterType), target);
+            Node args = new Node(Schema.Concrete(parameters[parameters.Length - 1].ParameterType, target), target);
             foreach ((string name, object value) in attributes)
                 args.Attributes[name] = value;
             object[] arguments = parameters.Length == 2 ? new[] { Tree.Rep(target), Tree.Rep(args) } : new[] { Tree.Rep(args) };

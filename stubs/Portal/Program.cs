@@ -5,6 +5,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using Siemens.Engineering.Loader;
 
@@ -26,5 +27,16 @@ namespace PortalStandIn
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }
+
+        /// <summary>Ends the process at once: the runtime's own exit waits for threads still blocked in remoting calls.</summary>
+        internal static void Exit(int exitCode)
+        {
+            Console.Out.Flush();
+            Console.Error.Flush();
+            _exit(exitCode);
+        }
+
+        [DllImport("libc")]
+        private static extern void _exit(int status);
     }
 }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 
 namespace PortalStandIn
 {
@@ -16,7 +17,7 @@ namespace PortalStandIn
         internal static Type EngineeringObject, Composition, Association, Service, ProjectBase;
         private static Type[] s_Types;
         private static HashSet<string> s_ObjectKeys = new HashSet<string>(), s_ListKeys = new HashSet<string>();
-        private static readonly Dictionary<Type, Type> s_Concrete = new Dictionary<Type, Type>();
+        private static readonly Dictionary<Type, Type[]> s_Concrete = new Dictionary<Type, Type[]>();
         private static readonly Dictionary<Type, Dictionary<string, PropertyInfo>> s_Properties = new Dictionary<Type, Dictionary<string, PropertyInfo>>();
 
         internal static void Load(string publicApiFolder)
@@ -62,21 +63,28 @@ namespace PortalStandIn
             return fullName == null ? null : Lib.GetType(fullName) ?? Type.GetType(fullName);
         }
 
-        /// <summary>The class an object of this declared type is: the type itself when concrete, else one deriving class.</summary>
-        internal static Type Concrete(Type type)
+        /// <summary>
+        /// The class an object of this declared type is: the type itself when concrete, else a deriving
+        /// class; of several, the first whose name's first word starts a word in the Name of the object
+        /// or of its nearest parent that has one (PLC_1: PlcSoftware), else the first by full name.
+        /// </summary>
+        internal static Type Concrete(Type type, Node context = null)
         {
+            Type[] candidates;
             lock (s_Concrete)
             {
-                if (s_Concrete.TryGetValue(type, out Type concrete))
-                    return concrete;
-                concrete = type.IsClass && !type.IsAbstract ? type : s_Types
-                    .Where(t => t.IsClass && !t.IsAbstract && type.IsAssignableFrom(t))
-                    .OrderBy(t => s_ObjectKeys.Contains(t.FullName) ? 0 : 1)
-                    .ThenBy(t => t.IsPublic ? 0 : 1)
-                    .ThenBy(t => t.FullName, StringComparer.Ordinal)
-                    .FirstOrDefault() ?? type;
-                return s_Concrete[type] = concrete;
+                if (!s_Concrete.TryGetValue(type, out candidates))
+                    s_Concrete[type] = candidates = type.IsClass && !type.IsAbstract ? new[] { type } : s_Types
+                        .Where(t => t.IsClass && !t.IsAbstract && type.IsAssignableFrom(t))
+                        .OrderBy(t => s_ObjectKeys.Contains(t.FullName) ? 0 : 1)
+                        .ThenBy(t => t.IsPublic ? 0 : 1)
+                        .ThenBy(t => t.FullName, StringComparer.Ordinal)
+                        .ToArray();
             }
+            for (Node node = context; node != null && candidates.Length > 1; node = node.ParentNode)
+                if (node.Name != null)
+                    return candidates.FirstOrDefault(t => Regex.IsMatch(node.Name, "(?i)(^|[^a-z])" + Regex.Match(t.Name, "^[A-Z][a-z0-9]*").Value)) ?? candidates[0];
+            return candidates.FirstOrDefault() ?? type;
         }
 
         internal static Dictionary<string, PropertyInfo> Properties(Type type)
