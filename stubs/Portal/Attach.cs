@@ -37,6 +37,18 @@ namespace PortalStandIn
                 Id = ++s_NextId;
                 s_Sessions.Add(this);
             }
+            // A program that ends without shutting down ends its session too (Mono keeps a handle to a
+            // process it has seen, so /proc is asked).
+            if (!addIn)
+                Suite.Background(() =>
+                {
+                    while (!m_Ended)
+                    {
+                        Thread.Sleep(1000);
+                        if (!Directory.Exists("/proc/" + app.ProcessId))
+                            End();
+                    }
+                });
         }
 
         internal static PortalSession[] All()
@@ -73,7 +85,7 @@ namespace PortalStandIn
             if (Root != null)
                 Root.Disposed = true;
             try { m_EntryPoint?.OnDisposed(); }
-            catch (Exception e) when (e is RemotingException || e is IOException || e is NonRecoverableException) { }
+            catch (Exception) { } // the program may be gone
             if (last && !AddIn)
             {
                 LastClientGone?.Invoke();
