@@ -682,14 +682,14 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         /// <summary>
         /// A composition of comments in different languages
         /// </summary>
-        public Siemens.Engineering.HmiUnified.MultilingualText Comment
+        public Siemens.Engineering.MultilingualText Comment
         {
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
                 // The comment is a composition of language entries, not a string. Edit the texts
                 // through the returned MultilingualText.
-                Siemens.Engineering.HmiUnified.MultilingualText ret = this.m_InternalAccess.GetComposition<Siemens.Engineering.HmiUnified.MultilingualText>("Comment");
+                Siemens.Engineering.MultilingualText ret = this.m_InternalAccess.GetComposition<Siemens.Engineering.MultilingualText>("Comment");
                 return ret;
             }
         }

@@ -40,7 +40,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Auto generated code.")]
     [DebuggerNonUserCode()]
     [SecuritySafeCritical()]
-    public sealed partial class HmiAlarmControlEventHandlerComposition : IEngineeringComposition, IEnumerable<HmiAlarmControlEventHandler>
+    public sealed partial class HmiAlarmControlEventHandlerComposition : IEngineeringComposition, IEnumerable<HmiAlarmControlEventHandler>, IInternalCompositionAccess, IInternalCollectionAccess, IInternalInstanceAccess, IInternalBaseAccess
     {
         #region Fields
 

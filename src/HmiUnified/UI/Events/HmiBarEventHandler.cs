@@ -21,7 +21,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Auto generated code.")]
     [DebuggerNonUserCode()]
     [SecuritySafeCritical()]
-    public sealed partial class HmiBarEventHandler : IEngineeringObject
+    public sealed partial class HmiBarEventHandler : IEngineeringObject, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess
     {
         #region Fields
 

@@ -5,6 +5,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
   using System.Collections.Generic;
   using System.Collections;
   using System.Diagnostics;
+  using System.Diagnostics.CodeAnalysis;
   using System.Security;
   using Siemens.Engineering;
 
@@ -13,7 +14,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
   /// </summary>
   [SecuritySafeCritical]
   [DebuggerNonUserCode]
-  public sealed class HmiLineEventHandlerComposition : IEngineeringComposition, IEnumerable<Siemens.Engineering.HmiUnified.UI.Events.HmiLineEventHandler>
+  public sealed class HmiLineEventHandlerComposition : IEngineeringComposition, IEnumerable<Siemens.Engineering.HmiUnified.UI.Events.HmiLineEventHandler>, IInternalCompositionAccess, IInternalCollectionAccess, IInternalInstanceAccess, IInternalBaseAccess
   {
     
     /// <summary>

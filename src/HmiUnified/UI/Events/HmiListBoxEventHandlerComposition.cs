@@ -6,6 +6,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
   using System.Collections.Generic;
   using System.Collections;
   using System.Diagnostics;
+  using System.Diagnostics.CodeAnalysis;
   using System.Security;
   using Siemens.Engineering;
 
@@ -32,7 +33,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
   /// </summary>
   [SecuritySafeCritical]
   [DebuggerNonUserCode]
-  public sealed class HmiListBoxEventHandlerComposition : IEngineeringComposition, IEnumerable<Siemens.Engineering.HmiUnified.UI.Events.HmiListBoxEventHandler>
+  public sealed class HmiListBoxEventHandlerComposition : IEngineeringComposition, IEnumerable<Siemens.Engineering.HmiUnified.UI.Events.HmiListBoxEventHandler>, IInternalCompositionAccess, IInternalCollectionAccess, IInternalInstanceAccess, IInternalBaseAccess
   {
     
     /// <summary>

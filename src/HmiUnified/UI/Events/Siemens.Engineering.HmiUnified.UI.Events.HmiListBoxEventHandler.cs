@@ -7,6 +7,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
   using System.Collections.Generic;
   using System.Collections;
   using System.Diagnostics;
+  using System.Diagnostics.CodeAnalysis;
   using System.Security;
   using Siemens.Engineering;
 
@@ -15,7 +16,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
   /// </summary>
   [SecuritySafeCritical]
   [DebuggerNonUserCode]
-  public sealed class HmiListBoxEventHandler : IEngineeringObject
+  public sealed class HmiListBoxEventHandler : IEngineeringObject, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess
   {
 
     /// <summary>

@@ -43,7 +43,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
     /// </summary>
     [DebuggerNonUserCode]
     [SecuritySafeCritical]
-    public sealed class HmiMatrixViewPart : HmiScreenPartBase, IEngineeringObject, IEngineeringCompositionOrObject, IEngineeringInstance, Siemens.Engineering.Private.IInternalObjectAccess, Siemens.Engineering.Private.IInternalInstanceAccess, Siemens.Engineering.Private.IInternalBaseAccess, IEquatable<object>
+    public sealed partial class HmiMatrixViewPart : HmiScreenPartBase, IEngineeringObject, IEngineeringCompositionOrObject, IEngineeringInstance, Siemens.Engineering.Private.IInternalObjectAccess, Siemens.Engineering.Private.IInternalInstanceAccess, Siemens.Engineering.Private.IInternalBaseAccess, IEquatable<object>
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [SecurityCritical]

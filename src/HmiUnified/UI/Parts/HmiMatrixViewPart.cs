@@ -7,46 +7,11 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
   using System.Security;
   
   /// <summary>
-  /// Matrix-view proxy with no Delete; it is removed only with its owner.
+  /// Matrix-view proxy with no Delete; it is removed only with its owner. The rest of the class
+  /// stands in HmiMatrixViewPart.2.cs.
   /// </summary>
-  [SecuritySafeCritical()]
-  [DebuggerNonUserCode()]
-  public sealed class HmiMatrixViewPart : HmiScreenPartBase, IEngineeringObject, IEngineeringCompositionOrObject, IEngineeringInstance, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess, IEquatable<object>
+  public sealed partial class HmiMatrixViewPart
   {
-    
-    /// <summary>
-    /// Sole handle to the remote part; all members forward through it.
-    /// </summary>
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [SecurityCritical()]
-    private readonly InternalObjectAccess m_InternalAccess;
-    
-    [SecurityCritical()]
-    internal HmiMatrixViewPart(InternalObjectAccess internalAccess) : 
-            base(internalAccess)
-    {
-      // Guards the local field; the base constructor already received the value.
-      if ((internalAccess == null))
-      {
-        throw new System.ArgumentNullException("internalAccess");
-      }
-      m_InternalAccess = internalAccess;
-    }
-    
-    [SecurityCritical()]
-    object IInternalInstanceAccess.GetBoxedContract()
-    {
-      return m_InternalAccess.GetBoxedContract();
-    }
-    
-    public IEngineeringObject Parent
-    {
-      [SecuritySafeCritical()]
-      get
-      {
-        return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-      }
-    }
     
     public int DataColumnCount
     {
@@ -76,25 +41,6 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
       {
         m_InternalAccess.SetAttribute("DataRowCount", value);
       }
-    }
-    
-    [SecuritySafeCritical()]
-    public override bool Equals(object obj)
-    {
-      // Remote equality and hash keep separate proxies of one object equal.
-      return m_InternalAccess.RemoteEquals(obj);
-    }
-    
-    [SecuritySafeCritical()]
-    public override int GetHashCode()
-    {
-      return m_InternalAccess.RemoteGetHashCode();
-    }
-    
-    [SecuritySafeCritical()]
-    public override string ToString()
-    {
-      return m_InternalAccess.GetFullName();
     }
   }
   

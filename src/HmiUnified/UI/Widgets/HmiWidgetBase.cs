@@ -27,6 +27,9 @@ namespace Siemens.Engineering.HmiUnified.UI.Widgets
         , IEngineeringObject
         , IEngineeringCompositionOrObject
         , IEngineeringInstance
+        , IInternalObjectAccess
+        , IInternalInstanceAccess
+        , IInternalBaseAccess
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="HmiWidgetBase"></see> class.

@@ -18,7 +18,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Dynamization.Tag
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Auto generated code.")]
     [SecuritySafeCritical()]
     [DebuggerNonUserCode()]
-    public sealed partial class MappingTableEntryRange : MappingTableEntryBase
+    public sealed partial class MappingTableEntryRange : MappingTableEntryBase, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess
     {
         #region Fields
 

@@ -20,7 +20,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Dynamization.Tag
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Auto generated code.")]
     [DebuggerNonUserCode()]
     [SecuritySafeCritical()]
-    public sealed partial class ValueConverter : IEngineeringObject
+    public sealed partial class ValueConverter : IEngineeringObject, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess
     {
         #region Fields
 
