@@ -169,7 +169,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         public void Delete()
         {
-            this.m_InternalAccess.InvokeAction("Delete", (object[])null);
+            this.m_InternalAccess.InvokeAction("Delete", null);
         }
 
         /// <summary>
