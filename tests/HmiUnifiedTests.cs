@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using Siemens.Engineering.HmiUnified;
 using Siemens.Engineering.HmiUnified.HmiAlarm;
 using Siemens.Engineering.HmiUnified.HmiTags;
@@ -31,12 +30,8 @@ namespace Siemens.Engineering.Tests
                 {
                     Project project = portal.Projects.Create(directory, "UnifiedProject");
                     Device device = project.Devices.CreateWithItem("OrderNumber:6AV2 128-3GB06-0AX1/18.0.0.0", "HMI_1", "HMI_RT_1");
-                    HmiSoftware hmi = device.DeviceItems
-                        .Select(item => item.GetService<SoftwareContainer>())
-                        .Where(container => container != null)
-                        .Select(container => container.Software)
-                        .OfType<HmiSoftware>()
-                        .First();
+                    HmiSoftware hmi = FindHmiSoftware(device.DeviceItems);
+                    Assert.NotNull(hmi);
 
                     HmiScreen screen = hmi.Screens.Create("Screen_1");
                     HmiButton button = screen.ScreenItems.Create<HmiButton>("Button_1");
@@ -63,6 +58,19 @@ namespace Siemens.Engineering.Tests
             {
                 directory.Delete(true);
             }
+        }
+
+        private static HmiSoftware FindHmiSoftware(DeviceItemComposition items)
+        {
+            foreach (DeviceItem item in items)
+            {
+                HmiSoftware software = item.GetService<SoftwareContainer>()?.Software as HmiSoftware ?? FindHmiSoftware(item.DeviceItems);
+                if (software != null)
+                {
+                    return software;
+                }
+            }
+            return null;
         }
     }
 }
