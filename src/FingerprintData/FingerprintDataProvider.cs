@@ -23,7 +23,7 @@ using __Siemens_Engineering_Online = Siemens.Engineering.Online;
 	/// </summary>
 	[DebuggerNonUserCode()]
 	[SecuritySafeCritical()]
-	public sealed class FingerprintDataProvider : object, IEngineeringService
+	public sealed class FingerprintDataProvider : object, IEngineeringService, IEngineeringObject, IInternalObjectAccess
 {
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -18,7 +18,7 @@ namespace Siemens.Engineering.FingerprintData
 	/// </summary>
 	[DebuggerNonUserCode()]
 	[SecuritySafeCritical()]
-	public sealed class FingerprintDataResult : object, IEngineeringObject
+	public sealed class FingerprintDataResult : object, IEngineeringObject, IInternalObjectAccess
 {
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -164,12 +164,12 @@ namespace Siemens.Engineering.SW.Tags
         /// This is read as a composition, not an attribute, so it has no setter. Comment text is
         /// changed through the returned MultilingualText object.
         /// </summary>
-        public Siemens.Engineering.SW.MultilingualText Comment
+        public Siemens.Engineering.MultilingualText Comment
         {
             [System.Security.SecuritySafeCritical]
             get
             {
-                Siemens.Engineering.SW.MultilingualText result = this.m_InternalAccess.GetComposition<Siemens.Engineering.SW.MultilingualText>("Comment");
+                Siemens.Engineering.MultilingualText result = this.m_InternalAccess.GetComposition<Siemens.Engineering.MultilingualText>("Comment");
                 return result;
             }
         }

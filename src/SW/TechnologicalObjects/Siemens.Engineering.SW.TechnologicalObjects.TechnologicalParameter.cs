@@ -166,4 +166,17 @@ namespace Siemens.Engineering.SW.TechnologicalObjects
 			return new TechnologicalParameterComposition(internalAccess);
 		}
 	}
+	/// <summary>
+	/// Maps a handle to a parameter wrapper; a null handle gives null.
+	/// </summary>
+	[DebuggerNonUserCode]
+	[SecurityCritical]
+	internal static class TechnologicalParameterFactoryFacade
+	{
+		[SecurityCritical]
+		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
+		{
+			return internalAccess == null ? null : new TechnologicalParameter(internalAccess);
+		}
+	}
 }

@@ -5,7 +5,6 @@ namespace Siemens.Engineering.SW.Types
    using System.Diagnostics;
    using System.IO;
    using System.Security;
-   using System.Runtime.Serialization;
    using Siemens.Engineering;
    using Siemens.Engineering.Private;
    using Siemens.Engineering.SW;
