@@ -247,7 +247,7 @@ namespace Siemens.Engineering.SW.Blocks
         {
             // These dictionary keys are attribute names of the created block and must be spelled
             // exactly as the creation info reports them.
-            IDictionary<string, object> args = new Dictionary<string, object>() { { "Name", name }, { "IsAutoNumbered", isAutoNumbered }, { "Number", number }, { "ProgrammingLanguage", programmingLanguage } };
+            IDictionary<string, object> args = new Dictionary<string, object>() { { "Name", name }, { "AutoNumber", isAutoNumbered }, { "Number", number }, { "ProgrammingLanguage", programmingLanguage } };
             return this.m_InternalAccess.Create<FB>(typeof(FB), args);
         }
     
@@ -256,7 +256,7 @@ namespace Siemens.Engineering.SW.Blocks
         {
             // InstanceOfName ties the new instance block to its block by name; it is passed on
             // unchecked.
-            IDictionary<string, object> args = new Dictionary<string, object>() { { "Name", name }, { "IsAutoNumbered", isAutoNumbered }, { "Number", number }, { "InstanceOfName", instanceOfName } };
+            IDictionary<string, object> args = new Dictionary<string, object>() { { "Name", name }, { "AutoNumber", isAutoNumbered }, { "Number", number }, { "InstanceOfName", instanceOfName } };
             return this.m_InternalAccess.Create<InstanceDB>(typeof(InstanceDB), args);
         }
     
