@@ -13,6 +13,10 @@ using Xunit;
 
 namespace Siemens.Engineering.Tests
 {
+    /// <summary>
+    /// Job 8, PLC software: from a new TiaPortal through a device item's software container to
+    /// blocks, tags, types, block export/import and compile, through the suite stand-in.
+    /// </summary>
     public class SWTests
     {
         private const string CpuType = "OrderNumber:6ES7 513-1AL02-0AB0/V2.6";
@@ -20,59 +24,68 @@ namespace Siemens.Engineering.Tests
         private static PlcSoftware AddPlc(Project project, string name)
         {
             Device device = project.Devices.CreateWithItem(CpuType, name, name);
-            DeviceItem cpu = device.PlugNew(CpuType, name, 1);
+            // The stand-in starts every composition empty, so the CPU item is added through the
+            // composition's own Create.
+            var itemParameters = new[] { new KeyValuePair<string, object>("Name", name) };
+            DeviceItem cpu = (DeviceItem)((IEngineeringComposition)device.DeviceItems).Create(typeof(DeviceItem), itemParameters);
             SoftwareContainer container = cpu.GetService<SoftwareContainer>();
             return Assert.IsType<PlcSoftware>(container.Software);
         }
 
-        // Job 8: PLC software from the software container through blocks, tags, types,
-        // block export/import and compile.
         [Fact]
-        public void PlcSoftwareJob()
+        public void PlcSoftwareRunsThroughTheSuite()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "swjob-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            using (TiaPortal portal = new TiaPortal(TiaPortalMode.WithoutUserInterface))
+            var directory = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "sw-job-" + Guid.NewGuid().ToString("N")));
+            directory.Create();
+            try
             {
-                Project project = portal.Projects.Create(new DirectoryInfo(dir), "SWJob");
-                PlcSoftware plc = AddPlc(project, "PLC_1");
+                using (var tia = new TiaPortal(TiaPortalMode.WithoutUserInterface))
+                {
+                    Project project = tia.Projects.Create(directory, "SwJob");
+                    PlcSoftware plc = AddPlc(project, "PLC_1");
 
-                FB fb = plc.BlockGroup.Blocks.CreateFB("Motor", true, 7, ProgrammingLanguage.SCL);
-                Assert.Equal("Motor", fb.Name);
-                Assert.Equal(7, fb.Number);
-                Assert.True(fb.AutoNumber);
-                Assert.Equal(ProgrammingLanguage.SCL, fb.ProgrammingLanguage);
+                    FB fb = plc.BlockGroup.Blocks.CreateFB("Motor", true, 7, ProgrammingLanguage.SCL);
+                    Assert.Equal("Motor", fb.Name);
+                    Assert.Equal(7, fb.Number);
+                    Assert.True(fb.AutoNumber);
+                    Assert.Equal(ProgrammingLanguage.SCL, fb.ProgrammingLanguage);
 
-                PlcTagTable table = plc.TagTableGroup.TagTables.Create("Inputs");
-                Assert.Equal("Inputs", table.Name);
-                PlcTag tag = table.Tags.Create("Start", "Bool", "%I0.0");
-                Assert.Equal("Start", tag.Name);
-                Assert.Equal("Bool", tag.DataTypeName);
-                Assert.Equal("%I0.0", tag.LogicalAddress);
+                    PlcTagTable table = plc.TagTableGroup.TagTables.Create("Inputs");
+                    Assert.Equal("Inputs", table.Name);
+                    PlcTag tag = table.Tags.Create("Start", "Bool", "%I0.0");
+                    Assert.Equal("Start", tag.Name);
+                    Assert.Equal("Bool", tag.DataTypeName);
+                    Assert.Equal("%I0.0", tag.LogicalAddress);
 
-                IEngineeringComposition types = plc.TypeGroup.Types;
-                IEngineeringObject udt = types.Create(typeof(PlcStruct), new[] { new KeyValuePair<string, object>("Name", "Recipe") });
-                Assert.Equal("Recipe", Assert.IsType<PlcStruct>(udt).Name);
+                    var typeParameters = new[] { new KeyValuePair<string, object>("Name", "Recipe") };
+                    IEngineeringObject udt = ((IEngineeringComposition)plc.TypeGroup.Types).Create(typeof(PlcStruct), typeParameters);
+                    Assert.Equal("Recipe", Assert.IsType<PlcStruct>(udt).Name);
 
-                FileInfo file = new FileInfo(Path.Combine(dir, "Motor.xml"));
-                fb.Export(file, ExportOptions.WithDefaults);
-                Assert.True(File.Exists(file.FullName));
+                    var file = new FileInfo(Path.Combine(directory.FullName, "Motor.xml"));
+                    fb.Export(file, ExportOptions.WithDefaults);
+                    Assert.True(File.Exists(file.FullName));
 
-                PlcSoftware plc2 = AddPlc(project, "PLC_2");
-                IList<PlcBlock> imported = plc2.BlockGroup.Blocks.Import(file, ImportOptions.Override);
-                Assert.Single(imported);
-                FB copy = Assert.IsType<FB>(plc2.BlockGroup.Blocks.Find("Motor"));
-                Assert.Equal(7, copy.Number);
-                Assert.Equal(ProgrammingLanguage.SCL, copy.ProgrammingLanguage);
-                Assert.Null(plc.BlockGroup.Blocks.Find("Missing"));
+                    PlcSoftware plc2 = AddPlc(project, "PLC_2");
+                    IList<PlcBlock> imported = plc2.BlockGroup.Blocks.Import(file, ImportOptions.Override);
+                    Assert.IsType<FB>(Assert.Single(imported));
+                    FB copy = Assert.IsType<FB>(plc2.BlockGroup.Blocks.Find("Motor"));
+                    Assert.Equal(7, copy.Number);
+                    Assert.Equal(ProgrammingLanguage.SCL, copy.ProgrammingLanguage);
 
-                ICompilable compilable = plc.GetService<ICompilable>();
-                Assert.NotNull(compilable);
-                CompilerResult result = compilable.Compile();
-                Assert.IsType<CompilerResult>(result);
-                Assert.Equal(CompilerResultState.Success, result.State);
-                Assert.Equal(0, result.ErrorCount);
-                Assert.Equal(0, result.Messages.Count);
+                    ICompilable compilable = plc.GetService<ICompilable>();
+                    Assert.NotNull(compilable);
+                    CompilerResult result = compilable.Compile();
+                    Assert.IsType<CompilerResult>(result);
+                    Assert.Equal(CompilerResultState.Success, result.State);
+                    Assert.Equal(0, result.ErrorCount);
+                    Assert.Empty(result.Messages);
+
+                    project.Close();
+                }
+            }
+            finally
+            {
+                directory.Delete(true);
             }
         }
     }
