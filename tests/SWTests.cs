@@ -71,6 +71,7 @@ namespace Siemens.Engineering.Tests
                     FB copy = Assert.IsType<FB>(plc2.BlockGroup.Blocks.Find("Motor"));
                     Assert.Equal(7, copy.Number);
                     Assert.Equal(ProgrammingLanguage.SCL, copy.ProgrammingLanguage);
+                    Assert.Throws<NotSupportedException>(() => imported.Add(copy));
 
                     ICompilable compilable = plc.GetService<ICompilable>();
                     Assert.NotNull(compilable);
