@@ -13,7 +13,7 @@ namespace Siemens.Engineering.Library.MasterCopies {
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class MasterCopyComposition : IEngineeringComposition, IEnumerable<MasterCopy>, IEquatable<object>
+    public sealed class MasterCopyComposition : IEngineeringComposition, IInternalCompositionAccess, IEnumerable<MasterCopy>, IEquatable<object>
     {
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace Siemens.Engineering.Library.MasterCopies {
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class MasterCopyContentDescription : IEngineeringObject, IEquatable<object>
+    public sealed class MasterCopyContentDescription : IEngineeringObject, IInternalObjectAccess, IEquatable<object>
     {
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace Siemens.Engineering.Library.MasterCopies {
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class MasterCopyContentDescriptionComposition : IEngineeringComposition, IEnumerable<MasterCopyContentDescription>, IEquatable<object>
+    public sealed class MasterCopyContentDescriptionComposition : IEngineeringComposition, IInternalCompositionAccess, IEnumerable<MasterCopyContentDescription>, IEquatable<object>
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace Siemens.Engineering.Library.MasterCopies {
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public abstract class MasterCopyFolder: IEngineeringObject, ISivarcLibraryItem, IEquatable<object>
+    public abstract class MasterCopyFolder: IEngineeringObject, IInternalObjectAccess, ISivarcLibraryItem, IEquatable<object>
     {
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace Siemens.Engineering.Library.MasterCopies {
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class MasterCopySystemFolder : MasterCopyFolder, IEngineeringObject, IEquatable<object>
+    public sealed class MasterCopySystemFolder : MasterCopyFolder, IEngineeringObject, IInternalObjectAccess, IEquatable<object>
     {
 
         /// <summary>

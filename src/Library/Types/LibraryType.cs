@@ -14,7 +14,7 @@ namespace Siemens.Engineering.Library.Types
   /// </summary>
   [SecuritySafeCritical]
   [DebuggerNonUserCode]
-  public class LibraryType: IEngineeringObject, ILibraryTypeOrFolderSelection, ISivarcLibraryItem, ISivarcProgramBlockSource
+  public class LibraryType: IEngineeringObject, IInternalObjectAccess, ILibraryTypeOrFolderSelection, ISivarcLibraryItem, ISivarcProgramBlockSource
   {
     #region Attribute
 

@@ -16,7 +16,7 @@ namespace Siemens.Engineering.Library.Types
   /// </summary>
   [DebuggerNonUserCode]
   [SecuritySafeCritical]
-  public class LibraryTypeVersion: IEngineeringObject
+  public class LibraryTypeVersion: IEngineeringObject, IInternalObjectAccess
   {
     #region Attribute
 
