@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Siemens.Engineering;
+using Siemens.Engineering.Compare;
+using Siemens.Engineering.CrossReference;
+using Siemens.Engineering.HW;
+using Siemens.Engineering.HW.Features;
+using Siemens.Engineering.Library;
+using Siemens.Engineering.Library.Compare;
+using Siemens.Engineering.Library.MasterCopies;
+using Siemens.Engineering.Library.Types;
+using Siemens.Engineering.SW;
+using Siemens.Engineering.SW.Blocks;
+using Xunit;
+
+namespace Siemens.Engineering.Tests
+{
+    public class LibraryTests : IDisposable
+    {
+        private readonly DirectoryInfo m_Folder =
+            Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "LibraryTests_" + Guid.NewGuid().ToString("N")));
+
+        public void Dispose()
+        {
+            m_Folder.Delete(true);
+        }
+
+        // Job 11: global and project libraries, master copies, types and versions, update,
+        // compare and cross references, from a new TiaPortal through the suite stand-in.
+        [Fact]
+        public void LibraryJob_RunsThroughTheSuite()
+        {
+            using (TiaPortal portal = new TiaPortal(TiaPortalMode.WithoutUserInterface))
+            {
+                Project project = portal.Projects.Create(m_Folder.CreateSubdirectory("Project"), "LibProject");
+                Device device = project.Devices.CreateWithItem("OrderNumber:6ES7 513-1AL02-0AB0/V2.6", "PLC_1", "PLC_1");
+                PlcSoftware software = (PlcSoftware)device.DeviceItems[0].GetService<SoftwareContainer>().Software;
+                FB block = software.BlockGroup.Blocks.CreateFB("Motor", true, 1, ProgrammingLanguage.SCL);
+
+                // A user global library in a folder, with a master copy made from a block.
+                DirectoryInfo libraryFolder = m_Folder.CreateSubdirectory("Libraries");
+                UserGlobalLibrary globalLibrary = portal.GlobalLibraries.Create<UserGlobalLibrary>(libraryFolder, "Lib");
+                Assert.IsType<UserGlobalLibrary>(globalLibrary);
+                Assert.Equal("Lib", globalLibrary.Name);
+                MasterCopy masterCopy = globalLibrary.MasterCopyFolder.MasterCopies.Create(block);
+                Assert.IsType<MasterCopy>(masterCopy);
+                Assert.Equal(masterCopy, globalLibrary.MasterCopyFolder.MasterCopies[0]);
+
+                // A project-library type and a version of it.
+                ProjectLibrary projectLibrary = project.ProjectLibrary;
+                IEngineeringComposition types = projectLibrary.TypeFolder.Types;
+                LibraryType type = Assert.IsType<LibraryType>(types.Create(typeof(LibraryType),
+                    new Dictionary<string, object> { { "Name", "MotorType" } }));
+                Assert.Equal("MotorType", type.Name);
+                Assert.Equal(type, projectLibrary.TypeFolder.Types.Find("MotorType"));
+                IEngineeringComposition versions = type.Versions;
+                LibraryTypeVersion version = Assert.IsType<LibraryTypeVersion>(versions.Create(typeof(LibraryTypeVersion),
+                    new Dictionary<string, object> { { "VersionNumber", new Version(0, 0, 1) } }));
+                Assert.Equal(new Version(0, 0, 1), version.VersionNumber);
+
+                // Update the project from the library and check it.
+                projectLibrary.UpdateProject(new ILibraryTypeOrFolderSelection[] { type }, new IUpdateProjectScope[] { software });
+                Assert.IsType<UpdateCheckResult>(projectLibrary.UpdateCheck(project, UpdateCheckMode.ReportOutOfDateOnly));
+
+                // Compare two objects and read the results.
+                CompareResult compareResult = software.CompareTo(masterCopy);
+                Assert.IsType<CompareResult>(compareResult);
+                Assert.IsType<CompareResultElement>(compareResult.RootElement);
+                LibraryCompareResult libraryCompare = projectLibrary.CompareToLibrary(globalLibrary);
+                Assert.IsType<LibraryCompareResultElement>(libraryCompare.RootElement);
+
+                // A cross-reference query on the block.
+                CrossReferenceResult crossReferences = block.GetService<CrossReferenceService>().GetCrossReferences(CrossReferenceFilter.AllObjects);
+                Assert.IsType<CrossReferenceResult>(crossReferences);
+                Assert.IsType<SourceObjectComposition>(crossReferences.Sources);
+            }
+        }
+    }
+}
