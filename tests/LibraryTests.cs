@@ -35,7 +35,10 @@ namespace Siemens.Engineering.Tests
             {
                 Project project = portal.Projects.Create(m_Folder.CreateSubdirectory("Project"), "LibProject");
                 Device device = project.Devices.CreateWithItem("OrderNumber:6ES7 513-1AL02-0AB0/V2.6", "PLC_1", "PLC_1");
-                PlcSoftware software = (PlcSoftware)device.DeviceItems[0].GetService<SoftwareContainer>().Software;
+                // The stand-in starts every composition empty: the CPU item is added first.
+                DeviceItem cpu = (DeviceItem)((IEngineeringComposition)device.DeviceItems).Create(typeof(DeviceItem),
+                    new Dictionary<string, object> { { "Name", "PLC_1" } });
+                PlcSoftware software = (PlcSoftware)cpu.GetService<SoftwareContainer>().Software;
                 FB block = software.BlockGroup.Blocks.CreateFB("Motor", true, 1, ProgrammingLanguage.SCL);
 
                 // A user global library in a folder, with a master copy made from a block.
