@@ -16,7 +16,7 @@ namespace Siemens.Engineering.Download
     /// </summary>
     [DebuggerNonUserCode]  //To avoid that InvocationTargetException is unwrapped in the debugger.
     [SecuritySafeCritical] //The class contains critical code accessing (private) members of the given argument.
-    public sealed class RHDownloadProvider : IEngineeringService, IInternalObjectAccess
+    public sealed class RHDownloadProvider : IEngineeringService, IEngineeringObject, IInternalObjectAccess
     {
         //Reference to internal interface for communication with Openness.exe
         //DebuggerBrowsable is set to hide this property from Debugger windows (DebuggerNonUserCode does not work using Locals Window) to avoid unwanted calls or instantiations by the debugger during debugging. 
