@@ -13,6 +13,7 @@ namespace Siemens.Engineering.SiVArc
     [System.Security.SecuritySafeCritical]
     public sealed class AlarmRuleFolder
         : IEngineeringObject
+        , Siemens.Engineering.Private.IInternalObjectAccess
         , System.IEquatable<Object>
     {
         /// <summary>

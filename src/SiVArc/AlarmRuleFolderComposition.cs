@@ -13,6 +13,7 @@ namespace Siemens.Engineering.SiVArc
     [System.Security.SecuritySafeCritical]
     public sealed class AlarmRuleFolderComposition
         : IEngineeringComposition
+        , Siemens.Engineering.Private.IInternalCompositionAccess
         , System.Collections.Generic.IEnumerable<Siemens.Engineering.SiVArc.AlarmRuleFolder>
         , System.IEquatable<Object>
     {

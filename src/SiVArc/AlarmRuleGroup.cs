@@ -32,6 +32,7 @@ namespace Siemens.Engineering.SiVArc
     [System.Diagnostics.DebuggerNonUserCode]
     public sealed class AlarmRuleGroup
         : IEngineeringObject
+        , Siemens.Engineering.Private.IInternalObjectAccess
         , System.IEquatable<Object>
     {
         /// <summary>

@@ -26,6 +26,7 @@ namespace Siemens.Engineering.SiVArc
     [System.Diagnostics.DebuggerNonUserCode]
     public sealed class AlarmRuleGroupComposition
         : IEngineeringComposition
+        , Siemens.Engineering.Private.IInternalCompositionAccess
         , System.Collections.Generic.IEnumerable<Siemens.Engineering.SiVArc.AlarmRuleGroup>
         , System.IEquatable<Object>
     {

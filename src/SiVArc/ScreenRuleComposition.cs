@@ -240,13 +240,13 @@ namespace Siemens.Engineering.SiVArc
 		/// Creates a rule from a library.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		public ScreenRule CreateFrom(global::Siemens.Engineering.Library.MasterCopies.MasterCopy ruleMasterCopy, global::Siemens.Engineering.CreateOptions createOption)
+		public ScreenRule CreateFrom(global::Siemens.Engineering.Library.MasterCopies.MasterCopy ruleMasterCopy, global::Siemens.Engineering.SiVArc.CreateOptions createOption)
 		{
 			global::System.Collections.Generic.IList<global::System.Collections.Generic.KeyValuePair<System.Type, System.Object>> parameters = new global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<System.Type, System.Object>>{
 				// The entries are keyed by type, so the master copy and the create option are
 				// matched by type rather than by order.
 				new global::System.Collections.Generic.KeyValuePair<System.Type, System.Object>(typeof(global::Siemens.Engineering.Library.MasterCopies.MasterCopy), ruleMasterCopy),
-				new global::System.Collections.Generic.KeyValuePair<System.Type, System.Object>(typeof(global::Siemens.Engineering.CreateOptions), createOption),
+				new global::System.Collections.Generic.KeyValuePair<System.Type, System.Object>(typeof(global::Siemens.Engineering.SiVArc.CreateOptions), createOption),
 			};
 			var result = m_InternalAccess.InvokeFunc<global::Siemens.Engineering.SiVArc.ScreenRule>("CreateFrom", parameters);
 			return result;

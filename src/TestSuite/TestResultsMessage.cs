@@ -135,6 +135,12 @@ namespace Siemens.Engineering.TestSuite
         {
             this.m_InternalAccess.SetAttributes(attributes);
         }
+
+        [SecuritySafeCritical()]
+        public void SetAttributes(IEnumerable<KeyValuePair<string, object>> attributes, AttributeDelegate errorHandler)
+        {
+            this.m_InternalAccess.SetAttributes(attributes, errorHandler);
+        }
         
         /// <summary>
         /// Gets the info of the Functions that describes the Functions.

@@ -57,9 +57,9 @@ namespace Siemens.Engineering.MC.Drives {
     /// <summary>
     /// Provides access to the collection of security relevant objects. Different protection levels can be defined for different areas of the configuration. Certain security relevant objects can contain child objects themselves.
     /// </summary>
-    public Siemens.Engineering.Security.Security Security {
+    public Siemens.Engineering.MC.Drives.Security Security {
       [SecuritySafeCritical]
-      get  { return m_InternalAccess.GetComposition <Siemens.Engineering.Security.Security>("Security"); }
+      get  { return m_InternalAccess.GetComposition <Siemens.Engineering.MC.Drives.Security>("Security"); }
     }
     /// <summary>
     /// Provides access to the telegram configuration in the project.

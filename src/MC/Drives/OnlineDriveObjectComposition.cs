@@ -272,7 +272,7 @@ namespace Siemens.Engineering.MC.Drives
     /// </summary>
     [DebuggerNonUserCode]
     [SecuritySafeCritical]
-    public sealed class OnlineDriveObjectContainer : IEngineeringService, IInternalObjectAccess
+    public sealed class OnlineDriveObjectContainer : IEngineeringService, IEngineeringObject, IInternalObjectAccess
     {
         /// <summary>
         /// This container keeps its state in the single access object as well; each property reads

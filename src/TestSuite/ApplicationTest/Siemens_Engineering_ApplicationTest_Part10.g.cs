@@ -81,6 +81,11 @@ namespace Siemens.Engineering.TestSuite.ApplicationTest {
         public void SetAttributes(IEnumerable<KeyValuePair<string, object>> attributes) {
             this.m_InternalAccess.SetAttributes(attributes);
         }
+
+        [System.Security.SecuritySafeCriticalAttribute()]
+        public void SetAttributes(IEnumerable<KeyValuePair<string, object>> attributes, AttributeDelegate errorHandler) {
+            this.m_InternalAccess.SetAttributes(attributes, errorHandler);
+        }
         
         [System.Security.SecuritySafeCriticalAttribute()]
         IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos() {

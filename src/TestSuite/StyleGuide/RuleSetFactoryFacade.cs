@@ -142,6 +142,12 @@ namespace Siemens.Engineering.TestSuite.StyleGuide
         }
 
         [SecuritySafeCritical]
+        public void SetAttributes(IEnumerable<KeyValuePair<String,object>> attributes, AttributeDelegate errorHandler)
+        {
+            m_InternalAccess.SetAttributes(attributes, errorHandler);
+        }
+
+        [SecuritySafeCritical]
         IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos()
         {
             IList<EngineeringInvocationInfo> returnValue = m_InternalAccess.GetInvocationInfos();

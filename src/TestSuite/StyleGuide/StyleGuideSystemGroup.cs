@@ -18,7 +18,7 @@ namespace Siemens.Engineering.TestSuite.StyleGuide
     /// </summary>
     [DebuggerNonUserCode]
     [SecuritySafeCritical]
-    public sealed class StyleGuideSystemGroup : IEngineeringObject, IInternalObjectAccess, IInternalInstanceAccess
+    public sealed class StyleGuideSystemGroup : IEngineeringObject, IInternalObjectAccess, IInternalInstanceAccess, IEngineeringServiceProvider, IServiceProvider
     {
         /// <summary>
         /// This is the only state in the class. Every member delegates through it.
@@ -85,6 +85,12 @@ namespace Siemens.Engineering.TestSuite.StyleGuide
         public void SetAttributes(IEnumerable<KeyValuePair<string, object>> attributes)
         {
             m_InternalAccess.SetAttributes(attributes);
+        }
+
+        [SecuritySafeCritical]
+        public void SetAttributes(IEnumerable<KeyValuePair<string, object>> attributes, AttributeDelegate errorHandler)
+        {
+            m_InternalAccess.SetAttributes(attributes, errorHandler);
         }
 
         [SecuritySafeCritical]
