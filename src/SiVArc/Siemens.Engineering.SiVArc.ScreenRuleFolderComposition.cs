@@ -13,7 +13,7 @@ namespace Siemens.Engineering.SiVArc
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class ScreenRuleFolderComposition : Siemens.Engineering.IEngineeringComposition, Siemens.Engineering.Private.IInternalCollectionAccess, IEnumerable<SiVArc.ScreenRuleFolder>, System.Collections.IEnumerable, IEquatable<object>
+    public sealed class ScreenRuleFolderComposition : Siemens.Engineering.IEngineeringComposition, Siemens.Engineering.Private.IInternalCompositionAccess, Siemens.Engineering.Private.IInternalCollectionAccess, IEnumerable<SiVArc.ScreenRuleFolder>, System.Collections.IEnumerable, IEquatable<object>
     {
         /// <summary>
         /// The single handle to the remote session. Every member below forwards through it, so this

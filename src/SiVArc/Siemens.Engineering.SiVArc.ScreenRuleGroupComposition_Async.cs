@@ -13,7 +13,7 @@ namespace Siemens.Engineering.SiVArc
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class ScreenRuleGroupComposition : Siemens.Engineering.IEngineeringComposition, Siemens.Engineering.Private.IInternalCollectionAccess, IEnumerable<SiVArc.ScreenRuleGroup>, System.Collections.IEnumerable, IEquatable<object>
+    public sealed class ScreenRuleGroupComposition : Siemens.Engineering.IEngineeringComposition, Siemens.Engineering.Private.IInternalCompositionAccess, Siemens.Engineering.Private.IInternalCollectionAccess, IEnumerable<SiVArc.ScreenRuleGroup>, System.Collections.IEnumerable, IEquatable<object>
     {
         /// <summary>
         /// The only link to the remote group collection.

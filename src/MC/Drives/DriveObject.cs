@@ -65,10 +65,9 @@ namespace Siemens.Engineering.MC.Drives {
     /// Provides access to the telegram configuration in the project.
     /// </summary>
     public TelegramComposition Telegrams {
-      // This gives access to this drive's telegrams, which are represented by the
-      // TelegramComposition in DriveConfiguration.
+      // This gives access to this drive's telegrams, the TelegramComposition of this namespace.
       [SecuritySafeCritical]
-      get  { return m_InternalAccess.GetComposition <Siemens.Engineering.MC.DriveConfiguration.TelegramComposition>("Telegrams"); }
+      get  { return m_InternalAccess.GetComposition <Siemens.Engineering.MC.Drives.TelegramComposition>("Telegrams"); }
     }
     #endregion
     #region Public methods
