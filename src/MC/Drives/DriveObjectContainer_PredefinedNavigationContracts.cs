@@ -14,7 +14,7 @@ namespace Siemens.Engineering.MC.Drives
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class DriveObjectContainer : Siemens.Engineering.HW.Features.DeviceItemFeature, IInternalObjectAccess, IInternalInstanceAccess
+    public sealed class DriveObjectContainer : Siemens.Engineering.HW.Features.DeviceItemFeature, IEngineeringService, IInternalObjectAccess, IInternalInstanceAccess
     {
         /// <summary>
         /// Every member of this feature forwards to this handle, so it is set once in the

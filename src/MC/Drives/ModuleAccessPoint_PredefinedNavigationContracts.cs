@@ -14,7 +14,7 @@ namespace Siemens.Engineering.MC.Drives
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class ModuleAccessPoint : Siemens.Engineering.HW.Features.DeviceItemFeature, IInternalObjectAccess, IInternalInstanceAccess
+    public sealed class ModuleAccessPoint : Siemens.Engineering.HW.Features.DeviceItemFeature, IEngineeringService, IInternalObjectAccess, IInternalInstanceAccess
     {
         /// <summary>
         /// Every member forwards to this handle, which is set once and never replaced.
