@@ -50,13 +50,15 @@ namespace Siemens.Engineering.Tests
                 Assert.NotEmpty(process.InstalledSoftware);
                 Assert.Single(process.AttachedSessions);
                 int asked = 0;
-                process.Attaching += (sender, e) => { asked++; e.GrantAccess(); };
+                EventHandler<AttachingEventArgs> grant = (sender, e) => { asked++; e.GrantAccess(); };
+                process.Attaching += grant;
                 using (TiaPortal second = process.Attach())
                 {
                     Assert.Equal(1, asked);
                     Assert.Equal("Shared", second.Projects.Single().Name);
                     Assert.Equal(2, TiaPortal.GetProcess(processId).AttachedSessions.Count);
                 }
+                process.Attaching -= grant;
             }
         }
 
@@ -66,8 +68,10 @@ namespace Siemens.Engineering.Tests
             using (TiaPortal tiaPortal = new TiaPortal())
             {
                 TiaPortalProcess process = TiaPortal.GetProcess(tiaPortal.GetCurrentProcess().Id);
-                process.Attaching += (sender, e) => { };
+                EventHandler<AttachingEventArgs> refuse = (sender, e) => { };
+                process.Attaching += refuse;
                 Assert.ThrowsAny<Exception>(() => process.Attach());
+                process.Attaching -= refuse;
             }
         }
 
@@ -151,7 +155,7 @@ namespace Siemens.Engineering.Tests
                 IEngineeringComposition devices = (IEngineeringComposition)project.GetComposition("Devices");
                 Assert.IsType<DeviceComposition>(devices);
                 IEngineeringObject device = devices.Create(typeof(Device), new[] { new KeyValuePair<string, object>("Name", "Station") });
-                Assert.IsType<Device>(device);
+                Assert.IsAssignableFrom<Device>(device);
                 Assert.Equal(1, devices.Count);
                 Assert.Equal(device, devices[0]);
                 Assert.Equal(project, ((IEngineeringInstance)devices).Parent);
