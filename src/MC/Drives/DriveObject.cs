@@ -57,18 +57,17 @@ namespace Siemens.Engineering.MC.Drives {
     /// <summary>
     /// Provides access to the collection of security relevant objects. Different protection levels can be defined for different areas of the configuration. Certain security relevant objects can contain child objects themselves.
     /// </summary>
-    public Siemens.Engineering.Security.Security Security {
+    public Siemens.Engineering.MC.Drives.Security Security {
       [SecuritySafeCritical]
-      get  { return m_InternalAccess.GetComposition <Siemens.Engineering.Security.Security>("Security"); }
+      get  { return m_InternalAccess.GetComposition <Siemens.Engineering.MC.Drives.Security>("Security"); }
     }
     /// <summary>
     /// Provides access to the telegram configuration in the project.
     /// </summary>
     public TelegramComposition Telegrams {
-      // This gives access to this drive's telegrams, which are represented by the
-      // TelegramComposition in DriveConfiguration.
+      // This gives access to this drive's telegrams, the TelegramComposition of this namespace.
       [SecuritySafeCritical]
-      get  { return m_InternalAccess.GetComposition <Siemens.Engineering.MC.DriveConfiguration.TelegramComposition>("Telegrams"); }
+      get  { return m_InternalAccess.GetComposition <Siemens.Engineering.MC.Drives.TelegramComposition>("Telegrams"); }
     }
     #endregion
     #region Public methods
