@@ -26,6 +26,18 @@ namespace Siemens.Engineering.Tests
             m_Folder.Delete(true);
         }
 
+        // The lists the library hands out are read only: a change is refused in the client.
+        [Fact]
+        public void GlobalLibraryInfos_AreReadOnly()
+        {
+            using (TiaPortal portal = new TiaPortal(TiaPortalMode.WithoutUserInterface))
+            {
+                IList<GlobalLibraryInfo> infos = portal.GlobalLibraries.GetGlobalLibraryInfos();
+                Assert.Throws<NotSupportedException>(() => infos.Add(null));
+                Assert.Throws<NotSupportedException>(() => infos.RemoveAt(0));
+            }
+        }
+
         // Job 11: global and project libraries, master copies, types and versions, update,
         // compare and cross references, from a new TiaPortal through the suite stand-in.
         [Fact]
@@ -38,7 +50,7 @@ namespace Siemens.Engineering.Tests
                 // The stand-in starts every composition empty: the CPU item is added first.
                 DeviceItem cpu = (DeviceItem)((IEngineeringComposition)device.DeviceItems).Create(typeof(DeviceItem),
                     new Dictionary<string, object> { { "Name", "PLC_1" } });
-                PlcSoftware software = (PlcSoftware)cpu.GetService<SoftwareContainer>().Software;
+                PlcSoftware software = Assert.IsType<PlcSoftware>(cpu.GetService<SoftwareContainer>().Software);
                 FB block = software.BlockGroup.Blocks.CreateFB("Motor", true, 1, ProgrammingLanguage.SCL);
 
                 // A user global library in a folder, with a master copy made from a block.
@@ -63,7 +75,8 @@ namespace Siemens.Engineering.Tests
                 Assert.Equal(new Version(0, 0, 1), version.VersionNumber);
 
                 // Update the project from the library and check it.
-                projectLibrary.UpdateProject(new ILibraryTypeOrFolderSelection[] { type }, new IUpdateProjectScope[] { software });
+                projectLibrary.UpdateProject(new List<ILibraryTypeOrFolderSelection> { type }, new List<IUpdateProjectScope> { software });
+                Assert.Contains("UpdateProject", (IEnumerable<object>)((IEngineeringObject)projectLibrary).GetAttribute("$Invocations"));
                 Assert.IsType<UpdateCheckResult>(projectLibrary.UpdateCheck(project, UpdateCheckMode.ReportOutOfDateOnly));
 
                 // Compare two objects and read the results.
