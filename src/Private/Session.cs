@@ -509,7 +509,7 @@ namespace Siemens.Engineering.Private {
 				return new Callback(this) { MulticastDelegate = multicastDelegate };
 			}
 			IEnumerable enumerable = value as IEnumerable;
-			if (enumerable != null && !(value is string) && !value.GetType().IsArray) {
+			if (enumerable != null && !(value is string)) {
 				List<object> contracts = new List<object>();
 				foreach (object item in enumerable) {
 					if (!(item is IInternalInstanceAccess)) {
@@ -517,7 +517,7 @@ namespace Siemens.Engineering.Private {
 					}
 					contracts.Add(ViewToContract(item));
 				}
-				return contracts.ToArray();
+				return contracts.Count == 0 ? value : contracts.ToArray();
 			}
 			return value;
 		}
