@@ -32,12 +32,9 @@ namespace Siemens.Engineering.Tests
                     Assert.NotNull(found);
                     Assert.Equal("PLC_1", found.Name);
 
-                    // The stand-in starts every composition empty, so the item is added through
-                    // the composition's own Create before the walk.
-                    var itemParameters = new[] { new KeyValuePair<string, object>("Name", "PROFINET interface_1") };
-                    ((IEngineeringComposition)found.DeviceItems).Create(typeof(DeviceItem), itemParameters);
+                    // CreateWithItem gives the device its first item, named like the device.
                     DeviceItem item = Assert.Single(found.DeviceItems);
-                    Assert.Equal("PROFINET interface_1", item.Name);
+                    Assert.Equal("PLC_1", item.Name);
 
                     NetworkInterface networkInterface = item.GetService<NetworkInterface>();
                     Assert.IsType<NetworkInterface>(networkInterface);

@@ -29,7 +29,7 @@ namespace Siemens.Engineering.Tests
                 using (TiaPortal portal = new TiaPortal(TiaPortalMode.WithoutUserInterface))
                 {
                     Project project = portal.Projects.Create(directory, "UnifiedProject");
-                    Device device = project.Devices.CreateWithItem("OrderNumber:6AV2 128-3GB06-0AX1/18.0.0.0", "HMI_1", "HMI_RT_1");
+                    Device device = project.Devices.CreateWithItem("OrderNumber:6AV2 128-3GB06-0AX1/18.0.0.0", "Unified_HMI_1", "Unified_HMI_RT_1");
                     HmiSoftware hmi = FindHmiSoftware(device.DeviceItems);
                     Assert.NotNull(hmi);
 

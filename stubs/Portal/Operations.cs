@@ -50,6 +50,12 @@ namespace PortalStandIn
                 Type created = Schema.ListElement(returns) ?? (Schema.KindOf(returns) == Kind.Object ? returns : null);
                 if (name == "Find" && values.Length == 1)
                     return Result(returns, node, coll.Items.Where(i => values[0] is string text ? i.Name == text : i.Attributes.Values.Contains(values[0])).Take(1));
+                if (name == "Find" && values.Length > 1)
+                {
+                    // Each parameter is matched with the attribute of its name: Find(number, arrayIndex).
+                    ParameterInfo[] parameters = method.GetParameters();
+                    return Result(returns, node, coll.Items.Where(i => parameters.Select((p, k) => i.Attributes.TryGetValue(Capitalize(p.Name), out object value) && Equals(value, values[k])).All(b => b)).Take(1));
+                }
                 if (coll.Kind == Kind.Association && values.FirstOrDefault() is Node item && (name == "Add" || name == "Remove"))
                 {
                     if (name == "Remove")
@@ -57,6 +63,13 @@ namespace PortalStandIn
                     if (!coll.Items.Contains(item))
                         coll.Add(item);
                     return null;
+                }
+                if (name == "CreateWithItem" && created != null)
+                {
+                    // The device comes with its first item, named and typed like the device.
+                    Node device = Add(coll, New(created, node, method, values, true));
+                    device.Collection("DeviceItems").CreateItem(null, new[] { "Name", "TypeIdentifier" }, new[] { values[1], values[0] });
+                    return Result(returns, node, new[] { device });
                 }
                 if (name.StartsWith("Create") && created != null)
                     return Result(returns, node, new[] { Add(coll, New(created, node, method, values, true)) });

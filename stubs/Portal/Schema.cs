@@ -65,7 +65,7 @@ namespace PortalStandIn
 
         /// <summary>
         /// The class an object of this declared type is: the type itself when concrete, else a deriving
-        /// class; of several, the first whose name's first word starts a word in the Name of the object
+        /// class; of several, the one whose full name shares the most words with the Name of the object
         /// or of its nearest parent that has one (PLC_1: PlcSoftware), else the first by full name.
         /// </summary>
         internal static Type Concrete(Type type, Node context = null)
@@ -83,7 +83,11 @@ namespace PortalStandIn
             }
             for (Node node = context; node != null && candidates.Length > 1; node = node.ParentNode)
                 if (node.Name != null)
-                    return candidates.FirstOrDefault(t => Regex.IsMatch(node.Name, "(?i)(^|[^a-z])" + Regex.Match(t.Name, "^[A-Z][a-z0-9]*").Value)) ?? candidates[0];
+                {
+                    // The candidate whose full name shares the most words with the name (PLC_1: PlcSoftware).
+                    HashSet<string> words = new HashSet<string>(Regex.Split(node.Name, "[^A-Za-z]+"), StringComparer.OrdinalIgnoreCase);
+                    return candidates.OrderByDescending(t => Regex.Matches(t.FullName, "[A-Z][a-z0-9]*").Cast<Match>().Select(m => m.Value).Distinct().Count(words.Contains)).First();
+                }
             return candidates.FirstOrDefault() ?? type;
         }
 
