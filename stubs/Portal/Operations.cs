@@ -88,9 +88,18 @@ namespace PortalStandIn
             }
             else if (name == "Export" && file != null)
             {
-                Files.Write(node, file);
+                // The object handed over is exported, else the one called.
+                Files.Write(values.OfType<Node>().FirstOrDefault() ?? node, file);
+                return NewResult(returns, node, method, values);
+            }
+            else if (name == "Set" && values.Length == 2 && values[0] is string setKey)
+            {
+                // Set(key, value) and Get(key) keep values by key.
+                node.Store("$" + setKey, values[1]);
                 return null;
             }
+            else if (name == "Get" && values.Length == 1 && values[0] is string getKey)
+                return Tree.Rep(node.Attributes.TryGetValue("$" + getKey, out object stored) ? stored : Schema.Default(returns));
             else if (Schema.IsProject(node.Class))
             {
                 switch (name)
