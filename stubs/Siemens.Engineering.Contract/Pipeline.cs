@@ -167,9 +167,9 @@ namespace Siemens.Engineering.Pipeline
             {
                 lifetimeContract.RevokeLifetimeToken(m_Token);
             }
-            catch (System.Runtime.Remoting.RemotingException)
+            catch (Exception)
             {
-                // The serving process is gone; there is nothing left to release.
+                // The serving process or the channel is gone; there is nothing left to release.
             }
         }
     }
