@@ -6,4 +6,5 @@ dotnet build src/Siemens.Engineering.csproj -nologo -v q -clp:NoSummary
 dotnet build stubs/Portal/Portal.csproj -nologo -v q -clp:NoSummary
 bash stubs/native/build.sh
 dotnet build examples/Quickstart/Quickstart.csproj -nologo -v q -clp:NoSummary
+dotnet build examples/AddIn/AddIn.csproj -nologo -v q -clp:NoSummary
 dotnet build tests/Siemens.Engineering.Tests.csproj -nologo -v q -clp:NoSummary
