@@ -52,13 +52,9 @@ namespace Siemens.Engineering.Tests
 
                     HardwareCatalog catalog = tia.HardwareCatalog;
                     Assert.IsType<HardwareCatalog>(catalog);
-                    IList<CatalogEntry> entries = catalog.Find("CPU 1515-2 PN");
-                    Assert.NotNull(entries);
-                    foreach (CatalogEntry entry in entries)
-                    {
-                        Assert.IsType<CatalogEntry>(entry);
-                        Assert.NotNull(entry.TypeIdentifier);
-                    }
+                    CatalogEntry entry = Assert.Single(catalog.Find("CPU 1515-2 PN"));
+                    Assert.Equal("OrderNumber:6ES7 515-2AM02-0AB0/V2.9", entry.TypeIdentifier);
+                    Assert.Equal("6ES7 515-2AM02-0AB0", entry.ArticleNumber);
 
                     project.Close();
                 }

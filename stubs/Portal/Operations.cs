@@ -92,6 +92,8 @@ namespace PortalStandIn
                 Files.Write(values.OfType<Node>().FirstOrDefault() ?? node, file);
                 return NewResult(returns, node, method, values);
             }
+            else if (node.Class.Name == "HardwareCatalog" && name == "Find" && values.Length > 0 && values[0] is string filter)
+                return Result(returns, node, Catalog(node, Schema.ListElement(returns), filter));
             else if (name == "Set" && values.Length == 2 && values[0] is string setKey)
             {
                 // Set(key, value) and Get(key) keep values by key.
@@ -116,6 +118,22 @@ namespace PortalStandIn
             else if (!node.IsRoot && node.Class.GetEvent("Authentication") != null)
                 Raise(node, "Authentication");
             return NewResult(returns, node, method, values);
+        }
+
+        /// <summary>The entries of catalog.txt beside the stand-in whose article number, type identifier or description holds the filter.</summary>
+        private static IEnumerable<Node> Catalog(Node catalog, Type entryType, string filter)
+        {
+            string[] names = { "ArticleNumber", "Version", "TypeIdentifier", "Description", "CatalogPath" };
+            foreach (string line in File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(Operations).Assembly.Location), "catalog.txt")))
+            {
+                string[] fields = line.Split('|');
+                if (line.StartsWith("#") || fields.Length != names.Length || !fields.Take(4).Any(field => field.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0))
+                    continue;
+                Node entry = new Node(entryType, catalog);
+                for (int index = 0; index < names.Length; index++)
+                    entry.Attributes[names[index]] = fields[index];
+                yield return entry;
+            }
         }
 
         private static Node Add(Coll coll, Node item)
