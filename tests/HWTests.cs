@@ -26,15 +26,15 @@ namespace Siemens.Engineering.Tests
                 {
                     Project project = tia.Projects.Create(directory, "HwJob");
 
-                    Device created = project.Devices.CreateWithItem("OrderNumber:6ES7 515-2AM02-0AB0/V2.9", "PLC_1", "S71500/ET200MP station_1");
+                    Device created = project.Devices.CreateWithItem("OrderNumber:6ES7 515-2AM02-0AB0/V2.9", "PLC_Line", "Station_Line");
                     Assert.NotNull(created);
-                    Device found = project.Devices.Find("PLC_1");
+                    Device found = project.Devices.Find("Station_Line");
                     Assert.NotNull(found);
-                    Assert.Equal("PLC_1", found.Name);
+                    Assert.Equal("Station_Line", found.Name);
 
-                    // CreateWithItem gives the device its first item, named like the device.
+                    // CreateWithItem gives the device its first item, named by the second parameter.
                     DeviceItem item = Assert.Single(found.DeviceItems);
-                    Assert.Equal("PLC_1", item.Name);
+                    Assert.Equal("PLC_Line", item.Name);
 
                     NetworkInterface networkInterface = item.GetService<NetworkInterface>();
                     Assert.IsType<NetworkInterface>(networkInterface);
@@ -49,6 +49,11 @@ namespace Siemens.Engineering.Tests
                     Node node = Assert.Single(networkInterface.Nodes);
                     Assert.Equal("PROFINET interface_1", node.Name);
                     node.ConnectToSubnet(subnet);
+                    ((IEngineeringComposition)networkInterface.IoControllers).Create(typeof(IoController), new KeyValuePair<string, object>[0]);
+                    IoController ioController = Assert.Single(networkInterface.IoControllers);
+                    IoSystem ioSystem = ioController.CreateIoSystem("PROFINET IO-System_1");
+                    Assert.Equal("PROFINET IO-System_1", ioSystem.Name);
+                    Assert.Equal("PROFINET IO-System_1", ioController.IoSystem.Name);
 
                     HardwareCatalog catalog = tia.HardwareCatalog;
                     Assert.IsType<HardwareCatalog>(catalog);

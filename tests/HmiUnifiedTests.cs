@@ -50,6 +50,7 @@ namespace Siemens.Engineering.Tests
                     TagDynamization foundDynamization = Assert.IsType<TagDynamization>(Assert.Single(foundButton.Dynamizations));
                     Assert.Equal("Text", foundDynamization.PropertyName);
                     Assert.Equal("Tag_1", foundDynamization.Tag);
+                    Assert.Equal(foundDynamization, foundButton.Dynamizations.Find("Text"));
                     Assert.Equal("Tag_1", Assert.IsType<HmiTag>(hmi.Tags.Find("Tag_1")).Name);
                     Assert.Equal("Alarm_1", Assert.IsType<HmiDiscreteAlarm>(hmi.DiscreteAlarms.Find("Alarm_1")).Name);
                 }

@@ -280,7 +280,18 @@ namespace PortalStandIn
 
         public object Create(string compositionName, string typeName, string[] parameterNames, object[] parameterValues)
         {
-            return Do(() => Tree.Rep(Collection(compositionName).CreateItem(typeName, parameterNames, parameterValues)));
+            return Do(() =>
+            {
+                Type type = Property(compositionName).PropertyType;
+                if (Schema.KindOf(type) != Kind.Object)
+                    return Tree.Rep(Collection(compositionName).CreateItem(typeName, parameterNames, parameterValues));
+                // A single object (IoController.IoSystem): the new one, parameters as attributes, becomes the property.
+                Node child = Children[compositionName] = new Node(Schema.Concrete(Schema.FindType(typeName) ?? type, this), Self);
+                for (int index = 0; index < parameterNames.Length; index++)
+                    child.Attributes[Operations.Capitalize(parameterNames[index])] = parameterValues[index];
+                MarkModified();
+                return Tree.Rep(child);
+            });
         }
 
         public CreationInfo[] GetCreationInfos(string compositionName) => Do(() => Collection(compositionName).CreationInfos());

@@ -49,7 +49,11 @@ namespace PortalStandIn
             {
                 Type created = Schema.ListElement(returns) ?? (Schema.KindOf(returns) == Kind.Object ? returns : null);
                 if (name == "Find" && values.Length == 1)
-                    return Result(returns, node, coll.Items.Where(i => values[0] is string text ? i.Name == text : i.Attributes.Values.Contains(values[0])).Take(1));
+                {
+                    // A string is matched with the attribute named after the parameter where the item has one (Find(propertyName)), else Name.
+                    string key = Capitalize(method.GetParameters()[0].Name);
+                    return Result(returns, node, coll.Items.Where(i => values[0] is string text ? Equals(i.Attributes.TryGetValue(Schema.Properties(i.Class).ContainsKey(key) ? key : "Name", out object value) ? value : null, text) : i.Attributes.Values.Contains(values[0])).Take(1));
+                }
                 if (name == "Find" && values.Length > 1)
                 {
                     // Each parameter is matched with the attribute of its name: Find(number, arrayIndex).
@@ -66,8 +70,8 @@ namespace PortalStandIn
                 }
                 if (name == "CreateWithItem" && created != null)
                 {
-                    // The device comes with its first item, named and typed like the device.
-                    Node device = Add(coll, New(created, node, method, values, true));
+                    // The device is named deviceName (passed in name's place) and comes with its first item, named name.
+                    Node device = Add(coll, New(created, node, method, new[] { values[0], values[2] }, true));
                     device.Collection("DeviceItems").CreateItem(null, new[] { "Name", "TypeIdentifier" }, new[] { values[1], values[0] });
                     return Result(returns, node, new[] { device });
                 }
