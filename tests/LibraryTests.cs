@@ -55,9 +55,9 @@ namespace Siemens.Engineering.Tests
 
                 // A user global library in a folder, with a master copy made from a block.
                 DirectoryInfo libraryFolder = m_Folder.CreateSubdirectory("Libraries");
-                UserGlobalLibrary globalLibrary = portal.GlobalLibraries.Create<UserGlobalLibrary>(libraryFolder, "Lib");
+                UserGlobalLibrary globalLibrary = portal.GlobalLibraries.Create<UserGlobalLibrary>(libraryFolder, "ValveLib");
                 Assert.IsType<UserGlobalLibrary>(globalLibrary);
-                Assert.Equal("Lib", globalLibrary.Name);
+                Assert.Equal("ValveLib", globalLibrary.Name);
                 MasterCopy masterCopy = globalLibrary.MasterCopyFolder.MasterCopies.Create(block);
                 Assert.IsType<MasterCopy>(masterCopy);
                 Assert.Equal(masterCopy, globalLibrary.MasterCopyFolder.MasterCopies[0]);
@@ -90,6 +90,17 @@ namespace Siemens.Engineering.Tests
                 CrossReferenceResult crossReferences = block.GetService<CrossReferenceService>().GetCrossReferences(CrossReferenceFilter.AllObjects);
                 Assert.IsType<CrossReferenceResult>(crossReferences);
                 Assert.IsType<SourceObjectComposition>(crossReferences.Sources);
+
+                // The global library is kept in its file: saved, closed and opened again with its master copy.
+                masterCopy.Name = "MotorCopy";
+                globalLibrary.Save();
+                FileInfo libraryFile = globalLibrary.Path;
+                globalLibrary.Close();
+                Assert.Empty(portal.GlobalLibraries);
+                UserGlobalLibrary reopened = portal.GlobalLibraries.Open(libraryFile, OpenMode.ReadWrite);
+                Assert.Equal("ValveLib", reopened.Name);
+                Assert.Equal("MotorCopy", reopened.MasterCopyFolder.MasterCopies[0].Name);
+                Assert.Throws<EngineeringTargetInvocationException>(() => portal.GlobalLibraries.Open(new FileInfo(Path.Combine(m_Folder.FullName, "Missing.al19")), OpenMode.ReadWrite));
             }
         }
     }

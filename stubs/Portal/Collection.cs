@@ -60,8 +60,8 @@ namespace PortalStandIn
             Node item = new Node(Schema.Concrete(Schema.FindType(typeName) ?? ItemType, Owner), this);
             for (int index = 0; index < names.Length; index++)
                 item.Attributes[Operations.Capitalize(names[index])] = values[index];
-            if (Schema.IsProject(item.Class))
-                Operations.NewProject(item);
+            if (Operations.Extension(item.Class) != null)
+                Operations.NewFile(item);
             Add(item);
             return item;
         }

@@ -1,5 +1,5 @@
 // Stands in for the suite's behaviour behind invocations: Find, Create..., Delete, Export/Import,
-// the project file operations, the events it raises at fixed points, and a generic answer for any other call.
+// the project and library file operations, the events it raises at fixed points, and a generic answer for any other call.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -75,10 +75,10 @@ namespace PortalStandIn
                     return Result(returns, node, new[] { Add(coll, New(created, node, method, values, true)) });
                 if (name == "Import" && file != null)
                     return Result(returns, node, new[] { Add(coll, Files.Read(file, coll)) });
-                if (Schema.IsProject(coll.ItemType) && file != null && name.StartsWith("Open"))
+                if (Extension(created) != null && file != null && name.StartsWith("Open"))
                     return Tree.Rep(Open(coll, file, callback));
-                if (Schema.IsProject(coll.ItemType) && file != null && folder != null && name.StartsWith("Retrieve"))
-                    return Tree.Rep(Retrieve(coll, file, folder, callback));
+                if (Extension(created) != null && file != null && folder != null && name.StartsWith("Retrieve"))
+                    return Tree.Rep(Retrieve(coll, file, folder, Extension(created), callback));
             }
             else if (name == "Delete" && values.Length == 0)
             {
@@ -102,14 +102,14 @@ namespace PortalStandIn
             }
             else if (name == "Get" && values.Length == 1 && values[0] is string getKey)
                 return Tree.Rep(node.Attributes.TryGetValue("$" + getKey, out object stored) ? stored : Schema.Default(returns));
-            else if (Schema.IsProject(node.Class))
+            else if (Extension(node.Class) != null)
             {
                 switch (name)
                 {
                     case "Save": Save(node, true); return null;
-                    case "SaveAs": node.Attributes["Path"] = new FileInfo(Path.Combine(folder.FullName, node.Name + ".ap19")); Save(node, true); return null;
+                    case "SaveAs": node.Attributes["Path"] = new FileInfo(Path.Combine(folder.FullName, node.Name + Extension(node.Class))); Save(node, true); return null;
                     case "Close": Close(node); return null;
-                    case "Archive": Files.Write(node, new FileInfo(Path.Combine(folder.FullName, Path.HasExtension((string)values[1]) ? (string)values[1] : values[1] + ".zap19"))); return null;
+                    case "Archive": Files.Write(node, new FileInfo(Path.Combine(folder.FullName, Path.HasExtension((string)values[1]) ? (string)values[1] : values[1] + ".z" + Extension(node.Class).Substring(1)))); return null;
                     case "ProtectProject": node.Store("$ProtectedBy", values[0]); return null;
                 }
             }
@@ -194,17 +194,23 @@ namespace PortalStandIn
             }
         }
 
-        #region Projects
+        #region Projects and user global libraries
 
-        internal static void NewProject(Node project)
+        /// <summary>The extension of the file a project or a user global library is kept in; null for any other object.</summary>
+        internal static string Extension(Type type)
+        {
+            return Schema.IsProject(type) ? ".ap19" : type?.FullName == "Siemens.Engineering.Library.UserGlobalLibrary" ? ".al19" : null;
+        }
+
+        internal static void NewFile(Node project)
         {
             DirectoryInfo target = project.Attributes.TryGetValue("TargetDirectory", out object value) ? value as DirectoryInfo : null;
             project.Attributes.Remove("TargetDirectory");
             if (target == null)
                 return;
-            FileInfo path = new FileInfo(Path.Combine(target.FullName, project.Name, project.Name + ".ap19"));
+            FileInfo path = new FileInfo(Path.Combine(target.FullName, project.Name, project.Name + Extension(project.Class)));
             if (path.Exists)
-                throw Tree.Error("EngineeringTargetInvocationException", "The project " + path.FullName + " already exists.");
+                throw Tree.Error("EngineeringTargetInvocationException", "The file " + path.FullName + " already exists.");
             project.Attributes["Path"] = path;
             project.Attributes["CreationTime"] = DateTime.Now;
             Save(project, false);
@@ -216,7 +222,7 @@ namespace PortalStandIn
             project.Attributes["IsModified"] = false;
             project.Attributes["LastModified"] = DateTime.Now;
             Files.Write(project, path);
-            if (notify)
+            if (notify && Schema.IsProject(project.Class))
                 Raise(Tree.Root, "Notification", ("Caption", "Save"), ("Text", "The project '" + project.Name + "' was saved."),
                     ("DetailText", path.FullName), ("Icon", Schema.EnumValue("Siemens.Engineering.NotificationIcon", "Information")));
         }
@@ -248,12 +254,12 @@ namespace PortalStandIn
             return Add(projects, project);
         }
 
-        private static Node Retrieve(Coll projects, FileInfo archive, DirectoryInfo folder, ICallbackContract umacDelegate)
+        private static Node Retrieve(Coll projects, FileInfo archive, DirectoryInfo folder, string extension, ICallbackContract umacDelegate)
         {
             if (!File.Exists(archive.FullName))
                 throw Tree.Error("EngineeringTargetInvocationException", "The file " + archive.FullName + " does not exist.");
             string name = Path.GetFileNameWithoutExtension(archive.Name);
-            FileInfo target = new FileInfo(Path.Combine(folder.FullName, name, name + ".ap19"));
+            FileInfo target = new FileInfo(Path.Combine(folder.FullName, name, name + extension));
             Directory.CreateDirectory(target.DirectoryName);
             archive.CopyTo(target.FullName, true);
             return Open(projects, target, umacDelegate);
