@@ -89,5 +89,27 @@ namespace Siemens.Engineering.Tests
                 directory.Delete(true);
             }
         }
+
+        [Fact]
+        public void ImportOfAMissingFileFailsAndTheSessionGoesOn()
+        {
+            var directory = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "sw-import-" + Guid.NewGuid().ToString("N")));
+            directory.Create();
+            try
+            {
+                using (var tia = new TiaPortal(TiaPortalMode.WithoutUserInterface))
+                {
+                    PlcSoftware plc = AddPlc(tia.Projects.Create(directory, "SwImport"), "PLC_1");
+                    var missing = new FileInfo(Path.Combine(Path.GetTempPath(), "none", "Missing.xml"));
+                    var exception = Assert.Throws<EngineeringTargetInvocationException>(() => plc.BlockGroup.Blocks.Import(missing, ImportOptions.Override));
+                    Assert.Contains(missing.FullName, exception.Message);
+                    Assert.Equal(0, plc.BlockGroup.Blocks.Count);
+                }
+            }
+            finally
+            {
+                directory.Delete(true);
+            }
+        }
     }
 }

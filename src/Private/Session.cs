@@ -646,8 +646,10 @@ namespace Siemens.Engineering.Private {
 			} catch (Contract.NonRecoverableException nonRecoverableException) {
 				m_NonRecoverable = true;
 				throw new Siemens.Engineering.NonRecoverableException(ContractToView(nonRecoverableException.MessageData), ContractToView(nonRecoverableException.DetailMessageData));
-			} catch (Exception exception) when (exception is RemotingException || exception is SocketException || exception is IOException) {
-				// The suite can't be reached any more.
+			} catch (Exception exception) when ((exception is RemotingException || exception is SocketException || exception is IOException)
+				&& exception.StackTrace.Contains(typeof(System.Runtime.Remoting.Channels.BinaryClientFormatterSink).FullName)) {
+				// The suite can't be reached any more: the channel's own client sink failed the call. An
+				// exception a call of the suite raised and sent back carries the suite's stack instead.
 				m_NonRecoverable = true;
 				throw Siemens.Engineering.NonRecoverableException.CreateInstance(fullName, exception);
 			}

@@ -312,6 +312,8 @@ namespace PortalStandIn
 
         internal static Node Read(FileInfo file, object owner)
         {
+            if (!File.Exists(file.FullName))
+                throw Tree.Error("EngineeringTargetInvocationException", "The file " + file.FullName + " does not exist.");
             return FromElement(XDocument.Load(file.FullName).Root, owner);
         }
 
