@@ -194,6 +194,7 @@ namespace Siemens.Engineering.Tests
             Process.GetProcessById(tiaPortal.GetCurrentProcess().Id).Kill();
             Assert.Throws<NonRecoverableException>(() => tiaPortal.Projects.Count);
             Assert.Throws<NonRecoverableException>(() => tiaPortal.Projects.Count);
+            Assert.Null(Record.Exception(() => tiaPortal.Dispose()));
         }
 
         [Fact]

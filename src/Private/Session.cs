@@ -114,8 +114,13 @@ namespace Siemens.Engineering.Private {
 
 		[SecurityCritical]
 		void IApplicationSession.Shutdown<TC>(LifetimeContractHandle<TC> lifetimeContractHandle, string fullName) {
+			// A session whose suite is lost, or that is non-recoverable, only releases its connection:
+			// Dispose after a lost suite ends cleanly and leaves the finalizer nothing to do.
 			try {
-				Call(fullName, () => { lifetimeContractHandle.Contract.Shutdown(); return true; });
+				if (!m_NonRecoverable) {
+					Call(fullName, () => { lifetimeContractHandle.Contract.Shutdown(); return true; });
+				}
+			} catch (Siemens.Engineering.NonRecoverableException) {
 			} finally {
 				m_Connection.Dispose();
 			}

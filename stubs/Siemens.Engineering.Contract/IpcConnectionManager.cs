@@ -5,9 +5,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Ipc;
+using System.Runtime.Remoting.Contexts;
+using System.Runtime.Remoting.Messaging;
 using System.Runtime.Serialization.Formatters;
 using System.Threading;
 
@@ -108,10 +112,23 @@ namespace Siemens.Engineering.Loader
                 IDictionary properties = new Hashtable();
                 properties["name"] = portName;
                 properties["portName"] = portName;
-                ChannelServices.RegisterChannel(new IpcChannel(properties, new BinaryClientFormatterSinkProvider(), ServerProvider()), false);
+                ChannelServices.RegisterChannel(new IpcChannel(properties, new ClientFormatterSinkProvider(), ServerProvider()), false);
                 s_Ports.Add(portName);
+                // Mono starts its finalizer thread without a remoting context, and a call through a proxy
+                // from there (the library's finalizers shut the suite down, drop event handlers) fails with
+                // NullReferenceException in RemotingProxy.Invoke. Before the domain has any proxy, an object
+                // is collected whose finalizer gives that thread the default context.
+                NewFinalizerContext();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
                 s_ClientRegistered = true;
             }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void NewFinalizerContext()
+        {
+            new FinalizerContext();
         }
 
         private static void EnsureChannel(string portName)
@@ -133,6 +150,44 @@ namespace Siemens.Engineering.Loader
             BinaryServerFormatterSinkProvider serverProvider = new BinaryServerFormatterSinkProvider();
             serverProvider.TypeFilterLevel = TypeFilterLevel.Full;
             return serverProvider;
+        }
+
+        private sealed class FinalizerContext
+        {
+            ~FinalizerContext()
+            {
+                if (Thread.CurrentContext == null)
+                    typeof(AppDomain).GetMethod("InternalSetContext", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { Context.DefaultContext });
+            }
+        }
+
+        private sealed class ClientFormatterSinkProvider : BinaryClientFormatterSinkProvider, IClientChannelSinkProvider
+        {
+            IClientChannelSink IClientChannelSinkProvider.CreateSink(IChannelSender channel, string url, object remoteChannelData)
+            {
+                return new ClientFormatterSink(Next.CreateSink(channel, url, remoteChannelData));
+            }
+        }
+
+        /// <summary>
+        /// When the process exits (or its domain unloads), Mono finalizes every object, the channel's own sockets
+        /// among them, in no fixed order, and serves no more callbacks: a call from a finalizer then fails with
+        /// ObjectDisposedException or hangs. From then on a call fails at once with RemotingException, the
+        /// transport's error that the library's finalizers catch.
+        /// </summary>
+        private sealed class ClientFormatterSink : BinaryClientFormatterSink, IMessageSink
+        {
+            internal ClientFormatterSink(IClientChannelSink nextSink)
+                : base(nextSink)
+            {
+            }
+
+            IMessage IMessageSink.SyncProcessMessage(IMessage msg)
+            {
+                if (Environment.HasShutdownStarted)
+                    return new ReturnMessage(new RemotingException("The process is shutting down."), (IMethodCallMessage)msg);
+                return SyncProcessMessage(msg);
+            }
         }
 
         private sealed class Registration : IDisposable
