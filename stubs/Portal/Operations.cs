@@ -249,8 +249,6 @@ namespace PortalStandIn
 
         private static Node Open(Coll projects, FileInfo file, ICallbackContract umacDelegate)
         {
-            if (!File.Exists(file.FullName))
-                throw Tree.Error("EngineeringTargetInvocationException", "The file " + file.FullName + " does not exist.");
             Node project = Files.Read(file, projects);
             project.Attributes["Path"] = new FileInfo(file.FullName);
             project.Attributes["IsModified"] = false;

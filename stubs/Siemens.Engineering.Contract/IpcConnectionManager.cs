@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.Remoting;
@@ -112,7 +113,7 @@ namespace Siemens.Engineering.Loader
                 IDictionary properties = new Hashtable();
                 properties["name"] = portName;
                 properties["portName"] = portName;
-                ChannelServices.RegisterChannel(new IpcChannel(properties, new ClientFormatterSinkProvider(), ServerProvider()), false);
+                ChannelServices.RegisterChannel(new IpcChannel(properties, new BinaryClientFormatterSinkProvider { Next = new ShutdownSinkProvider() }, ServerProvider()), false);
                 s_Ports.Add(portName);
                 // Mono starts its finalizer thread without a remoting context, and a call through a proxy
                 // from there (the library's finalizers shut the suite down, drop event handlers) fails with
@@ -121,6 +122,9 @@ namespace Siemens.Engineering.Loader
                 NewFinalizerContext();
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
+                // Once the process exits, the threads that would answer the suite's callbacks are stopped: the
+                // domain stops listening, so that a callback fails at once rather than waiting.
+                AppDomain.CurrentDomain.ProcessExit += (sender, e) => StopListening();
                 s_ClientRegistered = true;
             }
         }
@@ -145,6 +149,12 @@ namespace Siemens.Engineering.Loader
             }
         }
 
+        private static void StopListening()
+        {
+            foreach (IChannel channel in ChannelServices.RegisteredChannels)
+                (channel as IChannelReceiver)?.StopListening(null);
+        }
+
         private static IServerChannelSinkProvider ServerProvider()
         {
             BinaryServerFormatterSinkProvider serverProvider = new BinaryServerFormatterSinkProvider();
@@ -161,32 +171,57 @@ namespace Siemens.Engineering.Loader
             }
         }
 
-        private sealed class ClientFormatterSinkProvider : BinaryClientFormatterSinkProvider, IClientChannelSinkProvider
+        /// <summary>
+        /// When the process exits, Mono runs the finalizers of every object, the channel's own sockets among
+        /// them, in no fixed order: a call from a finalizer then fails with whatever the disposed socket throws.
+        /// Such a failure is the transport's error that the library's finalizers catch, RemotingException.
+        /// </summary>
+        private sealed class ShutdownSinkProvider : IClientChannelSinkProvider
         {
-            IClientChannelSink IClientChannelSinkProvider.CreateSink(IChannelSender channel, string url, object remoteChannelData)
+            public IClientChannelSinkProvider Next { get; set; }
+
+            public IClientChannelSink CreateSink(IChannelSender channel, string url, object remoteChannelData)
             {
-                return new ClientFormatterSink(Next.CreateSink(channel, url, remoteChannelData));
+                return new ShutdownSink(Next.CreateSink(channel, url, remoteChannelData));
             }
         }
 
-        /// <summary>
-        /// When the process exits (or its domain unloads), Mono finalizes every object, the channel's own sockets
-        /// among them, in no fixed order, and serves no more callbacks: a call from a finalizer then fails with
-        /// ObjectDisposedException or hangs. From then on a call fails at once with RemotingException, the
-        /// transport's error that the library's finalizers catch.
-        /// </summary>
-        private sealed class ClientFormatterSink : BinaryClientFormatterSink, IMessageSink
+        private sealed class ShutdownSink : IClientChannelSink
         {
-            internal ClientFormatterSink(IClientChannelSink nextSink)
-                : base(nextSink)
+            internal ShutdownSink(IClientChannelSink next)
             {
+                NextChannelSink = next;
             }
 
-            IMessage IMessageSink.SyncProcessMessage(IMessage msg)
+            public IClientChannelSink NextChannelSink { get; }
+
+            public IDictionary Properties => NextChannelSink.Properties;
+
+            public void ProcessMessage(IMessage msg, ITransportHeaders requestHeaders, Stream requestStream, out ITransportHeaders responseHeaders, out Stream responseStream)
             {
-                if (Environment.HasShutdownStarted)
-                    return new ReturnMessage(new RemotingException("The process is shutting down."), (IMethodCallMessage)msg);
-                return SyncProcessMessage(msg);
+                try
+                {
+                    NextChannelSink.ProcessMessage(msg, requestHeaders, requestStream, out responseHeaders, out responseStream);
+                }
+                catch (Exception e) when (Environment.HasShutdownStarted && !(e is RemotingException))
+                {
+                    throw new RemotingException(e.Message, e);
+                }
+            }
+
+            public void AsyncProcessRequest(IClientChannelSinkStack sinkStack, IMessage msg, ITransportHeaders headers, Stream stream)
+            {
+                NextChannelSink.AsyncProcessRequest(sinkStack, msg, headers, stream);
+            }
+
+            public void AsyncProcessResponse(IClientResponseChannelSinkStack sinkStack, object state, ITransportHeaders headers, Stream stream)
+            {
+                throw new NotSupportedException();
+            }
+
+            public Stream GetRequestStream(IMessage msg, ITransportHeaders headers)
+            {
+                return NextChannelSink.GetRequestStream(msg, headers);
             }
         }
 
