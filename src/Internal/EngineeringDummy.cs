@@ -98,21 +98,21 @@ namespace Siemens.Engineering.Internal {
 		#region Overrides
 
 		/// <summary>
-		/// Every dummy equals every other dummy, whatever internal object it wraps.
+		/// A dummy equals another dummy that wraps the same engineering object.
 		/// </summary>
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			return obj is EngineeringDummy;
+			return obj is EngineeringDummy && m_InternalAccess.RemoteEquals(obj);
 		}
 
 		/// <summary>
-		/// A constant hash keeps hashing consistent with Equals, which treats all dummies as equal.
+		/// The hash comes from the same source as Equals, which keeps equal dummies in the same bucket.
 		/// </summary>
 		[SecuritySafeCritical]
 		public override int GetHashCode()
 		{
-			return 0;
+			return m_InternalAccess.RemoteGetHashCode();
 		}
 
 		[SecuritySafeCritical]
