@@ -130,11 +130,12 @@ namespace Siemens.Engineering.Internal {
 		public override Type UnderlyingSystemType { [SecuritySafeCritical] get => s_Type.UnderlyingSystemType; }
 
 		/// <summary>
-		/// This overload compares against the service type and not the full name, so its result can
-		/// differ from Equals(object) for the same argument.
+		/// For another EngineeringType this overload compares full names like Equals(object); for any
+		/// other type it compares against the service type, so its result can differ from
+		/// Equals(object) for such an argument.
 		/// </summary>
 		[SecuritySafeCritical]
-		public override bool Equals(Type o) => s_Type.Equals(o);
+		public override bool Equals(Type o) => o is EngineeringType ? Equals((object)o) : s_Type.Equals(o);
 
 		[SecuritySafeCritical]
 		public override Type[] FindInterfaces(TypeFilter filter, object filterCriteria) => s_Type.FindInterfaces(filter, filterCriteria);
