@@ -64,13 +64,14 @@ namespace Siemens.Engineering.Private
                     {
                         return;
                     }
-                    // On timeout only the callback service is withdrawn; m_AddInToPortal stays
-                    // set, so Initialize still passes its null check.
+                    // On timeout the callback service is withdrawn and m_AddInToPortal is
+                    // cleared, so Initialize fails its null check.
                     if (m_PortalToAddInService != null)
                     {
                         m_PortalToAddInService.Dispose();
                         m_PortalToAddInService = null;
                     }
+                    m_AddInToPortal = null;
                 }
                 finally
                 {
