@@ -125,7 +125,7 @@ namespace Siemens.Engineering.Private {
 			} else if (lifetimeContractRepresentation.Contract is IObjectContract) {
 				if (m_ObjectFactoryCache.TryGetValue(instanceRepresentation.Type, out ObjectFactory objectFactory)) {
 					return objectFactory(new InternalObjectAccess(new LifetimeContractRepresentation<IObjectContract>(lifetimeContractRepresentation), (IObjectSession)session, instanceRepresentation.Type)) as T;
-				} else if (m_InterfaceFactoryCache.TryGetValue(instanceRepresentation.Type, out InterfaceFactory interfaceFactory)) {
+				} else if (m_InterfaceFactoryCache.TryGetValue(typeof(T).ToString(), out InterfaceFactory interfaceFactory)) {
 					return interfaceFactory(new InternalObjectAccess(new LifetimeContractRepresentation<IObjectContract>(lifetimeContractRepresentation), (IObjectSession)session, instanceRepresentation.Type)) as T;
 				} else {
 					return EngineeringObjectFactoryFacade.Factory(new InternalObjectAccess(new LifetimeContractRepresentation<IObjectContract>(lifetimeContractRepresentation), (IObjectSession)session, instanceRepresentation.Type)) as T;
