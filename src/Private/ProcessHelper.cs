@@ -61,6 +61,10 @@ internal sealed class ProcessHelper : EventWaitHandle
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private EventHandler? m_Exited;
 
+	[SecurityCritical]
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private int m_ExitedFired;
+
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	internal int Id
 	{
@@ -190,13 +194,17 @@ internal sealed class ProcessHelper : EventWaitHandle
 	{
 		if (!GetHasExited())
 		{
-			// Every tick after exit signals and raises Exited again, so handlers may run more than
-			// once.
+			// The process is still running; the next tick checks again.
+			return;
+		}
+		if (Interlocked.Exchange(ref m_ExitedFired, 1) != 0)
+		{
 			return;
 		}
 		try
 		{
 			Set();
+			m_LifeTrackerTimer?.Change(Timeout.Infinite, Timeout.Infinite);
 		}
 		catch (ObjectDisposedException)
 		{
