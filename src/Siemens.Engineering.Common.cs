@@ -542,9 +542,9 @@ namespace Siemens.Engineering
     }
 
     /// <summary>
-    /// This type has no Serializable attribute, so it does not take part in serialization the way
-    /// its siblings do.
+    /// This type takes part in serialization the way its siblings do.
     /// </summary>
+    [Serializable]
     [DebuggerNonUserCode]
     [SecuritySafeCritical]
     [SuppressMessage("Microsoft.Design", "CA1032")]
