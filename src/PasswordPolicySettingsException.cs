@@ -9,6 +9,7 @@ namespace Siemens.Engineering
     /// Raised when password policy settings are rejected. It adds no state of its own; every
     /// constructor and the serialization path pass straight to the base exception.
     /// </summary>
+    [Serializable]
     [SecuritySafeCritical, DebuggerNonUserCode]
     public class PasswordPolicySettingsException : EngineeringTargetInvocationException
     {

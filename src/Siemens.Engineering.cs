@@ -180,6 +180,7 @@ namespace Siemens.Engineering
 		#endregion
 	}
 
+	[Serializable]
 	[DebuggerNonUserCode]
 	[SecuritySafeCritical]
 	public class FunctionRightNotFoundException : Siemens.Engineering.EngineeringTargetInvocationException

@@ -9,6 +9,7 @@ namespace Siemens.Engineering
     /// Marked obsolete, so any use produces a compiler warning; it is kept so existing catch blocks
     /// and serialized data still resolve.
     /// </summary>
+    [Serializable]
     [Obsolete("This Exception is obsolete and will be removed in a future release")]
     [SecuritySafeCritical]
     [DebuggerNonUserCode]

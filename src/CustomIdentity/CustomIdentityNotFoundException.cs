@@ -8,6 +8,7 @@ namespace Siemens.Engineering.CustomIdentity
    /// <summary>
    /// Represents the exception which can occur when <see cref="CustomIdentityProvider"/> doesn't find specified custom identity.
    /// </summary>
+   [Serializable]
    [SecuritySafeCritical]
    [DebuggerNonUserCode]
    public class CustomIdentityNotFoundException : EngineeringTargetInvocationException

@@ -6,6 +6,7 @@ using Siemens.Engineering;
 namespace Siemens.Engineering.Multiuser
 {
 	
+	[Serializable]
 	[DebuggerNonUserCode]
 	[SecuritySafeCritical]
 	public class MultiuserException : EngineeringTargetInvocationException

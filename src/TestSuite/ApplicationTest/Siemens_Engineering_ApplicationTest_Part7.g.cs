@@ -27,6 +27,7 @@ using Siemens.Engineering.Upload;
 using Siemens.Engineering.Download.Configurations;
 using Siemens.Engineering.Upload.Configurations;
 namespace Siemens.Engineering.TestSuite.ApplicationTest {
+    [SerializableAttribute()]
     [DebuggerNonUserCodeAttribute()]
     [SecuritySafeCriticalAttribute()]
     public class SupportSimulationNotEnabledException : EngineeringTargetInvocationException {

@@ -13,6 +13,7 @@ namespace Siemens.Engineering.SW.Alarm.Exceptions
 	/// Exception, which is thrown if a text list with the specified ID or Name is not found.
 	/// </summary>
 	/// <seealso cref="T:Siemens.Engineering.EngineeringTargetInvocationException" />
+	[Serializable]
 	[DebuggerNonUserCode]
 	[SecuritySafeCritical]
 	public class TextListNotFoundException : EngineeringTargetInvocationException

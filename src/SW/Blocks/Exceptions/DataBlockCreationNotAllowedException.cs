@@ -8,6 +8,7 @@ namespace Siemens.Engineering.SW.Blocks.Exceptions
     /// <summary>
     /// Exception thrown when the instance DB can't be created.
     /// </summary>
+    [Serializable]
     [DebuggerNonUserCode]
     [SecuritySafeCritical]
     public class DataBlockCreationNotAllowedException : EngineeringTargetInvocationException
