@@ -37,534 +37,534 @@ namespace Siemens.Engineering.HW
 		/// value reads as not connected.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		NotConnected = (int)0x0,
+		NotConnected = 0x0,
 		[System.Security.SecuritySafeCritical]
-		FixedLevel0 = (int)0x1,
+		FixedLevel0 = 0x1,
 		[System.Security.SecuritySafeCritical]
-		FixedLevel1 = (int)0x2,
+		FixedLevel1 = 0x2,
 		/// <summary>
 		/// The AM2 codes (0x04–0x07) sit far from the AM1 codes (0x96–0x9F and 0xB4), so the two
 		/// instances cannot be told apart by an offset.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		EventAM2WarningLevel0420mAGt = (int)0x4,
+		EventAM2WarningLevel0420mAGt = 0x4,
 		[System.Security.SecuritySafeCritical]
-		EventAM2WarningLevel0420mALt = (int)0x5,
+		EventAM2WarningLevel0420mALt = 0x5,
 		[System.Security.SecuritySafeCritical]
-		EventAM2TripLevel0420mAGt = (int)0x6,
+		EventAM2TripLevel0420mAGt = 0x6,
 		[System.Security.SecuritySafeCritical]
-		EventAM2TripLevel0420mALt = (int)0x7,
+		EventAM2TripLevel0420mALt = 0x7,
 		/// <summary>
 		/// Codes 0x08–0x0C run consecutively, so BUInputN = 0x08 + N; for example, BUInput4 = 0x0C.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		BUTestResetButton = (int)0x8,
+		BUTestResetButton = 0x8,
 		[System.Security.SecuritySafeCritical]
-		BUInput1 = (int)0x9,
+		BUInput1 = 0x9,
 		[System.Security.SecuritySafeCritical]
-		BUInput2 = (int)0xA,
+		BUInput2 = 0xA,
 		[System.Security.SecuritySafeCritical]
-		BUInput3 = (int)0xB,
+		BUInput3 = 0xB,
 		[System.Security.SecuritySafeCritical]
-		BUInput4 = (int)0xC,
+		BUInput4 = 0xC,
 		/// <summary>
 		/// DM1 inputs start at 0x10 and DM2 inputs at 0x14. With four inputs per module, DM2Input3
 		/// = 0x14 + 2 = 0x16.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		DM1Input1 = (int)0x10,
+		DM1Input1 = 0x10,
 		[System.Security.SecuritySafeCritical]
-		DM1Input2 = (int)0x11,
+		DM1Input2 = 0x11,
 		[System.Security.SecuritySafeCritical]
-		DM1Input3 = (int)0x12,
+		DM1Input3 = 0x12,
 		[System.Security.SecuritySafeCritical]
-		DM1Input4 = (int)0x13,
+		DM1Input4 = 0x13,
 		[System.Security.SecuritySafeCritical]
-		DM2Input1 = (int)0x14,
+		DM2Input1 = 0x14,
 		[System.Security.SecuritySafeCritical]
-		DM2Input2 = (int)0x15,
+		DM2Input2 = 0x15,
 		[System.Security.SecuritySafeCritical]
-		DM2Input3 = (int)0x16,
+		DM2Input3 = 0x16,
 		[System.Security.SecuritySafeCritical]
-		DM2Input4 = (int)0x17,
+		DM2Input4 = 0x17,
 		[System.Security.SecuritySafeCritical]
-		DM1SensorChannel1 = (int)0x18,
+		DM1SensorChannel1 = 0x18,
 		[System.Security.SecuritySafeCritical]
-		DM1SensorChannel2 = (int)0x19,
+		DM1SensorChannel2 = 0x19,
 		/// <summary>
 		/// The TM2 events (0x1C–0x1F) are not in the same order as the TM1 events (0x8A–0x8D). Here
 		/// the sensor fault comes first, while for TM1 the warning level does, so no single mapping
 		/// links the two.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		EventTM2SensorFault = (int)0x1C,
+		EventTM2SensorFault = 0x1C,
 		[System.Security.SecuritySafeCritical]
-		EventTM2OutOfRange = (int)0x1D,
+		EventTM2OutOfRange = 0x1D,
 		[System.Security.SecuritySafeCritical]
-		EventTM2WarningLevelTGt = (int)0x1E,
+		EventTM2WarningLevelTGt = 0x1E,
 		[System.Security.SecuritySafeCritical]
-		EventTM2TripLevelTGt = (int)0x1F,
+		EventTM2TripLevelTGt = 0x1F,
 		[System.Security.SecuritySafeCritical]
-		OPTestResetButton = (int)0x20,
+		OPTestResetButton = 0x20,
 		[System.Security.SecuritySafeCritical]
-		OPButton1 = (int)0x21,
+		OPButton1 = 0x21,
 		[System.Security.SecuritySafeCritical]
-		OPButton2 = (int)0x22,
+		OPButton2 = 0x22,
 		[System.Security.SecuritySafeCritical]
-		OPButton3 = (int)0x23,
+		OPButton3 = 0x23,
 		[System.Security.SecuritySafeCritical]
-		OPButton4 = (int)0x24,
+		OPButton4 = 0x24,
 		/// <summary>
 		/// Limit monitors 5 and 6 sit at 0x26–0x27, far from monitors 1–4 at 0xA8–0xAB. The monitor
 		/// number cannot be used to compute the code.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		EventLimitMonitor5 = (int)0x26,
+		EventLimitMonitor5 = 0x26,
 		[System.Security.SecuritySafeCritical]
-		EventLimitMonitor6 = (int)0x27,
+		EventLimitMonitor6 = 0x27,
 		/// <summary>
 		/// The bit suffix goes 00–07 and then 10–17, while the codes stay consecutive, so the
 		/// suffix is not a decimal offset. For example, AcyclicReceiveBit10 = 0x28 + 8 = 0x30 and
 		/// AcyclicReceiveBit17 = 0x28 + 15 = 0x37.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit00 = (int)0x28,
+		AcyclicReceiveBit00 = 0x28,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit01 = (int)0x29,
+		AcyclicReceiveBit01 = 0x29,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit02 = (int)0x2A,
+		AcyclicReceiveBit02 = 0x2A,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit03 = (int)0x2B,
+		AcyclicReceiveBit03 = 0x2B,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit04 = (int)0x2C,
+		AcyclicReceiveBit04 = 0x2C,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit05 = (int)0x2D,
+		AcyclicReceiveBit05 = 0x2D,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit06 = (int)0x2E,
+		AcyclicReceiveBit06 = 0x2E,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit07 = (int)0x2F,
+		AcyclicReceiveBit07 = 0x2F,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit10 = (int)0x30,
+		AcyclicReceiveBit10 = 0x30,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit11 = (int)0x31,
+		AcyclicReceiveBit11 = 0x31,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit12 = (int)0x32,
+		AcyclicReceiveBit12 = 0x32,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit13 = (int)0x33,
+		AcyclicReceiveBit13 = 0x33,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit14 = (int)0x34,
+		AcyclicReceiveBit14 = 0x34,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit15 = (int)0x35,
+		AcyclicReceiveBit15 = 0x35,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit16 = (int)0x36,
+		AcyclicReceiveBit16 = 0x36,
 		[System.Security.SecuritySafeCritical]
-		AcyclicReceiveBit17 = (int)0x37,
+		AcyclicReceiveBit17 = 0x37,
 		/// <summary>
 		/// The cyclic bits follow the same 00–07, 10–17 pattern, starting at 0x38. That makes
 		/// CyclicReceiveBit17 = 0x38 + 15 = 0x47.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit00 = (int)0x38,
+		CyclicReceiveBit00 = 0x38,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit01 = (int)0x39,
+		CyclicReceiveBit01 = 0x39,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit02 = (int)0x3A,
+		CyclicReceiveBit02 = 0x3A,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit03 = (int)0x3B,
+		CyclicReceiveBit03 = 0x3B,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit04 = (int)0x3C,
+		CyclicReceiveBit04 = 0x3C,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit05 = (int)0x3D,
+		CyclicReceiveBit05 = 0x3D,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit06 = (int)0x3E,
+		CyclicReceiveBit06 = 0x3E,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit07 = (int)0x3F,
+		CyclicReceiveBit07 = 0x3F,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit10 = (int)0x40,
+		CyclicReceiveBit10 = 0x40,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit11 = (int)0x41,
+		CyclicReceiveBit11 = 0x41,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit12 = (int)0x42,
+		CyclicReceiveBit12 = 0x42,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit13 = (int)0x43,
+		CyclicReceiveBit13 = 0x43,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit14 = (int)0x44,
+		CyclicReceiveBit14 = 0x44,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit15 = (int)0x45,
+		CyclicReceiveBit15 = 0x45,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit16 = (int)0x46,
+		CyclicReceiveBit16 = 0x46,
 		[System.Security.SecuritySafeCritical]
-		CyclicReceiveBit17 = (int)0x47,
+		CyclicReceiveBit17 = 0x47,
 		/// <summary>
 		/// The control commands (0x48–0x4C), the displays (0x58–0x5C) and the states (0x68–0x6C)
 		/// all share the same low-digit order: reverse fast, reverse, off, forward, forward fast.
 		/// For example, Off is always at offset 2: 0x4A, 0x5A and 0x6A.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		EnabledControlCommandOnReverseFast = (int)0x48,
+		EnabledControlCommandOnReverseFast = 0x48,
 		[System.Security.SecuritySafeCritical]
-		EnabledControlCommandOnReverse = (int)0x49,
+		EnabledControlCommandOnReverse = 0x49,
 		[System.Security.SecuritySafeCritical]
-		EnabledControlCommandOff = (int)0x4A,
+		EnabledControlCommandOff = 0x4A,
 		[System.Security.SecuritySafeCritical]
-		EnabledControlCommandOnForward = (int)0x4B,
+		EnabledControlCommandOnForward = 0x4B,
 		[System.Security.SecuritySafeCritical]
-		EnabledControlCommandOnForwardFast = (int)0x4C,
+		EnabledControlCommandOnForwardFast = 0x4C,
 		[System.Security.SecuritySafeCritical]
-		ContactorControl1QE1 = (int)0x50,
+		ContactorControl1QE1 = 0x50,
 		[System.Security.SecuritySafeCritical]
-		ContactorControl2QE2 = (int)0x51,
+		ContactorControl2QE2 = 0x51,
 		[System.Security.SecuritySafeCritical]
-		ContactorControl3QE3 = (int)0x52,
+		ContactorControl3QE3 = 0x52,
 		[System.Security.SecuritySafeCritical]
-		ContactorControl4QE4 = (int)0x53,
+		ContactorControl4QE4 = 0x53,
 		[System.Security.SecuritySafeCritical]
-		ContactorControl5QE5 = (int)0x54,
+		ContactorControl5QE5 = 0x54,
 		[System.Security.SecuritySafeCritical]
-		DisplayQLEReverseFast = (int)0x58,
+		DisplayQLEReverseFast = 0x58,
 		[System.Security.SecuritySafeCritical]
-		DisplayQLEReverse = (int)0x59,
+		DisplayQLEReverse = 0x59,
 		[System.Security.SecuritySafeCritical]
-		DisplayQLAOff = (int)0x5A,
+		DisplayQLAOff = 0x5A,
 		[System.Security.SecuritySafeCritical]
-		DisplayQLEForward = (int)0x5B,
+		DisplayQLEForward = 0x5B,
 		[System.Security.SecuritySafeCritical]
-		DisplayQLEForwardFast = (int)0x5C,
+		DisplayQLEForwardFast = 0x5C,
 		/// <summary>
 		/// The fault display takes 0x5D, the code right after the five direction displays. It has
 		/// no matching command or status code.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		DisplayQLSFault = (int)0x5D,
+		DisplayQLSFault = 0x5D,
 		[System.Security.SecuritySafeCritical]
-		StatusGroupFault = (int)0x60,
+		StatusGroupFault = 0x60,
 		[System.Security.SecuritySafeCritical]
-		StatusGroupWarning = (int)0x61,
+		StatusGroupWarning = 0x61,
 		[System.Security.SecuritySafeCritical]
-		StatusDeviceOk = (int)0x62,
+		StatusDeviceOk = 0x62,
 		[System.Security.SecuritySafeCritical]
-		StatusBusOk = (int)0x63,
+		StatusBusOk = 0x63,
 		[System.Security.SecuritySafeCritical]
-		StatusPLCPCSInRun = (int)0x64,
+		StatusPLCPCSInRun = 0x64,
 		[System.Security.SecuritySafeCritical]
-		StatusCurrentFlowing = (int)0x65,
+		StatusCurrentFlowing = 0x65,
 		[System.Security.SecuritySafeCritical]
-		StatusPROFIenergyCommandStartPausePending = (int)0x66,
+		StatusPROFIenergyCommandStartPausePending = 0x66,
 		[System.Security.SecuritySafeCritical]
-		StatusOnReverseFast = (int)0x68,
+		StatusOnReverseFast = 0x68,
 		[System.Security.SecuritySafeCritical]
-		StatusOnReverse = (int)0x69,
+		StatusOnReverse = 0x69,
 		[System.Security.SecuritySafeCritical]
-		StatusOff = (int)0x6A,
+		StatusOff = 0x6A,
 		[System.Security.SecuritySafeCritical]
-		StatusOnForward = (int)0x6B,
+		StatusOnForward = 0x6B,
 		[System.Security.SecuritySafeCritical]
-		StatusOnForwardFast = (int)0x6C,
+		StatusOnForwardFast = 0x6C,
 		[System.Security.SecuritySafeCritical]
-		StatusStartActive = (int)0x6D,
+		StatusStartActive = 0x6D,
 		[System.Security.SecuritySafeCritical]
-		StatusInterlockingTimeActive = (int)0x6E,
+		StatusInterlockingTimeActive = 0x6E,
 		[System.Security.SecuritySafeCritical]
-		StatusChangeoverPauseActive = (int)0x6F,
+		StatusChangeoverPauseActive = 0x6F,
 		[System.Security.SecuritySafeCritical]
-		StatusPositionerRunsInOPENDirection = (int)0x70,
+		StatusPositionerRunsInOPENDirection = 0x70,
 		[System.Security.SecuritySafeCritical]
-		StatusPositionerRunsInCLOSEDDirection = (int)0x71,
+		StatusPositionerRunsInCLOSEDDirection = 0x71,
 		[System.Security.SecuritySafeCritical]
-		StatusFeedbackCLOSED = (int)0x72,
+		StatusFeedbackCLOSED = 0x72,
 		[System.Security.SecuritySafeCritical]
-		StatusFeedbackOPEN = (int)0x73,
+		StatusFeedbackOPEN = 0x73,
 		[System.Security.SecuritySafeCritical]
-		StatusTorqueCLOSED = (int)0x74,
+		StatusTorqueCLOSED = 0x74,
 		[System.Security.SecuritySafeCritical]
-		StatusTorqueOPEN = (int)0x75,
+		StatusTorqueOPEN = 0x75,
 		[System.Security.SecuritySafeCritical]
-		StatusTestPosition = (int)0x76,
+		StatusTestPosition = 0x76,
 		[System.Security.SecuritySafeCritical]
-		StatusOperationalProtectionOff = (int)0x77,
+		StatusOperationalProtectionOff = 0x77,
 		[System.Security.SecuritySafeCritical]
-		StatusRemoteMode = (int)0x78,
+		StatusRemoteMode = 0x78,
 		[System.Security.SecuritySafeCritical]
-		StatusEmergencyStartExecuted = (int)0x79,
+		StatusEmergencyStartExecuted = 0x79,
 		[System.Security.SecuritySafeCritical]
-		StatusCoolingDownPeriodActive = (int)0x7A,
+		StatusCoolingDownPeriodActive = 0x7A,
 		[System.Security.SecuritySafeCritical]
-		StatusPauseTimeActive = (int)0x7B,
+		StatusPauseTimeActive = 0x7B,
 		[System.Security.SecuritySafeCritical]
-		StatusDeviceTestActive = (int)0x7C,
+		StatusDeviceTestActive = 0x7C,
 		[System.Security.SecuritySafeCritical]
-		StatusPhaseSequence123 = (int)0x7D,
+		StatusPhaseSequence123 = 0x7D,
 		[System.Security.SecuritySafeCritical]
-		StatusPhaseSequence321 = (int)0x7E,
+		StatusPhaseSequence321 = 0x7E,
 		[System.Security.SecuritySafeCritical]
-		StatusEnablingCircuitClosed = (int)0x7F,
+		StatusEnablingCircuitClosed = 0x7F,
 		/// <summary>
 		/// Codes 0x80 and above are the events, warnings, faults and logic-module outputs. Their
 		/// order in this declaration matches the numeric order only in parts; see the timers and
 		/// counters below.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		EventPrewarningOverload = (int)0x80,
+		EventPrewarningOverload = 0x80,
 		[System.Security.SecuritySafeCritical]
-		EventUnbalance = (int)0x81,
+		EventUnbalance = 0x81,
 		[System.Security.SecuritySafeCritical]
-		EventOverload = (int)0x82,
+		EventOverload = 0x82,
 		[System.Security.SecuritySafeCritical]
-		EventOverloadAndPhaseFailure = (int)0x83,
+		EventOverloadAndPhaseFailure = 0x83,
 		[System.Security.SecuritySafeCritical]
-		EventInternalGroundFault = (int)0x84,
+		EventInternalGroundFault = 0x84,
 		[System.Security.SecuritySafeCritical]
-		EventExternalGroundFault = (int)0x85,
+		EventExternalGroundFault = 0x85,
 		[System.Security.SecuritySafeCritical]
-		EventExternalGroundFaultWarning = (int)0x86,
+		EventExternalGroundFaultWarning = 0x86,
 		[System.Security.SecuritySafeCritical]
-		EventThermistorTripLevel = (int)0x87,
+		EventThermistorTripLevel = 0x87,
 		[System.Security.SecuritySafeCritical]
-		EventThermistorShortCircuit = (int)0x88,
+		EventThermistorShortCircuit = 0x88,
 		[System.Security.SecuritySafeCritical]
-		EventThermistorOpenCircuit = (int)0x89,
+		EventThermistorOpenCircuit = 0x89,
 		[System.Security.SecuritySafeCritical]
-		EventTM1WarningLevelTGt = (int)0x8A,
+		EventTM1WarningLevelTGt = 0x8A,
 		[System.Security.SecuritySafeCritical]
-		EventTM1TripLevelTGt = (int)0x8B,
+		EventTM1TripLevelTGt = 0x8B,
 		[System.Security.SecuritySafeCritical]
-		EventTM1SensorFault = (int)0x8C,
+		EventTM1SensorFault = 0x8C,
 		[System.Security.SecuritySafeCritical]
-		EventTM1OutOfRange = (int)0x8D,
+		EventTM1OutOfRange = 0x8D,
 		/// <summary>
 		/// The warning levels (0x90–0x97) and the trip levels (0x98–0x9F) differ by exactly 8 for
 		/// the same quantity. For example, EventWarningLevelIGt = 0x90 and EventTripLevelIGt =
 		/// 0x98.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		EventWarningLevelIGt = (int)0x90,
+		EventWarningLevelIGt = 0x90,
 		[System.Security.SecuritySafeCritical]
-		EventWarningLevelILt = (int)0x91,
+		EventWarningLevelILt = 0x91,
 		[System.Security.SecuritySafeCritical]
-		EventWarningLevelPGt = (int)0x92,
+		EventWarningLevelPGt = 0x92,
 		[System.Security.SecuritySafeCritical]
-		EventWarningLevelPLt = (int)0x93,
+		EventWarningLevelPLt = 0x93,
 		[System.Security.SecuritySafeCritical]
-		EventWarningLevelCosPhiLt = (int)0x94,
+		EventWarningLevelCosPhiLt = 0x94,
 		[System.Security.SecuritySafeCritical]
-		EventWarningLevelULt = (int)0x95,
+		EventWarningLevelULt = 0x95,
 		[System.Security.SecuritySafeCritical]
-		EventAM1WarningLevel0420mAGt = (int)0x96,
+		EventAM1WarningLevel0420mAGt = 0x96,
 		[System.Security.SecuritySafeCritical]
-		EventAM1WarningLevel0420mALt = (int)0x97,
+		EventAM1WarningLevel0420mALt = 0x97,
 		[System.Security.SecuritySafeCritical]
-		EventTripLevelIGt = (int)0x98,
+		EventTripLevelIGt = 0x98,
 		[System.Security.SecuritySafeCritical]
-		EventTripLevelILt = (int)0x99,
+		EventTripLevelILt = 0x99,
 		[System.Security.SecuritySafeCritical]
-		EventTripLevelPGt = (int)0x9A,
+		EventTripLevelPGt = 0x9A,
 		[System.Security.SecuritySafeCritical]
-		EventTripLevelPLt = (int)0x9B,
+		EventTripLevelPLt = 0x9B,
 		[System.Security.SecuritySafeCritical]
-		EventTripLevelCosPhiLt = (int)0x9C,
+		EventTripLevelCosPhiLt = 0x9C,
 		[System.Security.SecuritySafeCritical]
-		EventTripLevelULt = (int)0x9D,
+		EventTripLevelULt = 0x9D,
 		[System.Security.SecuritySafeCritical]
-		EventAM1TripLevel0420mAGt = (int)0x9E,
+		EventAM1TripLevel0420mAGt = 0x9E,
 		[System.Security.SecuritySafeCritical]
-		EventAM1TripLevel0420mALt = (int)0x9F,
+		EventAM1TripLevel0420mALt = 0x9F,
 		/// <summary>
 		/// 0xA1 and 0xA2 are not named, so consecutive members here can differ by more than one.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		EventStalledRotor = (int)0xA0,
+		EventStalledRotor = 0xA0,
 		[System.Security.SecuritySafeCritical]
-		EventNoStartPermitted = (int)0xA3,
+		EventNoStartPermitted = 0xA3,
 		[System.Security.SecuritySafeCritical]
-		EventNumberOfStartsGt = (int)0xA4,
+		EventNumberOfStartsGt = 0xA4,
 		[System.Security.SecuritySafeCritical]
-		EventJustOneStartPossible = (int)0xA5,
+		EventJustOneStartPossible = 0xA5,
 		[System.Security.SecuritySafeCritical]
-		EventMotorOperatingHoursGt = (int)0xA6,
+		EventMotorOperatingHoursGt = 0xA6,
 		[System.Security.SecuritySafeCritical]
-		EventStopTimeGt = (int)0xA7,
+		EventStopTimeGt = 0xA7,
 		[System.Security.SecuritySafeCritical]
-		EventLimitMonitor1 = (int)0xA8,
+		EventLimitMonitor1 = 0xA8,
 		[System.Security.SecuritySafeCritical]
-		EventLimitMonitor2 = (int)0xA9,
+		EventLimitMonitor2 = 0xA9,
 		[System.Security.SecuritySafeCritical]
-		EventLimitMonitor3 = (int)0xAA,
+		EventLimitMonitor3 = 0xAA,
 		[System.Security.SecuritySafeCritical]
-		EventLimitMonitor4 = (int)0xAB,
+		EventLimitMonitor4 = 0xAB,
 		[System.Security.SecuritySafeCritical]
-		EventExternalFault1 = (int)0xAC,
+		EventExternalFault1 = 0xAC,
 		[System.Security.SecuritySafeCritical]
-		EventExternalFault2 = (int)0xAD,
+		EventExternalFault2 = 0xAD,
 		[System.Security.SecuritySafeCritical]
-		EventExternalFault3 = (int)0xAE,
+		EventExternalFault3 = 0xAE,
 		[System.Security.SecuritySafeCritical]
-		EventExternalFault4 = (int)0xAF,
+		EventExternalFault4 = 0xAF,
 		[System.Security.SecuritySafeCritical]
-		EventExternalFault5 = (int)0xB0,
+		EventExternalFault5 = 0xB0,
 		[System.Security.SecuritySafeCritical]
-		EventExternalFault6 = (int)0xB1,
+		EventExternalFault6 = 0xB1,
 		[System.Security.SecuritySafeCritical]
-		EventAM2OpenCircuit = (int)0xB3,
+		EventAM2OpenCircuit = 0xB3,
 		[System.Security.SecuritySafeCritical]
-		EventAM1OpenCircuit = (int)0xB4,
+		EventAM1OpenCircuit = 0xB4,
 		[System.Security.SecuritySafeCritical]
-		EventSafetyrelatedTripping = (int)0xB5,
+		EventSafetyrelatedTripping = 0xB5,
 		[System.Security.SecuritySafeCritical]
-		EventMonitoringPeriodForMandatoryTestingTestRequirement = (int)0xB6,
+		EventMonitoringPeriodForMandatoryTestingTestRequirement = 0xB6,
 		[System.Security.SecuritySafeCritical]
-		EventTimestampfctActiveAndOk = (int)0xB8,
+		EventTimestampfctActiveAndOk = 0xB8,
 		[System.Security.SecuritySafeCritical]
-		EventDMFLOCALOk = (int)0xBA,
+		EventDMFLOCALOk = 0xBA,
 		[System.Security.SecuritySafeCritical]
-		EventPROFIsafeActive = (int)0xBB,
+		EventPROFIsafeActive = 0xBB,
 		[System.Security.SecuritySafeCritical]
-		EventConfiguredOperatorPanelMissing = (int)0xBC,
+		EventConfiguredOperatorPanelMissing = 0xBC,
 		/// <summary>
 		/// The two Warning members (0xBE, 0xBF) come directly before the Fault block, which starts
 		/// at 0xC0.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		WarningFeedbackCircuit = (int)0xBE,
+		WarningFeedbackCircuit = 0xBE,
 		[System.Security.SecuritySafeCritical]
-		WarningSimultaneity = (int)0xBF,
+		WarningSimultaneity = 0xBF,
 		[System.Security.SecuritySafeCritical]
-		FaultHardwareFaultBasicUnit = (int)0xC0,
+		FaultHardwareFaultBasicUnit = 0xC0,
 		[System.Security.SecuritySafeCritical]
-		FaultModuleFault = (int)0xC1,
+		FaultModuleFault = 0xC1,
 		[System.Security.SecuritySafeCritical]
-		FaultTemporaryComponents = (int)0xC2,
+		FaultTemporaryComponents = 0xC2,
 		[System.Security.SecuritySafeCritical]
-		FaultConfigurationError = (int)0xC3,
+		FaultConfigurationError = 0xC3,
 		[System.Security.SecuritySafeCritical]
-		FaultParameterization = (int)0xC4,
+		FaultParameterization = 0xC4,
 		[System.Security.SecuritySafeCritical]
-		FaultBus = (int)0xC5,
+		FaultBus = 0xC5,
 		[System.Security.SecuritySafeCritical]
-		FaultPLCPCS = (int)0xC6,
+		FaultPLCPCS = 0xC6,
 		/// <summary>
 		/// 0xC7 is not named, so FaultExecutionOnCommand follows FaultPLCPCS with a gap of two.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		FaultExecutionOnCommand = (int)0xC8,
+		FaultExecutionOnCommand = 0xC8,
 		[System.Security.SecuritySafeCritical]
-		FaultExecutionSTOPCommand = (int)0xC9,
+		FaultExecutionSTOPCommand = 0xC9,
 		[System.Security.SecuritySafeCritical]
-		FaultFeedbackOn = (int)0xCA,
+		FaultFeedbackOn = 0xCA,
 		[System.Security.SecuritySafeCritical]
-		FaultFeedbackOff = (int)0xCB,
+		FaultFeedbackOff = 0xCB,
 		[System.Security.SecuritySafeCritical]
-		FaultStalledPositioner = (int)0xCC,
+		FaultStalledPositioner = 0xCC,
 		[System.Security.SecuritySafeCritical]
-		FaultDouble0 = (int)0xCD,
+		FaultDouble0 = 0xCD,
 		[System.Security.SecuritySafeCritical]
-		FaultDouble1 = (int)0xCE,
+		FaultDouble1 = 0xCE,
 		[System.Security.SecuritySafeCritical]
-		FaultEndPosition = (int)0xCF,
+		FaultEndPosition = 0xCF,
 		[System.Security.SecuritySafeCritical]
-		FaultAntivalence = (int)0xD0,
+		FaultAntivalence = 0xD0,
 		[System.Security.SecuritySafeCritical]
-		FaultTestPositionFeedback = (int)0xD1,
+		FaultTestPositionFeedback = 0xD1,
 		[System.Security.SecuritySafeCritical]
-		FaultPowerFailure = (int)0xD2,
+		FaultPowerFailure = 0xD2,
 		[System.Security.SecuritySafeCritical]
-		FaultOperationalProtectionOff = (int)0xD3,
+		FaultOperationalProtectionOff = 0xD3,
 		/// <summary>
 		/// Signal conditioning 5 and 6 come before the truth tables at 0xD6–0xD7, while
 		/// conditioning 1–4 come later at 0xF0–0xF3.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		SignalConditioning5Output = (int)0xD6,
+		SignalConditioning5Output = 0xD6,
 		[System.Security.SecuritySafeCritical]
-		SignalConditioning6Output = (int)0xD7,
+		SignalConditioning6Output = 0xD7,
 		[System.Security.SecuritySafeCritical]
-		TruthTable1Output = (int)0xD8,
+		TruthTable1Output = 0xD8,
 		[System.Security.SecuritySafeCritical]
-		TruthTable2Output = (int)0xD9,
+		TruthTable2Output = 0xD9,
 		[System.Security.SecuritySafeCritical]
-		TruthTable3Output = (int)0xDA,
+		TruthTable3Output = 0xDA,
 		[System.Security.SecuritySafeCritical]
-		TruthTable4Output = (int)0xDB,
+		TruthTable4Output = 0xDB,
 		[System.Security.SecuritySafeCritical]
-		TruthTable5Output = (int)0xDC,
+		TruthTable5Output = 0xDC,
 		[System.Security.SecuritySafeCritical]
-		TruthTable6Output = (int)0xDD,
+		TruthTable6Output = 0xDD,
 		[System.Security.SecuritySafeCritical]
-		TruthTable7Output = (int)0xDE,
+		TruthTable7Output = 0xDE,
 		[System.Security.SecuritySafeCritical]
-		TruthTable8Output = (int)0xDF,
+		TruthTable8Output = 0xDF,
 		/// <summary>
 		/// Truth table 9 has two outputs (0xE0, 0xE1). From here on, the numbers in truth-table
 		/// names no longer follow the code in step.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		TruthTable9Output1 = (int)0xE0,
+		TruthTable9Output1 = 0xE0,
 		[System.Security.SecuritySafeCritical]
-		TruthTable9Output2 = (int)0xE1,
+		TruthTable9Output2 = 0xE1,
 		[System.Security.SecuritySafeCritical]
-		TruthTable10Output = (int)0xE2,
+		TruthTable10Output = 0xE2,
 		[System.Security.SecuritySafeCritical]
-		TruthTable11Output = (int)0xE3,
+		TruthTable11Output = 0xE3,
 		/// <summary>
 		/// Counters 5–6 (0xE4) and timers 5–6 (0xE6) come before timers 1–4 (0xE8) and counters 1–4
 		/// (0xEC). Sorting the members by the number in their names therefore gives a different
 		/// order from sorting by code.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		Counter5Output = (int)0xE4,
+		Counter5Output = 0xE4,
 		[System.Security.SecuritySafeCritical]
-		Counter6Output = (int)0xE5,
+		Counter6Output = 0xE5,
 		[System.Security.SecuritySafeCritical]
-		Timer5Output = (int)0xE6,
+		Timer5Output = 0xE6,
 		[System.Security.SecuritySafeCritical]
-		Timer6Output = (int)0xE7,
+		Timer6Output = 0xE7,
 		[System.Security.SecuritySafeCritical]
-		Timer1Output = (int)0xE8,
+		Timer1Output = 0xE8,
 		[System.Security.SecuritySafeCritical]
-		Timer2Output = (int)0xE9,
+		Timer2Output = 0xE9,
 		[System.Security.SecuritySafeCritical]
-		Timer3Output = (int)0xEA,
+		Timer3Output = 0xEA,
 		[System.Security.SecuritySafeCritical]
-		Timer4Output = (int)0xEB,
+		Timer4Output = 0xEB,
 		[System.Security.SecuritySafeCritical]
-		Counter1Output = (int)0xEC,
+		Counter1Output = 0xEC,
 		[System.Security.SecuritySafeCritical]
-		Counter2Output = (int)0xED,
+		Counter2Output = 0xED,
 		[System.Security.SecuritySafeCritical]
-		Counter3Output = (int)0xEE,
+		Counter3Output = 0xEE,
 		[System.Security.SecuritySafeCritical]
-		Counter4Output = (int)0xEF,
+		Counter4Output = 0xEF,
 		[System.Security.SecuritySafeCritical]
-		SignalConditioning1Output = (int)0xF0,
+		SignalConditioning1Output = 0xF0,
 		[System.Security.SecuritySafeCritical]
-		SignalConditioning2Output = (int)0xF1,
+		SignalConditioning2Output = 0xF1,
 		[System.Security.SecuritySafeCritical]
-		SignalConditioning3Output = (int)0xF2,
+		SignalConditioning3Output = 0xF2,
 		[System.Security.SecuritySafeCritical]
-		SignalConditioning4Output = (int)0xF3,
+		SignalConditioning4Output = 0xF3,
 		[System.Security.SecuritySafeCritical]
-		NonvolatileElement1Output = (int)0xF4,
+		NonvolatileElement1Output = 0xF4,
 		[System.Security.SecuritySafeCritical]
-		NonvolatileElement2Output = (int)0xF5,
+		NonvolatileElement2Output = 0xF5,
 		[System.Security.SecuritySafeCritical]
-		NonvolatileElement3Output = (int)0xF6,
+		NonvolatileElement3Output = 0xF6,
 		[System.Security.SecuritySafeCritical]
-		NonvolatileElement4Output = (int)0xF7,
+		NonvolatileElement4Output = 0xF7,
 		[System.Security.SecuritySafeCritical]
-		Flashing1Output = (int)0xF8,
+		Flashing1Output = 0xF8,
 		[System.Security.SecuritySafeCritical]
-		Flashing2Output = (int)0xF9,
+		Flashing2Output = 0xF9,
 		[System.Security.SecuritySafeCritical]
-		Flashing3Output = (int)0xFA,
+		Flashing3Output = 0xFA,
 		[System.Security.SecuritySafeCritical]
-		Flicker1Output = (int)0xFB,
+		Flicker1Output = 0xFB,
 		[System.Security.SecuritySafeCritical]
-		Flicker2Output = (int)0xFC,
+		Flicker2Output = 0xFC,
 		[System.Security.SecuritySafeCritical]
-		Flicker3Output = (int)0xFD,
+		Flicker3Output = 0xFD,
 		/// <summary>
 		/// 0xFE is the highest code in use. 0xFF and anything above are not named.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
-		PWMOutput = (int)0xFE,
+		PWMOutput = 0xFE,
 	}
 }

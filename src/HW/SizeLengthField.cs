@@ -7,15 +7,15 @@ namespace Siemens.Engineering.HW {
     public enum SizeLengthField : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        None = ((ulong)(0ul)),
+        None = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value1 = ((ulong)(1ul)),
+        Value1 = 1ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value2 = ((ulong)(2ul)),
+        Value2 = 2ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value4 = ((ulong)(4ul)),
+        Value4 = 4ul,
     }
 }

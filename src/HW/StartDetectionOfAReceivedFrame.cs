@@ -6,9 +6,9 @@ namespace Siemens.Engineering.HW {
     public enum StartDetectionOfAReceivedFrame : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        StartOnSpecialCondition = ((ulong)(0ul)),
+        StartOnSpecialCondition = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        StartOnAnyCharacter = ((ulong)(1ul)),
+        StartOnAnyCharacter = 1ul,
     }
 }

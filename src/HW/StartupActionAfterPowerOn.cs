@@ -6,25 +6,25 @@ namespace Siemens.Engineering.HW {
     public enum StartupActionAfterPowerOn : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        NoRestartRemainInStopMode = ((ulong)(0ul)),
+        NoRestartRemainInStopMode = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        WarmRestartRun = ((ulong)(1ul)),
+        WarmRestartRun = 1ul,
         
         [System.Security.SecuritySafeCritical()]
-        ColdRestart = ((ulong)(2ul)),
+        ColdRestart = 2ul,
         
         /// <summary>
         /// Value 3 restores the mode from before power-off. It sits between ColdRestart and
         /// WarmRestart, so the numbers do not rank the restart kinds.
         /// </summary>
         [System.Security.SecuritySafeCritical()]
-        WarmRestartOperatingModeBeforePowerOff = ((ulong)(3ul)),
+        WarmRestartOperatingModeBeforePowerOff = 3ul,
         
         [System.Security.SecuritySafeCritical()]
-        WarmRestart = ((ulong)(4ul)),
+        WarmRestart = 4ul,
         
         [System.Security.SecuritySafeCritical()]
-        HotRestart = ((ulong)(5ul)),
+        HotRestart = 5ul,
     }
 }

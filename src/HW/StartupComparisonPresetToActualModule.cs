@@ -7,12 +7,12 @@ namespace Siemens.Engineering.HW {
     public enum StartupComparisonPresetToActualModule : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        FromCpu = ((ulong)(0ul)),
+        FromCpu = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        StartupCpuOnlyIfCompatible = ((ulong)(1ul)),
+        StartupCpuOnlyIfCompatible = 1ul,
         
         [System.Security.SecuritySafeCritical()]
-        StartupCpuIfMismatch = ((ulong)(2ul)),
+        StartupCpuIfMismatch = 2ul,
     }
 }

@@ -6,31 +6,31 @@ namespace Siemens.Engineering.HW {
     public enum StartupDelay : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        NoDelay = ((ulong)(0ul)),
+        NoDelay = 0ul,
         
         /// <summary>
         /// Index 1 is the only sub-second step. From index 2 to 6 the delay is (index minus 1)
         /// seconds.
         /// </summary>
         [System.Security.SecuritySafeCritical()]
-        Value100ms = ((ulong)(1ul)),
+        Value100ms = 1ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value1s = ((ulong)(2ul)),
+        Value1s = 2ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value2s = ((ulong)(3ul)),
+        Value2s = 3ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value3s = ((ulong)(4ul)),
+        Value3s = 4ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value4s = ((ulong)(5ul)),
+        Value4s = 5ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value5s = ((ulong)(6ul)),
+        Value5s = 6ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value10s = ((ulong)(7ul)),
+        Value10s = 7ul,
     }
 }

@@ -6,12 +6,12 @@ namespace Siemens.Engineering.HW {
     public enum StopBits : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        None = ((ulong)(0ul)),
+        None = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value1 = ((ulong)(1ul)),
+        Value1 = 1ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value2 = ((ulong)(2ul)),
+        Value2 = 2ul,
     }
 }

@@ -6,15 +6,15 @@ namespace Siemens.Engineering.HW {
     public enum SubmoduleSlotNumber : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        If1 = ((ulong)(0ul)),
+        If1 = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        If2 = ((ulong)(1ul)),
+        If2 = 1ul,
         
         [System.Security.SecuritySafeCritical()]
-        If3 = ((ulong)(2ul)),
+        If3 = 2ul,
         
         [System.Security.SecuritySafeCritical()]
-        If4 = ((ulong)(3ul)),
+        If4 = 3ul,
     }
 }

@@ -6,9 +6,9 @@ namespace Siemens.Engineering.HW {
     public enum SubstituteValueDQ1 : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        Value0 = ((ulong)(0ul)),
+        Value0 = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        Value1 = ((ulong)(1ul)),
+        Value1 = 1ul,
     }
 }

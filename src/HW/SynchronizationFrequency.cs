@@ -6,9 +6,9 @@ namespace Siemens.Engineering.HW {
     public enum SynchronizationFrequency : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        Once = ((ulong)(0ul)),
+        Once = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        Periodic = ((ulong)(1ul)),
+        Periodic = 1ul,
     }
 }

@@ -6,9 +6,9 @@ namespace Siemens.Engineering.HW {
     public enum SystemPowerSupplyExternal : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        NoConnectionToExternal24VSupply = ((ulong)(0ul)),
+        NoConnectionToExternal24VSupply = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        ConnectionToExternal24VSupply = ((ulong)(1ul)),
+        ConnectionToExternal24VSupply = 1ul,
     }
 }

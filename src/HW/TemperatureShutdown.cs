@@ -6,9 +6,9 @@ namespace Siemens.Engineering.HW {
     public enum TemperatureShutdown : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        OutputActiveEvenUnderOvertemperatureConditions = ((ulong)(0ul)),
+        OutputActiveEvenUnderOvertemperatureConditions = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        OutputDisabledUnderOvertemperatureConditions = ((ulong)(1ul)),
+        OutputDisabledUnderOvertemperatureConditions = 1ul,
     }
 }

@@ -6,18 +6,18 @@ namespace Siemens.Engineering.HW {
     public enum TemperatureUnit : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        Deactivated = ((ulong)(0ul)),
+        Deactivated = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        DegreesCelsius = ((ulong)(1ul)),
+        DegreesCelsius = 1ul,
         
         [System.Security.SecuritySafeCritical()]
-        DegreesFahrenheit = ((ulong)(2ul)),
+        DegreesFahrenheit = 2ul,
         
         [System.Security.SecuritySafeCritical()]
-        Kelvin = ((ulong)(3ul)),
+        Kelvin = 3ul,
         
         [System.Security.SecuritySafeCritical()]
-        Rankine = ((ulong)(4ul)),
+        Rankine = 4ul,
     }
 }

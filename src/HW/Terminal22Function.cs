@@ -6,9 +6,9 @@ namespace Siemens.Engineering.HW {
     public enum Terminal22Function : ulong {
         
         [System.Security.SecuritySafeCritical()]
-        Input = ((ulong)(0ul)),
+        Input = 0ul,
         
         [System.Security.SecuritySafeCritical()]
-        Output = ((ulong)(1ul)),
+        Output = 1ul,
     }
 }
