@@ -14,8 +14,7 @@ namespace Siemens.Engineering.HW
         [SecurityCritical]
         internal static Siemens.Engineering.Private.IInternalCompositionAccess Factory(Siemens.Engineering.Private.InternalCompositionAccess internalAccess)
         {
-            var newObj = new TransferAreaMappingRuleComposition(internalAccess);
-            return newObj;
+            return new TransferAreaMappingRuleComposition(internalAccess);
         }
     }
 }

@@ -12,8 +12,7 @@ namespace Siemens.Engineering.HW
         {
             // The factory always builds a new wrapper; a null access object reaches the
             // constructor and throws there.
-            var newObj = new WatchTableAccessRuleComposition(internalAccess);
-            return newObj;
+            return new WatchTableAccessRuleComposition(internalAccess);
         }
     }
 }
