@@ -14,8 +14,8 @@ namespace Siemens.Engineering.HW
 using Siemens.Engineering.SW.Blocks;
 using Siemens.Engineering.Private;
 
-	using __Siemens_Engineering_HW_Features = Siemens.Engineering.HW.Features;
-using __Siemens_Engineering_SW_Blocks = Siemens.Engineering.SW.Blocks;
+	using HWFeatures = Siemens.Engineering.HW.Features;
+using SWBlocks = Siemens.Engineering.SW.Blocks;
 
 	/// <summary>
 	/// Public wrapper for a hardware I/O address; reads and writes go straight to the access layer
@@ -149,7 +149,7 @@ public Siemens.Engineering.HW.Features.AddressControllerAssociation AddressContr
 	[SecuritySafeCritical()]
 	get
 	{
-		__Siemens_Engineering_HW_Features.AddressControllerAssociation returnValue = this.m_InternalAccess.GetAttribute<Siemens.Engineering.HW.Features.AddressControllerAssociation>("AddressControllers");
+		HWFeatures.AddressControllerAssociation returnValue = this.m_InternalAccess.GetAttribute<Siemens.Engineering.HW.Features.AddressControllerAssociation>("AddressControllers");
 		return returnValue;
 	}
 }
@@ -206,7 +206,7 @@ public int StartAddress
 		/// when the argument is null.
 		/// </summary>
 		[SecuritySafeCritical()]
-		public void AssignProcessImageToOrganizationBlock(__Siemens_Engineering_SW_Blocks.OB organizationBlock)
+		public void AssignProcessImageToOrganizationBlock(SWBlocks.OB organizationBlock)
 		{
 			System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>(new System.Collections.Generic.KeyValuePair<Type, object>[] {
                         new System.Collections.Generic.KeyValuePair<Type, object>(typeof(Siemens.Engineering.SW.Blocks.OB), organizationBlock),

@@ -5,7 +5,7 @@ namespace Siemens.Engineering.HW
   using System.Collections.Generic;
   using System.Security;
   using Private;
-  using CollectionsI = System.Collections.IEnumerator;
+  using IEnumerator = System.Collections.IEnumerator;
 
   /// <summary>
   /// Typed view of a collection of Address objects. All members forward to m_InternalAccess.
@@ -162,10 +162,10 @@ namespace Siemens.Engineering.HW
     }
 
     [SecuritySafeCritical]
-    CollectionsI System.Collections.IEnumerable.GetEnumerator()
+    IEnumerator System.Collections.IEnumerable.GetEnumerator()
     {
       // The non-generic enumerator is the same typed Address enumerator.
-      CollectionsI ret = m_InternalAccess.GetEnumerator<Address>();
+      IEnumerator ret = m_InternalAccess.GetEnumerator<Address>();
       return ret;
     }
     #endregion

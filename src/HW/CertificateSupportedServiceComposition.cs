@@ -6,7 +6,7 @@ namespace Siemens.Engineering.HW
   using System.Security;
   using Private;
 
-  using CollectionsI = System.Collections.IEnumerator;
+  using IEnumerator = System.Collections.IEnumerator;
 
   /// <summary>
   /// Factory for CertificateSupportedServiceComposition wrappers. It has no null mapping, so a null
@@ -178,10 +178,10 @@ namespace Siemens.Engineering.HW
     }
 
     [SecuritySafeCritical]
-    CollectionsI System.Collections.IEnumerable.GetEnumerator()
+    IEnumerator System.Collections.IEnumerable.GetEnumerator()
     {
       // The non-generic enumerator is the same typed enumerator.
-      CollectionsI ret = m_InternalAccess.GetEnumerator<CertificateSupportedService>();
+      IEnumerator ret = m_InternalAccess.GetEnumerator<CertificateSupportedService>();
       return ret;
     }
     #endregion

@@ -5,7 +5,7 @@ namespace Siemens.Engineering.HW
   using System.Collections.Generic;
   using System.Security;
   using Private;
-  using CollectionsI = System.Collections.IEnumerator;
+  using IEnumerator = System.Collections.IEnumerator;
 
   /// <summary>
   /// Factory for ChannelComposition wrappers. Unlike the object factories, it does not map a null
