@@ -21,9 +21,7 @@ namespace Siemens.Engineering.HW
 		{
 			// There is no null check here; a null input reaches the AddressAssociation
 			// constructor, which throws ArgumentNullException.
-			IInternalAssociationAccess returnValue = default(IInternalAssociationAccess);
-			returnValue = new AddressAssociation(internalAccess);
-			return returnValue;
+			return new AddressAssociation(internalAccess);
 		}
 	}
 }

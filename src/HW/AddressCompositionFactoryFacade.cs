@@ -21,9 +21,7 @@ namespace Siemens.Engineering.HW
 		{
 			// No null check here, unlike the object factories; what a null input does depends on
 			// the AddressComposition constructor.
-			IInternalCompositionAccess returnValue = default(IInternalCompositionAccess);
-			returnValue = new AddressComposition(internalAccess);
-			return returnValue;
+			return new AddressComposition(internalAccess);
 		}
 	}
 }
