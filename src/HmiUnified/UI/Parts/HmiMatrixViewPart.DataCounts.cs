@@ -8,7 +8,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
   
   /// <summary>
   /// Matrix-view proxy with no Delete; it is removed only with its owner. The rest of the class
-  /// stands in HmiMatrixViewPart.2.cs.
+  /// stands in HmiMatrixViewPart.cs.
   /// </summary>
   public sealed partial class HmiMatrixViewPart
   {
