@@ -24,8 +24,7 @@ namespace Siemens.Engineering.HmiUnified.HmiConnections
     {
       // A null access object would leave every later call with nothing to forward to, so
       // construction fails at once instead.
-      bool flag = !(internalAccess == null);
-      if (!flag)
+      if (internalAccess == null)
       {
         throw new ArgumentNullException("internalAccess");
       }

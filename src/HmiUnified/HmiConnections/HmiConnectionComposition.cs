@@ -22,8 +22,7 @@ namespace Siemens.Engineering.HmiUnified.HmiConnections
     [SecurityCritical]
     internal HmiConnectionComposition(InternalCompositionAccess internalAccess)
     {
-      bool flag = !(internalAccess == null);
-      if (!flag)
+      if (internalAccess == null)
       {
         throw new ArgumentNullException("internalAccess");
       }

@@ -18,8 +18,7 @@ namespace Siemens.Engineering.HmiUnified.HmiConnections
     internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
     {
       IInternalObjectAccess result;
-      bool flag = !(internalAccess == null);
-      if (!flag)
+      if (internalAccess == null)
       {
         result = null;
       }
@@ -46,8 +45,7 @@ namespace Siemens.Engineering.HmiUnified.HmiConnections
     [SecurityCritical]
     internal OpcUaAlarm(InternalObjectAccess internalAccess)
     {
-      bool flag = !(internalAccess == null);
-      if (!flag)
+      if (internalAccess == null)
       {
         throw new ArgumentNullException("internalAccess");
       }

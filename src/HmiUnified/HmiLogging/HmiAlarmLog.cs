@@ -24,8 +24,7 @@ namespace Siemens.Engineering.HmiUnified.HmiLogging
     [SecurityCritical]
     internal HmiAlarmLog(InternalObjectAccess internalAccess) : base(internalAccess)
     {
-      bool flag = !(internalAccess == null);
-      if (!flag)
+      if (internalAccess == null)
       {
         throw new ArgumentNullException("internalAccess");
       }

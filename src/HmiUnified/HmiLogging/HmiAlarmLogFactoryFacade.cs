@@ -16,8 +16,7 @@ namespace Siemens.Engineering.HmiUnified.HmiLogging
     internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
     {
       IInternalObjectAccess result;
-      bool flag = !(internalAccess == null);
-      if (!flag)
+      if (internalAccess == null)
       {
         result = null;
       }

@@ -31,8 +31,7 @@ namespace Siemens.Engineering.HmiUnified.HmiOpcUaAlarm
         /// </summary>
         [SecurityCritical] internal HmiOpcUaAlarmType(InternalObjectAccess internalAccess)
         {
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

@@ -36,8 +36,7 @@ namespace Siemens.Engineering.HmiUnified.RuntimeSettings
 		{
 			// A missing access object fails here, at construction, rather than later at the first
 			// property read or write.
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}
@@ -253,8 +252,7 @@ namespace Siemens.Engineering.HmiUnified.RuntimeSettings
 			// equal when they stand for the same remote object, not when they are the same .NET
 			// reference. Keep these two overrides together, or dictionaries and sets keyed on
 			// these wrappers will disagree.
-			bool flag = this.m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return this.m_InternalAccess.RemoteEquals(obj);
 		}
 		[SecuritySafeCritical]
 		public override int GetHashCode()
@@ -287,8 +285,7 @@ namespace Siemens.Engineering.HmiUnified.RuntimeSettings
 		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
 		{
 			IInternalObjectAccess result;
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}
@@ -316,8 +313,7 @@ namespace Siemens.Engineering.HmiUnified.RuntimeSettings
 		[SecurityCritical]
 		internal HmiReportingSettings(InternalObjectAccess internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}
@@ -487,8 +483,7 @@ namespace Siemens.Engineering.HmiUnified.RuntimeSettings
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = this.m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return this.m_InternalAccess.RemoteEquals(obj);
 		}
 		[SecuritySafeCritical]
 		public override int GetHashCode()
@@ -517,8 +512,7 @@ namespace Siemens.Engineering.HmiUnified.RuntimeSettings
 		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
 		{
 			IInternalObjectAccess result;
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}
@@ -546,8 +540,7 @@ namespace Siemens.Engineering.HmiUnified.RuntimeSettings
 		[SecurityCritical]
 		internal HmiRuntimeResourceSettings(InternalObjectAccess internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}
@@ -656,8 +649,7 @@ namespace Siemens.Engineering.HmiUnified.RuntimeSettings
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = this.m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return this.m_InternalAccess.RemoteEquals(obj);
 		}
 		[SecuritySafeCritical]
 		public override int GetHashCode()
@@ -687,8 +679,7 @@ namespace Siemens.Engineering.HmiUnified.RuntimeSettings
 		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
 		{
 			IInternalObjectAccess result;
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}

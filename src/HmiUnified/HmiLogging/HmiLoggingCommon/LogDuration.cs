@@ -25,8 +25,7 @@ namespace Siemens.Engineering.HmiUnified.HmiLogging.HmiLoggingCommon
         /// </summary>
         [SecurityCritical] internal LogDuration(InternalObjectAccess internalAccess)
         {
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

@@ -30,8 +30,7 @@ namespace Siemens.Engineering.HmiUnified.HmiLogging.HmiLoggingCommon
         /// </summary>
         [SecurityCritical] internal LogSegment(InternalObjectAccess internalAccess)
         {
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

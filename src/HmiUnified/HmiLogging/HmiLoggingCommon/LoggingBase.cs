@@ -20,8 +20,7 @@ namespace Siemens.Engineering.HmiUnified.HmiLogging.HmiLoggingCommon
     [SecurityCritical]
     internal LoggingBase(InternalObjectAccess internalAccess) : base(internalAccess)
     {
-      bool flag = !(internalAccess == null);
-      if (!flag)
+      if (internalAccess == null)
       {
         throw new ArgumentNullException("internalAccess");
       }

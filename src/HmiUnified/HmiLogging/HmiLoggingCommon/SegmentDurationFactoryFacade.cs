@@ -13,9 +13,8 @@ namespace Siemens.Engineering.HmiUnified.HmiLogging.HmiLoggingCommon
         {
             // A null access object gives a null result instead of being passed to the
             // SegmentDuration constructor. Callers must handle null.
-            bool flag = internalAccess == null;
             IInternalObjectAccess result;
-            if (flag)
+            if (internalAccess == null)
             {
                 result = null;
             }

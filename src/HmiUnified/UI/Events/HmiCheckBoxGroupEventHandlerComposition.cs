@@ -27,8 +27,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         [SecurityCritical]
         internal HmiCheckBoxGroupEventHandlerComposition(InternalCompositionAccess internalAccess)
         {
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

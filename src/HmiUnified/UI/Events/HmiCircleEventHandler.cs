@@ -19,8 +19,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         [SecurityCritical]
         internal static IInternalObjectAccess? Factory(InternalObjectAccess? internalAccess)
         {
-            bool flag = internalAccess == null;
-            return flag ? null : new HmiCircleEventHandler(internalAccess);
+            return internalAccess == null ? null : new HmiCircleEventHandler(internalAccess);
         }
     }
 
@@ -42,8 +41,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         [SecurityCritical]
         internal HmiCircleEventHandler(InternalObjectAccess internalAccess)
         {
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

@@ -42,8 +42,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         [SecurityCritical]
         internal HmiCircleEventHandlerComposition(InternalCompositionAccess internalAccess)
         {
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

@@ -79,8 +79,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
 		{
 			// A missing composition name results in null rather than an exception, as the summary
 			// states.
-			var obj = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
-			return obj;
+			return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
 		}
 
 		/// <summary>
@@ -232,8 +231,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
 			{
 				// The parent is read as the composition named "Parent". This name must match the
 				// remote model.
-				var obj = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-				return obj;
+				return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
 			}
 		}
 		

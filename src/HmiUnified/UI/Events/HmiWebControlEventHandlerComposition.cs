@@ -250,8 +250,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
 			get
 			{
 				// This duplicates the explicit interface Parent and must use the same call.
-				var obj = m_InternalAccess.GetParent();
-				return obj;
+				return m_InternalAccess.GetParent();
 			}
 		}
 

@@ -77,8 +77,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
 		IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
 		{
 			// Null is returned when no composition has that name.
-			var obj = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
-			return obj;
+			return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
 		}
 
 		/// <summary>
@@ -229,8 +228,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
 			get
 			{
 				// Uses the named composition "Parent", which must match the remote model.
-				var obj = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-				return obj;
+				return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
 			}
 		}
 		

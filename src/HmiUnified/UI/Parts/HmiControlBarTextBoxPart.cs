@@ -16,9 +16,8 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		{
 			// A null access yields null instead of a wrapper, so callers can pass through an
 			// absent remote object without a try block.
-			bool flag = internalAccess == null;
 			IInternalObjectAccess result;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}
@@ -50,8 +49,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		internal HmiControlBarTextBoxPart(InternalObjectAccess internalAccess)
 			: base(internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}
@@ -167,8 +165,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		[SecuritySafeCritical]

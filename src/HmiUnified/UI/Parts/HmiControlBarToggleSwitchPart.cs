@@ -15,9 +15,8 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		{
 			// Null access maps to a null result rather than an exception, unlike the constructor
 			// below.
-			bool flag = internalAccess == null;
 			IInternalObjectAccess result;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}
@@ -48,8 +47,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		internal HmiControlBarToggleSwitchPart(InternalObjectAccess internalAccess)
 			: base(internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}
@@ -142,8 +140,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		[SecuritySafeCritical]

@@ -15,9 +15,8 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		{
 			// A null access yields null so a missing corners object reads as null at the call
 			// site.
-			bool flag = internalAccess == null;
 			IInternalObjectAccess result;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}
@@ -48,8 +47,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		internal HmiCornersPart(InternalObjectAccess internalAccess)
 			: base(internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}
@@ -143,8 +141,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		[SecuritySafeCritical]

@@ -17,9 +17,8 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
 		{
 			// Null access returns null instead of constructing a curved scale.
-			bool flag = internalAccess == null;
 			IInternalObjectAccess result;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}
@@ -54,8 +53,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		internal HmiScalePartBase(InternalObjectAccess internalAccess)
 			: base(internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}
@@ -261,8 +259,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		[SecuritySafeCritical]
@@ -298,8 +295,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		internal HmiCurvedScalePart(InternalObjectAccess internalAccess)
 			: base(internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}
@@ -359,8 +355,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		[SecuritySafeCritical]

@@ -14,9 +14,8 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
 		{
 			// Null access gives a null result so a missing interface entry reads as null.
-			bool flag = internalAccess == null;
 			IInternalObjectAccess result;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}
@@ -43,8 +42,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		internal HmiCustomControlInterface(InternalObjectAccess internalAccess)
 			: base(internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}
@@ -127,8 +125,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		[SecuritySafeCritical]

@@ -97,8 +97,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         bool IEngineeringComposition.Contains(IEngineeringObject item)
         {
             var internalAccess = this.m_InternalAccess;
-            var flag = internalAccess.Contains(item);
-            return flag;
+            return internalAccess.Contains(item);
         }
 
         [SecuritySafeCritical]
@@ -135,8 +134,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         {
             var internalAccess = this.m_InternalAccess;
             // Runs a named remote function with parameters given as type and value pairs.
-            var flag = internalAccess.InvokeFunc<object>(name, parameters);
-            return flag;
+            return internalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [SecuritySafeCritical]
@@ -153,8 +151,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             var internalAccess = this.m_InternalAccess;
             // The general create takes its parameters keyed by name; the typed Create below builds
             // such a set holding only "Name".
-            var obj = internalAccess.Create<IEngineeringObject>(type, parameters);
-            return obj;
+            return internalAccess.Create<IEngineeringObject>(type, parameters);
         }
 
         [SecuritySafeCritical]
@@ -223,8 +220,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         public bool Contains(HmiFunctionTrendAreaPart item)
         {
             var internalAccess = this.m_InternalAccess;
-            var flag = internalAccess.Contains(item);
-            return flag;
+            return internalAccess.Contains(item);
         }
 
         [SecuritySafeCritical]
@@ -268,16 +264,14 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         public override bool Equals(object obj)
         {
             var internalAccess = this.m_InternalAccess;
-            var flag = internalAccess.RemoteEquals(obj);
-            return flag;
+            return internalAccess.RemoteEquals(obj);
         }
 
         [SecuritySafeCritical]
         public override int GetHashCode()
         {
             var internalAccess = this.m_InternalAccess;
-            var num = internalAccess.RemoteGetHashCode();
-            return num;
+            return internalAccess.RemoteGetHashCode();
         }
 
         [SecuritySafeCritical]

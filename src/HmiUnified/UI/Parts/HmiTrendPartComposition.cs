@@ -84,15 +84,13 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         bool IEngineeringComposition.Contains(IEngineeringObject item)
         {
-            bool flag = this.m_InternalAccess.Contains(item);
-            return flag;
+            return this.m_InternalAccess.Contains(item);
         }
 
         [SecuritySafeCritical]
         int IEngineeringComposition.IndexOf(IEngineeringObject item)
         {
-            int num = this.m_InternalAccess.IndexOf(item);
-            return num;
+            return this.m_InternalAccess.IndexOf(item);
         }
 
         IEngineeringObject IEngineeringComposition.this[int index]
@@ -121,8 +119,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         object IEngineeringComposition.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
         {
-            object local = this.m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return local;
+            return this.m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [SecuritySafeCritical]
@@ -139,8 +136,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         IEngineeringObject IEngineeringComposition.Create(Type type, IEnumerable<KeyValuePair<string, object>> parameters)
         {
-            IEngineeringObject local = this.m_InternalAccess.Create<IEngineeringObject>(type, parameters);
-            return local;
+            return this.m_InternalAccess.Create<IEngineeringObject>(type, parameters);
         }
 
         [SecuritySafeCritical]
@@ -155,8 +151,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         public override bool Equals(object obj)
         {
-            bool flag = this.m_InternalAccess.RemoteEquals(obj);
-            return flag;
+            return this.m_InternalAccess.RemoteEquals(obj);
         }
 
         [SecuritySafeCritical]
@@ -169,8 +164,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         public override string ToString()
         {
-            string text = this.m_InternalAccess.GetFullName();
-            return text;
+            return this.m_InternalAccess.GetFullName();
         }
 
         public IEngineeringObject Parent
@@ -213,15 +207,13 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         public bool Contains(HmiTrendPart item)
         {
-            bool flag = this.m_InternalAccess.Contains(item);
-            return flag;
+            return this.m_InternalAccess.Contains(item);
         }
 
         [SecuritySafeCritical]
         public int IndexOf(HmiTrendPart item)
         {
-            int num = this.m_InternalAccess.IndexOf(item);
-            return num;
+            return this.m_InternalAccess.IndexOf(item);
         }
         [SecuritySafeCritical]
         public IEnumerator<HmiTrendPart> GetEnumerator()
@@ -235,8 +227,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             // An empty parameter set is passed, so a trend is created with no name or other
             // settings supplied here.
             IDictionary<string, object> optionalParameters = new Dictionary<string, object>();
-            HmiTrendPart local = this.m_InternalAccess.Create<HmiTrendPart>(typeof(HmiTrendPart), optionalParameters);
-            return local;
+            return this.m_InternalAccess.Create<HmiTrendPart>(typeof(HmiTrendPart), optionalParameters);
         }
     }
 }

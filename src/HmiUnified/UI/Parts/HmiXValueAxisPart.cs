@@ -57,22 +57,19 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         public override bool Equals(object obj)
         {
-            bool flag = this.m_InternalAccess.RemoteEquals(obj);
-            return flag;
+            return this.m_InternalAccess.RemoteEquals(obj);
         }
 
         [SecuritySafeCritical]
         public override int GetHashCode()
         {
-            int num = this.m_InternalAccess.RemoteGetHashCode();
-            return num;
+            return this.m_InternalAccess.RemoteGetHashCode();
         }
 
         [SecuritySafeCritical]
         public override string ToString()
         {
-            string text = this.m_InternalAccess.GetFullName();
-            return text;
+            return this.m_InternalAccess.GetFullName();
         }
 
         public IEngineeringObject Parent

@@ -78,15 +78,13 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         bool IEngineeringComposition.Contains(IEngineeringObject item)
         {
-            bool flag = this.m_InternalAccess.Contains(item);
-            return flag;
+            return this.m_InternalAccess.Contains(item);
         }
 
         [SecuritySafeCritical]
         int IEngineeringComposition.IndexOf(IEngineeringObject item)
         {
-            int num = this.m_InternalAccess.IndexOf(item);
-            return num;
+            return this.m_InternalAccess.IndexOf(item);
         }
 
         IEngineeringObject IEngineeringComposition.this[int index]
@@ -112,8 +110,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         object IEngineeringComposition.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
         {
-            object local = this.m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return local;
+            return this.m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [SecuritySafeCritical]
@@ -126,8 +123,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         IEngineeringObject IEngineeringComposition.Create(Type type, IEnumerable<KeyValuePair<string, object>> parameters)
         {
-            IEngineeringObject local = this.m_InternalAccess.Create<IEngineeringObject>(type, parameters);
-            return local;
+            return this.m_InternalAccess.Create<IEngineeringObject>(type, parameters);
         }
 
         [SecuritySafeCritical]
@@ -140,8 +136,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         public override bool Equals(object obj)
         {
-            bool flag = this.m_InternalAccess.RemoteEquals(obj);
-            return flag;
+            return this.m_InternalAccess.RemoteEquals(obj);
         }
 
         [SecuritySafeCritical]
@@ -154,8 +149,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         public override string ToString()
         {
-            string text = this.m_InternalAccess.GetFullName();
-            return text;
+            return this.m_InternalAccess.GetFullName();
         }
 
         public IEngineeringObject Parent
@@ -195,15 +189,13 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
         [SecuritySafeCritical]
         public bool Contains(HmiXValueAxisPart item)
         {
-            bool flag = this.m_InternalAccess.Contains(item);
-            return flag;
+            return this.m_InternalAccess.Contains(item);
         }
 
         [SecuritySafeCritical]
         public int IndexOf(HmiXValueAxisPart item)
         {
-            int num = this.m_InternalAccess.IndexOf(item);
-            return num;
+            return this.m_InternalAccess.IndexOf(item);
         }
         [SecuritySafeCritical]
         public IEnumerator<HmiXValueAxisPart> GetEnumerator()
@@ -218,8 +210,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             // at all, by the model.
             IDictionary<string, object> optionalParameters = new Dictionary<string, object>();
             optionalParameters.Add("Name", name);
-            HmiXValueAxisPart local = this.m_InternalAccess.Create<HmiXValueAxisPart>(typeof(HmiXValueAxisPart), optionalParameters);
-            return local;
+            return this.m_InternalAccess.Create<HmiXValueAxisPart>(typeof(HmiXValueAxisPart), optionalParameters);
         }
 
         [SecuritySafeCritical]
@@ -232,8 +223,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             };
             // The result of the model's Find is returned unchanged; what comes back for an unknown
             // name is decided there.
-            HmiXValueAxisPart local = this.m_InternalAccess.InvokeFunc<HmiXValueAxisPart>("Find", parameters);
-            return local;
+            return this.m_InternalAccess.InvokeFunc<HmiXValueAxisPart>("Find", parameters);
         }
     }
 }
