@@ -185,7 +185,7 @@ public sealed class PlantViewComposition : IEngineeringComposition, IEngineering
     {
         IList<KeyValuePair<Type, object>> list = new List<KeyValuePair<Type, object>>
         {
-            new KeyValuePair<Type, object>(typeof(string), (object)hierarchyPath)
+            new KeyValuePair<Type, object>(typeof(string), hierarchyPath)
         };
         return m_InternalAccess.InvokeFunc<PlantViewNode>("FindPlantViewNode", list);
     }
@@ -197,7 +197,7 @@ public sealed class PlantViewComposition : IEngineeringComposition, IEngineering
         // attribute name, not by position.
         IDictionary<string, object> parameters = new Dictionary<string, object>
         {
-            { "Name", (object)name }
+            { "Name", name }
         };
         return m_InternalAccess.Create<PlantView>(typeof(PlantView), parameters);
     }
@@ -211,7 +211,7 @@ public sealed class PlantViewComposition : IEngineeringComposition, IEngineering
     {
         IList<KeyValuePair<Type, object>> list = new List<KeyValuePair<Type, object>>
         {
-            new KeyValuePair<Type, object>(typeof(string), (object)name)
+            new KeyValuePair<Type, object>(typeof(string), name)
         };
         return m_InternalAccess.InvokeFunc<PlantView>("Find", list);
     }

@@ -253,7 +253,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
 		public HmiTagTableGroup Create(String name)
 		{
 			Dictionary<string, object> parameters = new Dictionary<string, object> {
-	{ "Name", (object)name }
+	{ "Name", name }
 };
 			HmiTagTableGroup result = m_InternalAccess.Create<HmiTagTableGroup>(typeof(HmiTagTableGroup), parameters);
 			return result;
@@ -267,7 +267,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
 		public HmiTagTableGroup Find(String name)
 		{
 			IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> {
-	new KeyValuePair<Type, object> (typeof(String), (object)name)
+	new KeyValuePair<Type, object> (typeof(String), name)
 };
 			HmiTagTableGroup result = m_InternalAccess.InvokeFunc<HmiTagTableGroup>("Find", parameters);
 			return result;

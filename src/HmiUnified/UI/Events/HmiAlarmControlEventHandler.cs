@@ -94,7 +94,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         public object GetAttribute(string name)
         {
             object result = m_InternalAccess.GetAttribute<object>(name);
-            return (object)result;
+            return result;
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         {
             // The invocation runs remotely and its result comes back untyped as object.
             object result = m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return (object)result;
+            return result;
         }
 
         /// <summary>

@@ -181,7 +181,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         object IEngineeringComposition.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
         {
             object result = m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return (object)result;
+            return result;
         }
 
         /// <summary>
@@ -333,7 +333,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
             // The key "EventType" must match the remote creation parameter name exactly, or
             // creation fails remotely.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters.Add("EventType", (object)eventType);
+            parameters.Add("EventType", eventType);
             // The event type is the only creation parameter, so it picks which event the new
             // handler reacts to.
             HmiAlarmControlEventHandler result = m_InternalAccess.Create<HmiAlarmControlEventHandler>(typeof(HmiAlarmControlEventHandler), parameters);
@@ -351,7 +351,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
             // The Find call is matched by parameter type, so the key is the enum type
             // HmiAlarmControlEventType, not a name.
             List<KeyValuePair<Type, object>> parametersLocal = new List<KeyValuePair<Type, object>>();
-            parametersLocal.Add(new KeyValuePair<Type, object>(typeof(HmiAlarmControlEventType), (object)eventType));
+            parametersLocal.Add(new KeyValuePair<Type, object>(typeof(HmiAlarmControlEventType), eventType));
             parameters = parametersLocal;
             // Returns null when no handler exists for the given event type, rather than throwing.
             HmiAlarmControlEventHandler result = m_InternalAccess.InvokeFunc<HmiAlarmControlEventHandler>("Find", parameters);

@@ -46,7 +46,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
     	[SecurityCritical]
     	object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
     	{
-    		return (object)m_InternalAccess.GetBoxedContract();
+    		return m_InternalAccess.GetBoxedContract();
     	}
     	
     	/// <summary>
@@ -306,7 +306,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
     	[SecurityCritical]
     	object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
     	{
-    		return (object)m_InternalAccess.GetBoxedContract();
+    		return m_InternalAccess.GetBoxedContract();
     	}
     	
     	/// <summary>
@@ -515,7 +515,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
     	[SecurityCritical]
     	object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
     	{
-    		return (object)m_InternalAccess.GetBoxedContract();
+    		return m_InternalAccess.GetBoxedContract();
     	}
     	
     	IEngineeringObject IEngineeringInstance.Parent
@@ -741,7 +741,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
     	[SecurityCritical]
     	object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
     	{
-    		return (object)m_InternalAccess.GetBoxedContract();
+    		return m_InternalAccess.GetBoxedContract();
     	}
     	
     	[SecuritySafeCritical]

@@ -184,7 +184,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         {
             return m_InternalAccess.InvokeFunc<HmiMediaControlEventHandler>("Find", new List<KeyValuePair<Type, object>>
 		    {
-		        new KeyValuePair<Type, object>(typeof(HmiMediaControlEventType), (object)eventType)
+		        new KeyValuePair<Type, object>(typeof(HmiMediaControlEventType), eventType)
 		    });
         }
 

@@ -209,7 +209,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         {
             return m_InternalAccess.InvokeFunc<HmiPolygonEventHandler>("Find", new List<KeyValuePair<Type, object>>
 		    {
-		        new KeyValuePair<Type, object>(typeof(HmiPolygonEventType), (object)eventType)
+		        new KeyValuePair<Type, object>(typeof(HmiPolygonEventType), eventType)
 		    });
         }
 

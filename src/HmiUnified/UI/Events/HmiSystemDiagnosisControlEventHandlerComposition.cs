@@ -142,7 +142,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         {
           {
             "EventType",
-            (object) eventType
+            eventType
           }
         });
 
@@ -154,7 +154,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         {
           // The argument is keyed by the enum type rather than a name, so the Type must be the
           // exact event-type enum for the call to match.
-          new System.Collections.Generic.KeyValuePair<System.Type, object>(typeof (Siemens.Engineering.HmiUnified.UI.Enum.HmiSystemDiagnosisControlEventType), (object) eventType)
+          new System.Collections.Generic.KeyValuePair<System.Type, object>(typeof (Siemens.Engineering.HmiUnified.UI.Enum.HmiSystemDiagnosisControlEventType), eventType)
         });
 
         /// <summary>

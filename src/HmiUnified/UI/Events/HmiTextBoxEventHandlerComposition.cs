@@ -146,7 +146,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         {
           {
             "EventType",
-            (object) eventType
+            eventType
           }
         });
 
@@ -158,7 +158,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         {
           // The parameter is keyed by the enum Type, so it must be exactly HmiTextBoxEventType for
           // the call to match.
-          new KeyValuePair<System.Type, object>(typeof (Siemens.Engineering.HmiUnified.UI.Enum.HmiTextBoxEventType), (object) eventType)
+          new KeyValuePair<System.Type, object>(typeof (Siemens.Engineering.HmiUnified.UI.Enum.HmiTextBoxEventType), eventType)
         });
 
         /// <summary>

@@ -142,7 +142,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         {
           {
             "EventType",
-            (object) eventType
+            eventType
           }
         });
 
@@ -154,7 +154,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Events
         {
           // The parameter is keyed by the enum Type, so it must be exactly HmiTextEventType for
           // the call to match.
-          new KeyValuePair<System.Type, object>(typeof (Siemens.Engineering.HmiUnified.UI.Enum.HmiTextEventType), (object) eventType)
+          new KeyValuePair<System.Type, object>(typeof (Siemens.Engineering.HmiUnified.UI.Enum.HmiTextEventType), eventType)
         });
 
         /// <summary>

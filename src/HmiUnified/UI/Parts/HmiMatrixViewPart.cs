@@ -115,7 +115,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("TileBorderWidth", (object)value);
+                this.m_InternalAccess.SetAttribute("TileBorderWidth", value);
             }
         }
 
@@ -131,7 +131,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("TileHeightMax", (object)value);
+                this.m_InternalAccess.SetAttribute("TileHeightMax", value);
             }
         }
 
@@ -143,7 +143,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("TileHeightMin", (object)value);
+                this.m_InternalAccess.SetAttribute("TileHeightMin", value);
             }
         }
 
@@ -155,7 +155,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("TileWidthMax", (object)value);
+                this.m_InternalAccess.SetAttribute("TileWidthMax", value);
             }
         }
 
@@ -167,7 +167,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("TileWidthMin", (object)value);
+                this.m_InternalAccess.SetAttribute("TileWidthMin", value);
             }
         }
 

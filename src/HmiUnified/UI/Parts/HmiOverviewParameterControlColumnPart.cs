@@ -107,7 +107,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("OverviewParameterControlBlock", (object)value);
+                this.m_InternalAccess.SetAttribute("OverviewParameterControlBlock", value);
             }
         }
 

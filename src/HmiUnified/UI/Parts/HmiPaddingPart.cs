@@ -104,7 +104,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("Bottom", (object)value);
+                this.m_InternalAccess.SetAttribute("Bottom", value);
             }
         }
 
@@ -120,7 +120,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("Left", (object)value);
+                this.m_InternalAccess.SetAttribute("Left", value);
             }
         }
 
@@ -132,7 +132,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("Right", (object)value);
+                this.m_InternalAccess.SetAttribute("Right", value);
             }
         }
 
@@ -144,7 +144,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("Top", (object)value);
+                this.m_InternalAccess.SetAttribute("Top", value);
             }
         }
 

@@ -105,7 +105,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("BadColor", (object)value);
+                this.m_InternalAccess.SetAttribute("BadColor", value);
             }
         }
 
@@ -120,7 +120,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("UncertainColor", (object)value);
+                this.m_InternalAccess.SetAttribute("UncertainColor", value);
             }
         }
 
@@ -135,7 +135,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("Visible", (object)value);
+                this.m_InternalAccess.SetAttribute("Visible", value);
             }
         }
 

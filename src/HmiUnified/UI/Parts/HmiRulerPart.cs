@@ -104,7 +104,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("Color", (object)value);
+                this.m_InternalAccess.SetAttribute("Color", value);
             }
         }
 
@@ -120,7 +120,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("Width", (object)value);
+                this.m_InternalAccess.SetAttribute("Width", value);
             }
         }
 

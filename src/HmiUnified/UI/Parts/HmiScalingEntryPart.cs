@@ -104,7 +104,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("BeginValue", (object)value);
+                this.m_InternalAccess.SetAttribute("BeginValue", value);
             }
         }
 
@@ -119,7 +119,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("BeginValueTarget", (object)value);
+                this.m_InternalAccess.SetAttribute("BeginValueTarget", value);
             }
         }
 
@@ -143,7 +143,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("EndValue", (object)value);
+                this.m_InternalAccess.SetAttribute("EndValue", value);
             }
         }
 
@@ -158,7 +158,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
             }
             [SecuritySafeCritical] set
             {
-                this.m_InternalAccess.SetAttribute("EndValueTarget", (object)value);
+                this.m_InternalAccess.SetAttribute("EndValueTarget", value);
             }
         }
 

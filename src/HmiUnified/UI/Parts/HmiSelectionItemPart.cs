@@ -65,7 +65,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 			[SecuritySafeCritical]
 			set
 			{
-				m_InternalAccess.SetAttribute("Graphic", (object) value);
+				m_InternalAccess.SetAttribute("Graphic", value);
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 			[SecuritySafeCritical]
 			set
 			{
-				m_InternalAccess.SetAttribute("IsSelected", (object) value);
+				m_InternalAccess.SetAttribute("IsSelected", value);
 			}
 		}
 

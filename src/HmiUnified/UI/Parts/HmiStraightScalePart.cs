@@ -75,7 +75,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 			set
 			{
 				// The value is boxed and sent as is; any range check happens remotely.
-				m_InternalAccess.SetAttribute("Orientation", (object) value);
+				m_InternalAccess.SetAttribute("Orientation", value);
 			}
 		}
 

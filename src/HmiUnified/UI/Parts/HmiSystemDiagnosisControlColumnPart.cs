@@ -75,7 +75,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Parts
 			set
 			{
 				// The enum value is boxed unchanged; the remote layer accepts or rejects it.
-				m_InternalAccess.SetAttribute("SystemDiagnosisControlBlock", (object) value);
+				m_InternalAccess.SetAttribute("SystemDiagnosisControlBlock", value);
 			}
 		}
 

@@ -81,7 +81,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Dynamization.Tag
                 // The value is typed as object because a range bound may hold any tag value type;
                 // a caller must cast the result to the type the tag uses.
                 object result = m_InternalAccess.GetAttribute<object>("From");
-                return (object)result;
+                return result;
             }
             [SecuritySafeCritical()]
             set
@@ -116,7 +116,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Dynamization.Tag
             get
             {
                 object result = m_InternalAccess.GetAttribute<object>("To");
-                return (object)result;
+                return result;
             }
             [SecuritySafeCritical()]
             set

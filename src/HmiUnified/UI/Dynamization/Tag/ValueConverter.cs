@@ -96,7 +96,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Dynamization.Tag
             // The attribute name is passed on unchecked; an unknown name is reported by the remote
             // side, not here.
             object result = m_InternalAccess.GetAttribute<object>(name);
-            return (object)result;
+            return result;
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace Siemens.Engineering.HmiUnified.UI.Dynamization.Tag
             // The name and the typed parameters are matched remotely, so a wrong name or parameter
             // type fails only at call time.
             object result = m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return (object)result;
+            return result;
         }
 
         /// <summary>
