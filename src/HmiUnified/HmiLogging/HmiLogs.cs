@@ -197,12 +197,12 @@ using global::Siemens.Engineering.Private;
             // Find is sent as a named invocation; each argument is paired with its declared type
             // so the handle can pick the overload that takes one string.
             IList<KeyValuePair<Type, object>> parameters;
-            List<KeyValuePair<Type, object>> temporaryParameters1;
-            temporaryParameters1 = new List<KeyValuePair<Type, object>>();
+            List<KeyValuePair<Type, object>> parameterList;
+            parameterList = new List<KeyValuePair<Type, object>>();
             // The type is typeof(string) even when name is null, so a null argument still names
             // its parameter type.
-            temporaryParameters1.Add(new KeyValuePair<Type, object>(typeof(string), name));
-            parameters = temporaryParameters1;
+            parameterList.Add(new KeyValuePair<Type, object>(typeof(string), name));
+            parameters = parameterList;
             // The handle returns the match already typed as HmiAlarmLog; a short name and a full
             // name both go through this one call.
             return this.m_InternalAccess.InvokeFunc<HmiAlarmLog>("Find", parameters);
@@ -902,12 +902,12 @@ using global::Siemens.Engineering.Private;
             // Each argument is paired with its type so the handle can pick the overload that takes
             // one string.
             IList<KeyValuePair<Type, object>> parameters;
-            List<KeyValuePair<Type, object>> temporaryParameters1;
-            temporaryParameters1 = new List<KeyValuePair<Type, object>>();
+            List<KeyValuePair<Type, object>> parameterList;
+            parameterList = new List<KeyValuePair<Type, object>>();
             // The type is typeof(string) even when name is null, so the parameter type is still
             // known.
-            temporaryParameters1.Add(new KeyValuePair<Type, object>(typeof(string), name));
-            parameters = temporaryParameters1;
+            parameterList.Add(new KeyValuePair<Type, object>(typeof(string), name));
+            parameters = parameterList;
             // A short name and a full name both go through this one call.
             return this.m_InternalAccess.InvokeFunc<HmiDataLog>("Find", parameters);
         }
