@@ -61,8 +61,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetParent();
-                return ret;
+                return m_InternalAccess.GetParent();
             }
         }
 
@@ -79,8 +78,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetCount();
-                return ret;
+                return m_InternalAccess.GetCount();
             }
         }
 
@@ -89,23 +87,20 @@ namespace Siemens.Engineering.HmiUnified.Cpm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetIsReadOnly();
-                return ret;
+                return m_InternalAccess.GetIsReadOnly();
             }
         }
 
         [SecuritySafeCritical]
         bool IEngineeringComposition.Contains(IEngineeringObject item)
         {
-            var ret = m_InternalAccess.Contains(item);
-            return ret;
+            return m_InternalAccess.Contains(item);
         }
 
         [SecuritySafeCritical]
         int IEngineeringComposition.IndexOf(IEngineeringObject item)
         {
-            var ret = m_InternalAccess.IndexOf(item);
-            return ret;
+            return m_InternalAccess.IndexOf(item);
         }
 
         IEngineeringObject IEngineeringComposition.this[int index]
@@ -113,16 +108,14 @@ namespace Siemens.Engineering.HmiUnified.Cpm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetItem<IEngineeringObject>(index);
-                return ret;
+                return m_InternalAccess.GetItem<IEngineeringObject>(index);
             }
         }
 
         [SecuritySafeCritical]
         IList<EngineeringInvocationInfo> IEngineeringComposition.GetInvocationInfos()
         {
-            var ret = m_InternalAccess.GetInvocationInfos();
-            return ret;
+            return m_InternalAccess.GetInvocationInfos();
         }
 
         /// <summary>
@@ -133,15 +126,13 @@ namespace Siemens.Engineering.HmiUnified.Cpm
         [SecuritySafeCritical]
         object IEngineeringComposition.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
         {
-            var ret = m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return ret;
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [SecuritySafeCritical]
         IList<EngineeringCreationInfo> IEngineeringComposition.GetCreationInfos()
         {
-            var ret = m_InternalAccess.GetCreationInfos();
-            return ret;
+            return m_InternalAccess.GetCreationInfos();
         }
 
         /// <summary>
@@ -151,8 +142,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
         [SecuritySafeCritical]
         IEngineeringObject IEngineeringComposition.Create(Type type, IEnumerable<KeyValuePair<string, object>> parameters)
         {
-            var ret = m_InternalAccess.Create<IEngineeringObject>(type, parameters);
-            return ret;
+            return m_InternalAccess.Create<IEngineeringObject>(type, parameters);
         }
 
         #endregion
@@ -162,8 +152,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
         [SecuritySafeCritical]
         public IEnumerator<PlantViewNode> GetEnumerator()
         {
-            var ret = m_InternalAccess.GetEnumerator<PlantViewNode>();
-            return ret;
+            return m_InternalAccess.GetEnumerator<PlantViewNode>();
         }
 
         /// <summary>
@@ -173,8 +162,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
         [SecuritySafeCritical]
         IEnumerator IEnumerable.GetEnumerator()
         {
-            IEnumerator ret = m_InternalAccess.GetEnumerator<PlantViewNode>();
-            return ret;
+            return m_InternalAccess.GetEnumerator<PlantViewNode>();
         }
 
         #region IEngineeringComposition<PlantViewNode>
@@ -188,8 +176,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetParent();
-                return ret;
+                return m_InternalAccess.GetParent();
             }
         }
 
@@ -201,8 +188,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetCount();
-                return ret;
+                return m_InternalAccess.GetCount();
             }
         }
 
@@ -214,8 +200,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetIsReadOnly();
-                return ret;
+                return m_InternalAccess.GetIsReadOnly();
             }
         }
 
@@ -227,8 +212,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetItem<PlantViewNode>(index);
-                return ret;
+                return m_InternalAccess.GetItem<PlantViewNode>(index);
             }
         }
 
@@ -238,8 +222,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
         [SecuritySafeCritical]
         public bool Contains(PlantViewNode item)
         {
-            var ret = m_InternalAccess.Contains(item);
-            return ret;
+            return m_InternalAccess.Contains(item);
         }
 
         /// <summary> 
@@ -248,8 +231,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
         [SecuritySafeCritical]
         public int IndexOf(PlantViewNode item)
         {
-            var ret = m_InternalAccess.IndexOf(item);
-            return ret;
+            return m_InternalAccess.IndexOf(item);
         }
         #endregion
 
@@ -266,8 +248,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
             {
               { "Name" , name }
             };
-            var ret = m_InternalAccess.Create<PlantViewNode>(typeof(PlantViewNode), parameters);
-            return ret;
+            return m_InternalAccess.Create<PlantViewNode>(typeof(PlantViewNode), parameters);
         }
 
         /// <summary>
@@ -285,8 +266,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
               { "Name" , name },
               { "plantObjectTypeName" , plantObjectTypeName }
             };
-            var ret = m_InternalAccess.Create<PlantViewNode>(typeof(PlantViewNode), parameters);
-            return ret;
+            return m_InternalAccess.Create<PlantViewNode>(typeof(PlantViewNode), parameters);
         }
 
         /// <summary>
@@ -303,8 +283,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
                 {
                     {new KeyValuePair<Type, object>(typeof(string), name)},
                 };
-            var ret = m_InternalAccess.InvokeFunc<PlantViewNode>("Find", parameters);
-            return ret;
+            return m_InternalAccess.InvokeFunc<PlantViewNode>("Find", parameters);
         }
 
         #region IEquatable
@@ -318,8 +297,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
         {
             // The service decides equality, so two distinct wrapper instances for the same
             // underlying composition compare equal.
-            var ret = m_InternalAccess.RemoteEquals(obj);
-            return ret;
+            return m_InternalAccess.RemoteEquals(obj);
         }
 
         /// <summary>Serves as a hash function for a particular type. </summary>
@@ -329,8 +307,7 @@ namespace Siemens.Engineering.HmiUnified.Cpm
         {
             // The hash is taken from the service, like Equals, so both rest on the same remote
             // identity rather than on this wrapper's reference.
-            var ret = m_InternalAccess.RemoteGetHashCode();
-            return ret;
+            return m_InternalAccess.RemoteGetHashCode();
         }
         #endregion
 

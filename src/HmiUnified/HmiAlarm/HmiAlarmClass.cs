@@ -59,8 +59,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             {
                 // Unlike the compositions, which call GetParent, this object reads its parent as
                 // the "Parent" composition.
-                var ret = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-                return ret;
+                return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
             }
         }
         /// <summary>
@@ -73,8 +72,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             {
                 // The state properties without a setter are read-only through this wrapper. Only
                 // Log, Name, Priority and StateMachine can be written.
-                var ret = m_InternalAccess.GetAttribute<HmiAlarmCommon.HmiAcknowledgedClearedState>("AcknowledgedClearedState");
-                return ret;
+                return m_InternalAccess.GetAttribute<HmiAlarmCommon.HmiAcknowledgedClearedState>("AcknowledgedClearedState");
             }
         }
         /// <summary>
@@ -85,8 +83,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetAttribute<HmiAlarmCommon.HmiAcknowledgedState>("AcknowledgedState");
-                return ret;
+                return m_InternalAccess.GetAttribute<HmiAlarmCommon.HmiAcknowledgedState>("AcknowledgedState");
             }
         }
         /// <summary>
@@ -97,8 +94,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetAttribute<HmiAlarmCommon.HmiClearedState>("ClearedState");
-                return ret;
+                return m_InternalAccess.GetAttribute<HmiAlarmCommon.HmiClearedState>("ClearedState");
             }
         }
         /// <summary>
@@ -111,8 +107,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             {
                 // Attribute names are strings resolved by the service. Renaming a property here
                 // does not rename the attribute it reads.
-                var ret = m_InternalAccess.GetAttribute<string>("CommonAlarmClass");
-                return ret;
+                return m_InternalAccess.GetAttribute<string>("CommonAlarmClass");
             }
         }
         /// <summary>
@@ -123,8 +118,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetAttribute<uint>("Id");
-                return ret;
+                return m_InternalAccess.GetAttribute<uint>("Id");
             }
         }
         /// <summary>
@@ -135,8 +129,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetAttribute<bool>("IsSystem");
-                return ret;
+                return m_InternalAccess.GetAttribute<bool>("IsSystem");
             }
         }
         /// <summary>
@@ -149,8 +142,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             {
                 // Null means the class has no log. An assigned value, null included, is forwarded
                 // to the service as given.
-                var ret = m_InternalAccess.GetAttribute<string>("Log");
-                return ret;
+                return m_InternalAccess.GetAttribute<string>("Log");
             }
             [SecuritySafeCritical]
             set
@@ -166,8 +158,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetAttribute<string>("Name");
-                return ret;
+                return m_InternalAccess.GetAttribute<string>("Name");
             }
             [SecuritySafeCritical]
             set
@@ -184,8 +175,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             get
             {
                 // The byte type limits values to 0–255 before they reach the service.
-                var ret = m_InternalAccess.GetAttribute<byte>("Priority");
-                return ret;
+                return m_InternalAccess.GetAttribute<byte>("Priority");
             }
             [SecuritySafeCritical]
             set
@@ -201,8 +191,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetAttribute<HmiAlarmCommon.HmiRaisedState>("RaisedState");
-                return ret;
+                return m_InternalAccess.GetAttribute<HmiAlarmCommon.HmiRaisedState>("RaisedState");
             }
         }
         /// <summary>
@@ -213,8 +202,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetAttribute<HmiAlarmCommon.HmiAlarmStateMachine>("StateMachine");
-                return ret;
+                return m_InternalAccess.GetAttribute<HmiAlarmCommon.HmiAlarmStateMachine>("StateMachine");
             }
             [SecuritySafeCritical]
             set
@@ -244,8 +232,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         {
             // The service compares the objects, so separate wrapper instances for the same alarm
             // class are equal.
-            var ret = m_InternalAccess.RemoteEquals(obj);
-            return ret;
+            return m_InternalAccess.RemoteEquals(obj);
         }
 
         /// <summary>Serves as a hash function for a particular type. </summary>
@@ -253,8 +240,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         [SecuritySafeCritical]
         public override int GetHashCode()
         {
-            var ret = m_InternalAccess.RemoteGetHashCode();
-            return ret;
+            return m_InternalAccess.RemoteGetHashCode();
         }
         #endregion
 

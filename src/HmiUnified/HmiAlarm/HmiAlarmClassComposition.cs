@@ -20,8 +20,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         [SecurityCritical]
         internal static IInternalCompositionAccess Factory(InternalCompositionAccess internalAccess)
         {
-            IInternalCompositionAccess ret = new HmiAlarmClassComposition(internalAccess);
-            return ret;
+            return new HmiAlarmClassComposition(internalAccess);
         }
     }
     /// <summary>
@@ -69,8 +68,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetParent();
-                return ret;
+                return m_InternalAccess.GetParent();
             }
         }
 
@@ -87,8 +85,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetCount();
-                return ret;
+                return m_InternalAccess.GetCount();
             }
         }
 
@@ -97,23 +94,20 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetIsReadOnly();
-                return ret;
+                return m_InternalAccess.GetIsReadOnly();
             }
         }
 
         [SecuritySafeCritical]
         bool IEngineeringComposition.Contains(IEngineeringObject item)
         {
-            var ret = m_InternalAccess.Contains(item);
-            return ret;
+            return m_InternalAccess.Contains(item);
         }
 
         [SecuritySafeCritical]
         int IEngineeringComposition.IndexOf(IEngineeringObject item)
         {
-            var ret = m_InternalAccess.IndexOf(item);
-            return ret;
+            return m_InternalAccess.IndexOf(item);
         }
 
         IEngineeringObject IEngineeringComposition.this[int index]
@@ -121,16 +115,14 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetItem<IEngineeringObject>(index);
-                return ret;
+                return m_InternalAccess.GetItem<IEngineeringObject>(index);
             }
         }
 
         [SecuritySafeCritical]
         IList<EngineeringInvocationInfo> IEngineeringComposition.GetInvocationInfos()
         {
-            var ret = m_InternalAccess.GetInvocationInfos();
-            return ret;
+            return m_InternalAccess.GetInvocationInfos();
         }
 
         /// <summary>
@@ -140,15 +132,13 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         [SecuritySafeCritical]
         object IEngineeringComposition.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
         {
-            var ret = m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return ret;
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [SecuritySafeCritical]
         IList<EngineeringCreationInfo> IEngineeringComposition.GetCreationInfos()
         {
-            var ret = m_InternalAccess.GetCreationInfos();
-            return ret;
+            return m_InternalAccess.GetCreationInfos();
         }
 
         /// <summary>
@@ -158,8 +148,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         [SecuritySafeCritical]
         IEngineeringObject IEngineeringComposition.Create(Type type, IEnumerable<KeyValuePair<string, object>> parameters)
         {
-            var ret = m_InternalAccess.Create<IEngineeringObject>(type, parameters);
-            return ret;
+            return m_InternalAccess.Create<IEngineeringObject>(type, parameters);
         }
 
         #endregion
@@ -169,8 +158,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         [SecuritySafeCritical]
         public IEnumerator<HmiAlarmClass> GetEnumerator()
         {
-            var ret = m_InternalAccess.GetEnumerator<HmiAlarmClass>();
-            return ret;
+            return m_InternalAccess.GetEnumerator<HmiAlarmClass>();
         }
 
         /// <summary>
@@ -180,8 +168,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         [SecuritySafeCritical]
         IEnumerator IEnumerable.GetEnumerator()
         {
-            IEnumerator ret = m_InternalAccess.GetEnumerator<HmiAlarmClass>();
-            return ret;
+            return m_InternalAccess.GetEnumerator<HmiAlarmClass>();
         }
 
         #region IEngineeringComposition<HmiAlarmClass>
@@ -195,8 +182,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetParent();
-                return ret;
+                return m_InternalAccess.GetParent();
             }
         }
 
@@ -210,8 +196,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             {
                 // Each read goes to the service, so the count can change between calls when
                 // classes are created or deleted.
-                var ret = m_InternalAccess.GetCount();
-                return ret;
+                return m_InternalAccess.GetCount();
             }
         }
 
@@ -223,8 +208,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetIsReadOnly();
-                return ret;
+                return m_InternalAccess.GetIsReadOnly();
             }
         }
 
@@ -236,8 +220,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             [SecuritySafeCritical]
             get
             {
-                var ret = m_InternalAccess.GetItem<HmiAlarmClass>(index);
-                return ret;
+                return m_InternalAccess.GetItem<HmiAlarmClass>(index);
             }
         }
 
@@ -247,8 +230,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         [SecuritySafeCritical]
         public bool Contains(HmiAlarmClass item)
         {
-            var ret = m_InternalAccess.Contains(item);
-            return ret;
+            return m_InternalAccess.Contains(item);
         }
 
         /// <summary>
@@ -257,8 +239,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         [SecuritySafeCritical]
         public int IndexOf(HmiAlarmClass item)
         {
-            var ret = m_InternalAccess.IndexOf(item);
-            return ret;
+            return m_InternalAccess.IndexOf(item);
         }
         #endregion
         /// <summary>
@@ -274,8 +255,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
             {
               { "Name" , name }
             };
-            var ret = m_InternalAccess.Create<HmiAlarmClass>(typeof(HmiAlarmClass), parameters);
-            return ret;
+            return m_InternalAccess.Create<HmiAlarmClass>(typeof(HmiAlarmClass), parameters);
         }
 
         /// <summary>
@@ -292,8 +272,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
                 {
                     {new KeyValuePair<Type, object>(typeof(string), name)},
                 };
-            var ret = m_InternalAccess.InvokeFunc<HmiAlarmClass>("Find", parameters);
-            return ret;
+            return m_InternalAccess.InvokeFunc<HmiAlarmClass>("Find", parameters);
         }
 
         #region IEquatable
@@ -307,8 +286,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         {
             // The service decides equality, so two wrapper instances for the same composition
             // compare equal.
-            var ret = m_InternalAccess.RemoteEquals(obj);
-            return ret;
+            return m_InternalAccess.RemoteEquals(obj);
         }
 
         /// <summary>Serves as a hash function for a particular type. </summary>
@@ -318,8 +296,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         {
             // The hash comes from the service, like Equals, so both rest on the same remote
             // identity rather than on this wrapper's reference.
-            var ret = m_InternalAccess.RemoteGetHashCode();
-            return ret;
+            return m_InternalAccess.RemoteGetHashCode();
         }
         #endregion
 

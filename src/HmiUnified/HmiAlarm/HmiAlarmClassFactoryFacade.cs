@@ -13,8 +13,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         {
             // A null access yields null instead of reaching the constructor, which would throw
             // ArgumentNullException.
-            var ret = internalAccess == null ? null : new HmiAlarmClass(internalAccess);
-            return ret;
+            return internalAccess == null ? null : new HmiAlarmClass(internalAccess);
         }
     }
 }

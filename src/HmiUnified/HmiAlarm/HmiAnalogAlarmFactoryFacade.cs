@@ -14,8 +14,7 @@ namespace Siemens.Engineering.HmiUnified.HmiAlarm
         {
             // A null access yields null, so the HmiAnalogAlarm constructor is never called with
             // null.
-            var ret = internalAccess == null ? null : new HmiAnalogAlarm(internalAccess);
-            return ret;
+            return internalAccess == null ? null : new HmiAnalogAlarm(internalAccess);
         }
     }
 }

@@ -37,22 +37,19 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         [System.Security.SecurityCriticalAttribute()]
         object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
         {
-            object ret = this.m_InternalAccess.GetBoxedContract();
-            return ret;
+            return this.m_InternalAccess.GetBoxedContract();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         Siemens.Engineering.IEngineeringCompositionOrObject Siemens.Engineering.IEngineeringObject.GetComposition(string name)
         {
-            Siemens.Engineering.IEngineeringCompositionOrObject ret = this.m_InternalAccess.GetComposition<Siemens.Engineering.IEngineeringCompositionOrObject>(name);
-            return ret;
+            return this.m_InternalAccess.GetComposition<Siemens.Engineering.IEngineeringCompositionOrObject>(name);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         System.Collections.Generic.IList<Siemens.Engineering.EngineeringCompositionInfo> Siemens.Engineering.IEngineeringObject.GetCompositionInfos()
         {
-            System.Collections.Generic.IList<EngineeringCompositionInfo> ret = this.m_InternalAccess.GetCompositionInfos();
-            return ret;
+            return this.m_InternalAccess.GetCompositionInfos();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -60,8 +57,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // Attribute names are plain strings resolved by the remote side. A misspelled name is
             // reported there, not at compile time.
-            object ret = this.m_InternalAccess.GetAttribute<object>(name);
-            return ret;
+            return this.m_InternalAccess.GetAttribute<object>(name);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -69,15 +65,13 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // The values come back in a list, one entry for each requested name. GetAttributeInfos
             // lists which names exist.
-            System.Collections.Generic.IList<object> ret = this.m_InternalAccess.GetAttributes(names);
-            return ret;
+            return this.m_InternalAccess.GetAttributes(names);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         public System.Collections.Generic.IList<Siemens.Engineering.EngineeringAttributeInfo> GetAttributeInfos()
         {
-            System.Collections.Generic.IList<EngineeringAttributeInfo> ret = this.m_InternalAccess.GetAttributeInfos();
-            return ret;
+            return this.m_InternalAccess.GetAttributeInfos();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -105,31 +99,27 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         [System.Security.SecuritySafeCriticalAttribute()]
         System.Collections.Generic.IList<Siemens.Engineering.EngineeringInvocationInfo> Siemens.Engineering.IEngineeringObject.GetInvocationInfos()
         {
-            System.Collections.Generic.IList<EngineeringInvocationInfo> ret = this.m_InternalAccess.GetInvocationInfos();
-            return ret;
+            return this.m_InternalAccess.GetInvocationInfos();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         object Siemens.Engineering.IEngineeringObject.Invoke(string name, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<System.Type, object>> parameters)
         {
             // The result is untyped. Callers cast it according to GetInvocationInfos.
-            object ret = this.m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return ret;
+            return this.m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         Siemens.Engineering.IEngineeringObject Siemens.Engineering.IEngineeringObject.Create(string compositionName, System.Type type, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, object>> parameters)
         {
             // Creates the object in the child composition named compositionName of this object.
-            Siemens.Engineering.IEngineeringObject ret = this.m_InternalAccess.Create<Siemens.Engineering.IEngineeringObject>(compositionName, type, parameters);
-            return ret;
+            return this.m_InternalAccess.Create<Siemens.Engineering.IEngineeringObject>(compositionName, type, parameters);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         System.Collections.Generic.IList<Siemens.Engineering.EngineeringCreationInfo> Siemens.Engineering.IEngineeringObject.GetCreationInfos(string compositionName)
         {
-            System.Collections.Generic.IList<EngineeringCreationInfo> ret = this.m_InternalAccess.GetCreationInfos(compositionName);
-            return ret;
+            return this.m_InternalAccess.GetCreationInfos(compositionName);
         }
 
         /// <summary>
@@ -143,8 +133,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
                 // The parent of a tag is fetched as the composition named "Parent". The collection
                 // class reads its parent through GetParent instead. Both forms are kept as they
                 // are, because each matches the access object it calls.
-                Siemens.Engineering.IEngineeringObject ret = this.m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-                return ret;
+                return this.m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
             }
         }
 
@@ -156,8 +145,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("DataType");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("DataType");
             }
         }
 
@@ -169,8 +157,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("Name");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("Name");
             }
         }
 
@@ -180,8 +167,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             // Equality is decided by the remote side, not by reference. Two separate wrapper
             // instances for the same engineering object compare equal, so code that uses == on
             // wrappers gets a different answer than code that calls Equals.
-            bool ret = this.m_InternalAccess.RemoteEquals(obj);
-            return ret;
+            return this.m_InternalAccess.RemoteEquals(obj);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -190,8 +176,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             // The hash comes from the remote side so that it agrees with RemoteEquals. Wrappers
             // that are equal under Equals then land in the same bucket of a dictionary or set. A
             // locally computed hash would break that.
-            int ret = this.m_InternalAccess.RemoteGetHashCode();
-            return ret;
+            return this.m_InternalAccess.RemoteGetHashCode();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -199,8 +184,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // ToString returns the remote full name, so it changes when the tag is renamed, and it
             // costs a remote call.
-            string ret = this.m_InternalAccess.GetFullName();
-            return ret;
+            return this.m_InternalAccess.GetFullName();
         }
     }
 }
@@ -217,8 +201,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // Null is not filtered here. The HmiSystemTagComposition constructor throws
             // ArgumentNullException for a null access object, so this factory never returns null.
-            Siemens.Engineering.Private.IInternalCompositionAccess ret = new HmiSystemTagComposition(internalAccess);
-            return ret;
+            return new HmiSystemTagComposition(internalAccess);
         }
     }
 }
@@ -255,8 +238,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         [System.Security.SecurityCriticalAttribute()]
         object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
         {
-            object ret = this.m_InternalAccess.GetBoxedContract();
-            return ret;
+            return this.m_InternalAccess.GetBoxedContract();
         }
 
         Siemens.Engineering.IEngineeringObject Siemens.Engineering.IEngineeringInstance.Parent
@@ -266,8 +248,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // This is the explicit IEngineeringInstance version. It forwards to the same
                 // GetParent call as the public Parent property, so both always agree.
-                Siemens.Engineering.IEngineeringObject ret = this.m_InternalAccess.GetParent();
-                return ret;
+                return this.m_InternalAccess.GetParent();
             }
         }
 
@@ -278,8 +259,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // This is the explicit IEngineeringComposition version of Count. It calls the same
                 // remote count as the public property.
-                int ret = this.m_InternalAccess.GetCount();
-                return ret;
+                return this.m_InternalAccess.GetCount();
             }
         }
 
@@ -288,23 +268,20 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                bool ret = this.m_InternalAccess.GetIsReadOnly();
-                return ret;
+                return this.m_InternalAccess.GetIsReadOnly();
             }
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         bool Siemens.Engineering.IEngineeringComposition.Contains(Siemens.Engineering.IEngineeringObject item)
         {
-            bool ret = this.m_InternalAccess.Contains(item);
-            return ret;
+            return this.m_InternalAccess.Contains(item);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         int Siemens.Engineering.IEngineeringComposition.IndexOf(Siemens.Engineering.IEngineeringObject item)
         {
-            int ret = this.m_InternalAccess.IndexOf(item);
-            return ret;
+            return this.m_InternalAccess.IndexOf(item);
         }
 
         Siemens.Engineering.IEngineeringObject Siemens.Engineering.IEngineeringComposition.this[int index]
@@ -314,16 +291,14 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // The interface indexer returns the item as IEngineeringObject. The public indexer
                 // asks for HmiSystemTag from the same index.
-                Siemens.Engineering.IEngineeringObject ret = this.m_InternalAccess.GetItem<Siemens.Engineering.IEngineeringObject>(index);
-                return ret;
+                return this.m_InternalAccess.GetItem<Siemens.Engineering.IEngineeringObject>(index);
             }
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         System.Collections.Generic.IList<Siemens.Engineering.EngineeringInvocationInfo> Siemens.Engineering.IEngineeringComposition.GetInvocationInfos()
         {
-            System.Collections.Generic.IList<EngineeringInvocationInfo> ret = this.m_InternalAccess.GetInvocationInfos();
-            return ret;
+            return this.m_InternalAccess.GetInvocationInfos();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -331,15 +306,13 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // Generic invocation by name. "Find" above is one such function, wrapped with a typed
             // signature.
-            object ret = this.m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return ret;
+            return this.m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         System.Collections.Generic.IList<Siemens.Engineering.EngineeringCreationInfo> Siemens.Engineering.IEngineeringComposition.GetCreationInfos()
         {
-            System.Collections.Generic.IList<EngineeringCreationInfo> ret = this.m_InternalAccess.GetCreationInfos();
-            return ret;
+            return this.m_InternalAccess.GetCreationInfos();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -348,8 +321,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             // Creation goes through the composition, so the new object belongs to this collection.
             // The remote side decides which types and parameters are accepted, and
             // GetCreationInfos lists them.
-            Siemens.Engineering.IEngineeringObject ret = this.m_InternalAccess.Create<Siemens.Engineering.IEngineeringObject>(type, parameters);
-            return ret;
+            return this.m_InternalAccess.Create<Siemens.Engineering.IEngineeringObject>(type, parameters);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -358,8 +330,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             // Items are produced by the remote enumerator as wrapper objects. Each pass over the
             // collection can create new wrapper instances, so compare items with Equals rather
             // than by reference.
-            System.Collections.Generic.IEnumerator<HmiSystemTag> ret = this.m_InternalAccess.GetEnumerator<HmiSystemTag>();
-            return ret;
+            return this.m_InternalAccess.GetEnumerator<HmiSystemTag>();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -367,8 +338,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // The non-generic enumerator reuses the typed enumerator, so foreach over either
             // interface yields HmiSystemTag instances in the same order.
-            System.Collections.IEnumerator ret = this.m_InternalAccess.GetEnumerator<HmiSystemTag>();
-            return ret;
+            return this.m_InternalAccess.GetEnumerator<HmiSystemTag>();
         }
 
         /// <summary>
@@ -379,8 +349,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                Siemens.Engineering.IEngineeringObject ret = this.m_InternalAccess.GetParent();
-                return ret;
+                return this.m_InternalAccess.GetParent();
             }
         }
 
@@ -394,8 +363,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // Count is read live on every access. It can change between two reads if tags are
                 // added or removed through another object.
-                int ret = this.m_InternalAccess.GetCount();
-                return ret;
+                return this.m_InternalAccess.GetCount();
             }
         }
 
@@ -408,8 +376,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             get
             {
                 // The read-only flag is read remotely each time, never stored in this wrapper.
-                bool ret = this.m_InternalAccess.GetIsReadOnly();
-                return ret;
+                return this.m_InternalAccess.GetIsReadOnly();
             }
         }
 
@@ -429,8 +396,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
                 // The index is forwarded unchecked. Range errors are raised by the remote side,
                 // and every access is a remote call, so loops that index repeatedly cost one round
                 // trip per item.
-                HmiSystemTag ret = this.m_InternalAccess.GetItem<HmiSystemTag>(index);
-                return ret;
+                return this.m_InternalAccess.GetItem<HmiSystemTag>(index);
             }
         }
 
@@ -442,8 +408,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // The containment test is done remotely. It therefore uses remote identity, not the
             // reference of the wrapper passed in.
-            bool ret = this.m_InternalAccess.Contains(item);
-            return ret;
+            return this.m_InternalAccess.Contains(item);
         }
 
         /// <summary>
@@ -454,8 +419,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // The position is computed remotely, and the result for an item that is not contained
             // comes from that call.
-            int ret = this.m_InternalAccess.IndexOf(item);
-            return ret;
+            return this.m_InternalAccess.IndexOf(item);
         }
 
         /// <summary>
@@ -472,8 +436,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             parameters.Add(new System.Collections.Generic.KeyValuePair<System.Type, object>(typeof(string), name));
             // The result is typed as HmiSystemTag. What comes back when no tag has the given name
             // depends on the remote "Find" call, so callers should be prepared for a null result.
-            HmiSystemTag ret = this.m_InternalAccess.InvokeFunc<HmiSystemTag>("Find", parameters);
-            return ret;
+            return this.m_InternalAccess.InvokeFunc<HmiSystemTag>("Find", parameters);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -481,16 +444,14 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // The composition compares by its remote identity, as the tag wrappers do, so two
             // wrappers of the same collection are equal.
-            bool ret = this.m_InternalAccess.RemoteEquals(obj);
-            return ret;
+            return this.m_InternalAccess.RemoteEquals(obj);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         public override int GetHashCode()
         {
             // The remote hash matches RemoteEquals for compositions as well.
-            int ret = this.m_InternalAccess.RemoteGetHashCode();
-            return ret;
+            return this.m_InternalAccess.RemoteGetHashCode();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -498,8 +459,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // The composition's string form is its remote full name, and reading it makes a remote
             // call.
-            string ret = this.m_InternalAccess.GetFullName();
-            return ret;
+            return this.m_InternalAccess.GetFullName();
         }
     }
 }
@@ -564,22 +524,19 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         [System.Security.SecurityCriticalAttribute()]
         object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
         {
-            object ret = this.m_InternalAccess.GetBoxedContract();
-            return ret;
+            return this.m_InternalAccess.GetBoxedContract();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         Siemens.Engineering.IEngineeringCompositionOrObject Siemens.Engineering.IEngineeringObject.GetComposition(string name)
         {
-            Siemens.Engineering.IEngineeringCompositionOrObject ret = this.m_InternalAccess.GetComposition<Siemens.Engineering.IEngineeringCompositionOrObject>(name);
-            return ret;
+            return this.m_InternalAccess.GetComposition<Siemens.Engineering.IEngineeringCompositionOrObject>(name);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         System.Collections.Generic.IList<Siemens.Engineering.EngineeringCompositionInfo> Siemens.Engineering.IEngineeringObject.GetCompositionInfos()
         {
-            System.Collections.Generic.IList<EngineeringCompositionInfo> ret = this.m_InternalAccess.GetCompositionInfos();
-            return ret;
+            return this.m_InternalAccess.GetCompositionInfos();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -587,22 +544,19 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // Untyped access to any attribute by name, including attributes that have no typed
             // property on this class.
-            object ret = this.m_InternalAccess.GetAttribute<object>(name);
-            return ret;
+            return this.m_InternalAccess.GetAttribute<object>(name);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         public System.Collections.Generic.IList<object> GetAttributes(System.Collections.Generic.IEnumerable<string> names)
         {
-            System.Collections.Generic.IList<object> ret = this.m_InternalAccess.GetAttributes(names);
-            return ret;
+            return this.m_InternalAccess.GetAttributes(names);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         public System.Collections.Generic.IList<Siemens.Engineering.EngineeringAttributeInfo> GetAttributeInfos()
         {
-            System.Collections.Generic.IList<EngineeringAttributeInfo> ret = this.m_InternalAccess.GetAttributeInfos();
-            return ret;
+            return this.m_InternalAccess.GetAttributeInfos();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -629,29 +583,25 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         [System.Security.SecuritySafeCriticalAttribute()]
         System.Collections.Generic.IList<Siemens.Engineering.EngineeringInvocationInfo> Siemens.Engineering.IEngineeringObject.GetInvocationInfos()
         {
-            System.Collections.Generic.IList<EngineeringInvocationInfo> ret = this.m_InternalAccess.GetInvocationInfos();
-            return ret;
+            return this.m_InternalAccess.GetInvocationInfos();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         object Siemens.Engineering.IEngineeringObject.Invoke(string name, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<System.Type, object>> parameters)
         {
-            object ret = this.m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return ret;
+            return this.m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         Siemens.Engineering.IEngineeringObject Siemens.Engineering.IEngineeringObject.Create(string compositionName, System.Type type, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, object>> parameters)
         {
-            Siemens.Engineering.IEngineeringObject ret = this.m_InternalAccess.Create<Siemens.Engineering.IEngineeringObject>(compositionName, type, parameters);
-            return ret;
+            return this.m_InternalAccess.Create<Siemens.Engineering.IEngineeringObject>(compositionName, type, parameters);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         System.Collections.Generic.IList<Siemens.Engineering.EngineeringCreationInfo> Siemens.Engineering.IEngineeringObject.GetCreationInfos(string compositionName)
         {
-            System.Collections.Generic.IList<EngineeringCreationInfo> ret = this.m_InternalAccess.GetCreationInfos(compositionName);
-            return ret;
+            return this.m_InternalAccess.GetCreationInfos(compositionName);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -659,15 +609,13 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // Services are resolved remotely by type. The constraint limits T to
             // IEngineeringService reference types, so value types cannot be requested.
-            T ret = this.m_InternalAccess.GetService<T>();
-            return ret;
+            return this.m_InternalAccess.GetService<T>();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
         System.Collections.Generic.IList<Siemens.Engineering.EngineeringServiceInfo> Siemens.Engineering.IEngineeringServiceProvider.GetServiceInfos()
         {
-            System.Collections.Generic.IList<EngineeringServiceInfo> ret = this.m_InternalAccess.GetServiceInfos();
-            return ret;
+            return this.m_InternalAccess.GetServiceInfos();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -675,8 +623,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // The System.IServiceProvider path forwards to the same remote resolver as
             // GetService<T>, just keyed by a runtime Type.
-            object ret = this.m_InternalAccess.GetService(serviceType);
-            return ret;
+            return this.m_InternalAccess.GetService(serviceType);
         }
 
         /// <summary>
@@ -689,8 +636,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // The comment is a composition of language entries, not a string. Edit the texts
                 // through the returned MultilingualText.
-                Siemens.Engineering.MultilingualText ret = this.m_InternalAccess.GetComposition<Siemens.Engineering.MultilingualText>("Comment");
-                return ret;
+                return this.m_InternalAccess.GetComposition<Siemens.Engineering.MultilingualText>("Comment");
             }
         }
 
@@ -704,8 +650,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // Logging tags are a child composition of this tag. It is fetched fresh on each
                 // read.
-                Siemens.Engineering.HmiUnified.LoggingTags.HmiLoggingTagComposition ret = this.m_InternalAccess.GetComposition<Siemens.Engineering.HmiUnified.LoggingTags.HmiLoggingTagComposition>("LoggingTags");
-                return ret;
+                return this.m_InternalAccess.GetComposition<Siemens.Engineering.HmiUnified.LoggingTags.HmiLoggingTagComposition>("LoggingTags");
             }
         }
 
@@ -716,8 +661,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // Members is exposed as another HmiTagComposition, so tags nest through this
                 // property.
-                Siemens.Engineering.HmiUnified.HmiTags.HmiTagComposition ret = this.m_InternalAccess.GetComposition<Siemens.Engineering.HmiUnified.HmiTags.HmiTagComposition>("Members");
-                return ret;
+                return this.m_InternalAccess.GetComposition<Siemens.Engineering.HmiUnified.HmiTags.HmiTagComposition>("Members");
             }
         }
 
@@ -731,8 +675,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // The same "Parent" composition lookup as for system tags. Nothing is cached, and
                 // each read asks the engineering tool again.
-                Siemens.Engineering.IEngineeringObject ret = this.m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-                return ret;
+                return this.m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
             }
         }
 
@@ -743,8 +686,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // Each property here maps to one attribute name string. Renaming a C# property
                 // does not change the remote name, and changing the string breaks the mapping.
-                Siemens.Engineering.HmiUnified.HmiTags.HmiAccessMode ret = this.m_InternalAccess.GetAttribute<HmiAccessMode>("AccessMode");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<HmiAccessMode>("AccessMode");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -758,8 +700,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("AcquisitionCycle");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("AcquisitionCycle");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -775,8 +716,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                Siemens.Engineering.HmiUnified.HmiTags.HmiAcquisitionMode ret = this.m_InternalAccess.GetAttribute<HmiAcquisitionMode>("AcquisitionMode");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<HmiAcquisitionMode>("AcquisitionMode");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -790,8 +730,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("Address");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("Address");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -806,8 +745,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                Siemens.Engineering.HmiUnified.HmiTags.HmiConfirmationType ret = this.m_InternalAccess.GetAttribute<HmiConfirmationType>("ConfirmationType");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<HmiConfirmationType>("ConfirmationType");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -821,8 +759,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("Connection");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("Connection");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -839,8 +776,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("DataType");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("DataType");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -856,8 +792,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                bool ret = this.m_InternalAccess.GetAttribute<bool>("GmpRelevant");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<bool>("GmpRelevant");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -876,8 +811,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // This is separate from DataType and has no setter, so changes go through
                 // DataType.
-                string ret = this.m_InternalAccess.GetAttribute<string>("HmiDataType");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("HmiDataType");
             }
         }
 
@@ -888,8 +822,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // Typed as object because the value type depends on the tag's data type. Pass a
                 // value of a matching type.
-                object ret = this.m_InternalAccess.GetAttribute<object>("HmiEndValue");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<object>("HmiEndValue");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -905,8 +838,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // Typed as object for the same reason as HmiEndValue. Its type has to fit the
                 // tag's data type.
-                object ret = this.m_InternalAccess.GetAttribute<object>("HmiStartValue");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<object>("HmiStartValue");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -925,8 +857,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // There is no setter. The returned UpperRange object is the way to the limit's
                 // details.
-                Siemens.Engineering.HmiUnified.HmiTags.UpperRange ret = this.m_InternalAccess.GetAttribute<UpperRange>("InitialMaxValue");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<UpperRange>("InitialMaxValue");
             }
         }
 
@@ -940,8 +871,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // There is no setter. The LowerRange object is returned for reading and adjusting
                 // the lower limit.
-                Siemens.Engineering.HmiUnified.HmiTags.LowerRange ret = this.m_InternalAccess.GetAttribute<LowerRange>("InitialMinValue");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<LowerRange>("InitialMinValue");
             }
         }
 
@@ -954,8 +884,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             get
             {
                 // Object-typed, and the value has to match the tag's data type.
-                object ret = this.m_InternalAccess.GetAttribute<object>("InitialValue");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<object>("InitialValue");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -969,8 +898,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                bool ret = this.m_InternalAccess.GetAttribute<bool>("LinearScaling");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<bool>("LinearScaling");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -984,8 +912,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                bool ret = this.m_InternalAccess.GetAttribute<bool>("MandatoryCommenting");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<bool>("MandatoryCommenting");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -1000,8 +927,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             get
             {
                 // uint means negative lengths cannot be expressed on the client.
-                uint ret = this.m_InternalAccess.GetAttribute<uint>("MaxLength");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<uint>("MaxLength");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -1018,8 +944,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("Name");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("Name");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -1035,8 +960,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                bool ret = this.m_InternalAccess.GetAttribute<bool>("Persistent");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<bool>("Persistent");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -1051,8 +975,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             get
             {
                 // Object-typed, and checked remotely against the controller-side data type.
-                object ret = this.m_InternalAccess.GetAttribute<object>("PlcEndValue");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<object>("PlcEndValue");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -1069,8 +992,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("PlcName");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("PlcName");
             }
         }
 
@@ -1081,8 +1003,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             {
                 // Like the other start and end values, this is passed as object and its type is
                 // checked remotely.
-                object ret = this.m_InternalAccess.GetAttribute<object>("PlcStartValue");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<object>("PlcStartValue");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -1096,8 +1017,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("PlcTag");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("PlcTag");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -1111,8 +1031,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("RequiredFunctionRights");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("RequiredFunctionRights");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -1129,8 +1048,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                Siemens.Engineering.HmiUnified.HmiTags.HmiTagScope ret = this.m_InternalAccess.GetAttribute<HmiTagScope>("Scope");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<HmiTagScope>("Scope");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -1148,8 +1066,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             get
             {
                 // Read-only here. The returned HmiSubstituteValue object carries the details.
-                Siemens.Engineering.HmiUnified.HmiTags.HmiSubstituteValue ret = this.m_InternalAccess.GetAttribute<HmiSubstituteValue>("SubstituteValue");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<HmiSubstituteValue>("SubstituteValue");
             }
         }
 
@@ -1161,8 +1078,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                string ret = this.m_InternalAccess.GetAttribute<string>("TagTableName");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<string>("TagTableName");
             }
         }
 
@@ -1174,8 +1090,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             [System.Security.SecuritySafeCriticalAttribute()]
             get
             {
-                Siemens.Engineering.HmiUnified.HmiTags.HmiTagType ret = this.m_InternalAccess.GetAttribute<HmiTagType>("TagType");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<HmiTagType>("TagType");
             }
         }
 
@@ -1188,8 +1103,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             get
             {
                 // UpdateId is a uint, so negative values cannot be expressed on the client.
-                uint ret = this.m_InternalAccess.GetAttribute<uint>("UpdateId");
-                return ret;
+                return this.m_InternalAccess.GetAttribute<uint>("UpdateId");
             }
             [System.Security.SecuritySafeCriticalAttribute()]
             set
@@ -1210,8 +1124,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
             System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<System.Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<System.Type, object>>();
             // Each HmiValidationResult describes one finding, so an empty list means nothing was
             // reported for this tag.
-            System.Collections.Generic.IList<Siemens.Engineering.HmiUnified.Common.HmiValidationResult> ret = this.m_InternalAccess.InvokeFunc<System.Collections.Generic.IList<Siemens.Engineering.HmiUnified.Common.HmiValidationResult>>("Validate", parameters);
-            return ret;
+            return this.m_InternalAccess.InvokeFunc<System.Collections.Generic.IList<Siemens.Engineering.HmiUnified.Common.HmiValidationResult>>("Validate", parameters);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -1229,8 +1142,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // Equality is decided by the engineering object behind the wrapper, so two HmiTag
             // instances from separate lookups can be equal while being different references.
-            bool ret = this.m_InternalAccess.RemoteEquals(obj);
-            return ret;
+            return this.m_InternalAccess.RemoteEquals(obj);
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -1238,8 +1150,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // Kept in step with RemoteEquals. Changing only one of Equals or GetHashCode breaks
             // hashed collections keyed by tags.
-            int ret = this.m_InternalAccess.RemoteGetHashCode();
-            return ret;
+            return this.m_InternalAccess.RemoteGetHashCode();
         }
 
         [System.Security.SecuritySafeCriticalAttribute()]
@@ -1247,8 +1158,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // ToString makes a remote call to get the full name, so avoid it in tight loops or hot
             // logging paths.
-            string ret = this.m_InternalAccess.GetFullName();
-            return ret;
+            return this.m_InternalAccess.GetFullName();
         }
     }
 }
@@ -1265,8 +1175,7 @@ namespace Siemens.Engineering.HmiUnified.HmiTags
         {
             // Unlike the tag factory, this does not check for null. A null access object reaches
             // the HmiTagComposition constructor, which throws ArgumentNullException.
-            Siemens.Engineering.Private.IInternalCompositionAccess ret = new HmiTagComposition(internalAccess);
-            return ret;
+            return new HmiTagComposition(internalAccess);
         }
     }
 }
