@@ -1,322 +1,435 @@
-using Siemens.Engineering.HmiUnified;
-using Siemens.Engineering.Private;
-using System;
-using System.Diagnostics;
-using System.Drawing;
-using System.Security;
-
 namespace Siemens.Engineering.HmiUnified.UI.Parts
 {
+  using Siemens.Engineering.Private;
+  using Siemens.Engineering;
+  using Siemens.Engineering.HmiUnified.UI.Parts;
+  using System;
+  using System.Collections.Generic;
+  using System.Diagnostics;
+  using System.Security;
+  
+  /// <summary>
+  /// Represents the HmiFunctionTrendParts of a HmiFunctionTrendPartComposition.
+  /// </summary>
+  [DebuggerNonUserCode()]
+  [System.Security.SecuritySafeCritical()]
+  public sealed class HmiFunctionTrendPart : HmiTrendPartBase, IEngineeringObject, IEngineeringCompositionOrObject, IEngineeringInstance, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess, IEquatable<object>
+  {
+    
     /// <summary>
-    /// Creating an instance of class <see cref="T:Siemens.Engineering.HmiUnified.UI.Parts.HmiFunctionTrendPart" />
+    /// Sole handle to the remote object; every member below forwards through it, so this proxy
+    /// keeps no state of its own.
     /// </summary>
-    [SecurityCritical]
-    [DebuggerNonUserCode]
-    internal static class HmiFunctionTrendPartFactoryFacade
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    [System.Security.SecurityCritical()]
+    private readonly InternalObjectAccess m_InternalAccess;
+    
+    [System.Security.SecurityCritical()]
+    internal HmiFunctionTrendPart(InternalObjectAccess internalAccess) : 
+            base(internalAccess)
     {
-        /// <summary>
-        /// Returns null for null input instead of throwing.
-        /// </summary>
-        [SecurityCritical]
-        internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
-        {
-            if (internalAccess == null) {
-                return null;
-            }
-
-            return new HmiFunctionTrendPart(internalAccess);
-        }
+      // The base constructor already received the same value, so this check runs after it and only
+      // guards the field used here.
+      if ((internalAccess == null))
+      {
+        throw new System.ArgumentNullException("internalAccess");
+      }
+      m_InternalAccess = internalAccess;
     }
-
+    
+    [System.Security.SecurityCritical()]
+    object IInternalInstanceAccess.GetBoxedContract()
+    {
+      // Hands back the remote contract as a plain object so internal callers can unwrap the proxy
+      // without knowing its type.
+      return m_InternalAccess.GetBoxedContract();
+    }
+    
+    public IEngineeringObject Parent
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        // Parent is looked up through the composition named "Parent" rather than an attribute, so
+        // it reflects the current owner on each read.
+        return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
+      }
+    }
+    
     /// <summary>
-    /// Shared trend styling; each property maps one to one to a remote attribute of the same name.
+    /// Every attribute read and write is a remote round trip; nothing is cached, so two reads can
+    /// differ if the model changes in between.
     /// </summary>
-    [DebuggerNonUserCode]
-    [SecuritySafeCritical]
-    public class HmiTrendPartBase : HmiScreenPartBase, IEngineeringObject, IEngineeringCompositionOrObject, IEngineeringInstance, IInternalObjectAccess, IInternalInstanceAccess, IInternalBaseAccess, IEquatable<object>
+    public System.DateTime BeginTime
     {
-        [SecurityCritical]
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly InternalObjectAccess m_InternalAccess;
-
-        [SecurityCritical]
-        internal HmiTrendPartBase(InternalObjectAccess internalAccess) : base(internalAccess)
-        {
-            // Null is rejected here before the field is set.
-            if (internalAccess == null) {
-                throw new ArgumentNullException("internalAccess");
-            }
-
-            this.m_InternalAccess = internalAccess;
-        }
-
-        [SecurityCritical]
-        object IInternalInstanceAccess.GetBoxedContract()
-        {
-            var result = this.m_InternalAccess.GetBoxedContract();
-            return result;
-        }
-
-        /// <summary>
-        /// Parent container given as <see cref="T:IEngineeringObject" />.
-        /// </summary>
-        public IEngineeringObject Parent
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-                return result;
-            }
-        }
-
-        public Color AlternateBackColor
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetAttribute<System.Drawing.Color>("AlternateBackColor");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("AlternateBackColor", value);
-            }
-        }
-
-        /// <summary>
-        /// Background color of the trends.
-        /// </summary>
-        public Color BackColor
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetAttribute<System.Drawing.Color>("BackColor");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("BackColor", value);
-            }
-        }
-
-        /// <summary>
-        /// Specifies the style of the background pattern.
-        /// </summary>
-        public Siemens.Engineering.HmiUnified.UI.Enum.HmiFillPattern BackFillPattern
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetAttribute<Siemens.Engineering.HmiUnified.UI.Enum.HmiFillPattern>("BackFillPattern");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("BackFillPattern", value);
-            }
-        }
-
-        /// <summary>
-        /// Specifies the style of the lines which connect the marker types.
-        /// </summary>
-        public Siemens.Engineering.HmiUnified.UI.Enum.HmiDashType DashType
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetAttribute<Siemens.Engineering.HmiUnified.UI.Enum.HmiDashType>("DashType");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("DashType", value);
-            }
-        }
-
-        /// <summary>
-        /// Data source for the trends.
-        /// </summary>
-        public HmiDataSourcePart DataSourceY
-        {
-            [SecuritySafeCritical]
-            get {
-                // Data source is read only as a whole part; change it through the members of the
-                // returned part.
-                var result = this.m_InternalAccess.GetAttribute<HmiDataSourcePart>("DataSourceY");
-                return result;
-            }
-        }
-
-        /// <summary>
-        /// Displayed name of the trend.
-        /// </summary>
-        public MultilingualText DisplayName
-        {
-            [SecuritySafeCritical]
-            get {
-                // Display text is a multilingual object; set it through that object, since this
-                // property has no setter.
-                var result = this.m_InternalAccess.GetAttribute<MultilingualText>("DisplayName");
-                return result;
-            }
-        }
-
-        /// <summary>
-        /// Specifies the color of the line which connects the marker types.
-        /// </summary>
-        public Color LineColor
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetAttribute<System.Drawing.Color>("LineColor");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("LineColor", value);
-            }
-        }
-
-        /// <summary>
-        /// Specifies the width of the line which connects the marker types.
-        /// </summary>
-        public byte LineWidth
-        {
-            [SecuritySafeCritical]
-            get {
-                // Line width is a byte, so 0 to 255 is all that can be passed.
-                var result = this.m_InternalAccess.GetAttribute<System.Byte>("LineWidth");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("LineWidth", value);
-            }
-        }
-
-        /// <summary>
-        /// Specifies the color of the marker.
-        /// </summary>
-        public Color MarkerColor
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetAttribute<System.Drawing.Color>("MarkerColor");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("MarkerColor", value);
-            }
-        }
-
-        /// <summary>
-        /// Specifies the size of the marker.
-        /// </summary>
-        public uint MarkerDimension
-        {
-            [SecuritySafeCritical]
-            get {
-                // Marker size is unsigned 32-bit, so negative sizes cannot be expressed.
-                var result = this.m_InternalAccess.GetAttribute<System.UInt32>("MarkerDimension");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("MarkerDimension", value);
-            }
-        }
-
-        /// <summary>
-        /// Plain string with no check here; any validation is left to the remote side.
-        /// </summary>
-        public string MarkerGraphic
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetAttribute<System.String>("MarkerGraphic");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("MarkerGraphic", value);
-            }
-        }
-
-        /// <summary>
-        /// Specifies the type of marker.
-        /// </summary>
-        public Siemens.Engineering.HmiUnified.UI.Enum.HmiMarkerType MarkerType
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetAttribute<Siemens.Engineering.HmiUnified.UI.Enum.HmiMarkerType>("MarkerType");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("MarkerType", value);
-            }
-        }
-
-        /// <summary>
-        /// Specifies the quality in the visualization for the trend.
-        /// </summary>
-        public HmiQualityPart QualityVisualization
-        {
-            [SecuritySafeCritical]
-            get {
-                // Quality visualization is a read-only part; set its values through the returned
-                // part.
-                var result = this.m_InternalAccess.GetAttribute<HmiQualityPart>("QualityVisualization");
-                return result;
-            }
-        }
-
-        public bool ShowLoggedDataImmediately
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetAttribute<System.Boolean>("ShowLoggedDataImmediately");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("ShowLoggedDataImmediately", value);
-            }
-        }
-
-        public bool Visible
-        {
-            [SecuritySafeCritical]
-            get {
-                var result = this.m_InternalAccess.GetAttribute<System.Boolean>("Visible");
-                return result;
-            }
-            [SecuritySafeCritical]
-            set {
-                this.m_InternalAccess.SetAttribute("Visible", value);
-            }
-        }
-
-        [SecuritySafeCritical]
-        public override bool Equals(object obj)
-        {
-            // Equality and hash both come from the remote side, so they stay consistent with each
-            // other.
-            var result = this.m_InternalAccess.RemoteEquals(obj);
-            return result;
-        }
-
-        [SecuritySafeCritical]
-        public override int GetHashCode()
-        {
-            var result = this.m_InternalAccess.RemoteGetHashCode();
-            return result;
-        }
-
-        [SecuritySafeCritical]
-        public override string ToString()
-        {
-            var result = this.m_InternalAccess.GetFullName();
-            return result;
-        }
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetAttribute<System.DateTime>("BeginTime");
+      }
+      [System.Security.SecuritySafeCritical()]
+      set
+      {
+        // Attribute names are passed as strings and must match the remote model exactly; renaming
+        // the property here does not rename the string.
+        m_InternalAccess.SetAttribute("BeginTime", value);
+      }
     }
+    
+    /// <summary>
+    /// Read-only: the data source part is fetched as a nested part object, and changes go through
+    /// that object rather than a setter here.
+    /// </summary>
+    public HmiDataSourcePart DataSourceX
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetAttribute<HmiDataSourcePart>("DataSourceX");
+      }
+    }
+    
+    public System.DateTime EndTime
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetAttribute<System.DateTime>("EndTime");
+      }
+      [System.Security.SecuritySafeCritical()]
+      set
+      {
+        m_InternalAccess.SetAttribute("EndTime", value);
+      }
+    }
+    
+    public int PointCount
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetAttribute<int>("PointCount");
+      }
+      [System.Security.SecuritySafeCritical()]
+      set
+      {
+        m_InternalAccess.SetAttribute("PointCount", value);
+      }
+    }
+    
+    public Siemens.Engineering.HmiUnified.UI.Enum.HmiTimeRangeType RangeType
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetAttribute<Siemens.Engineering.HmiUnified.UI.Enum.HmiTimeRangeType>("RangeType");
+      }
+      [System.Security.SecuritySafeCritical()]
+      set
+      {
+        m_InternalAccess.SetAttribute("RangeType", value);
+      }
+    }
+    
+    public Siemens.Engineering.HmiUnified.UI.Enum.HmiTimeRangeBase TimeRangeBase
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetAttribute<Siemens.Engineering.HmiUnified.UI.Enum.HmiTimeRangeBase>("TimeRangeBase");
+      }
+      [System.Security.SecuritySafeCritical()]
+      set
+      {
+        m_InternalAccess.SetAttribute("TimeRangeBase", value);
+      }
+    }
+    
+    /// <summary>
+    /// The factor is a plain int sent unchecked; any range rule is enforced, if at all, by the
+    /// remote model.
+    /// </summary>
+    public int TimeRangeFactor
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetAttribute<int>("TimeRangeFactor");
+      }
+      [System.Security.SecuritySafeCritical()]
+      set
+      {
+        m_InternalAccess.SetAttribute("TimeRangeFactor", value);
+      }
+    }
+    
+    public Siemens.Engineering.HmiUnified.UI.Enum.HmiTrendMode TrendMode
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetAttribute<Siemens.Engineering.HmiUnified.UI.Enum.HmiTrendMode>("TrendMode");
+      }
+      [System.Security.SecuritySafeCritical()]
+      set
+      {
+        m_InternalAccess.SetAttribute("TrendMode", value);
+      }
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    public void Delete()
+    {
+      // Delete takes no arguments, so null is passed; after it returns, further calls on this
+      // proxy refer to a removed object.
+      m_InternalAccess.InvokeAction("Delete", null);
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    public override bool Equals(object obj)
+    {
+      // Equality is decided by the remote side, so two distinct proxies for the same model object
+      // compare equal.
+      return m_InternalAccess.RemoteEquals(obj);
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    public override int GetHashCode()
+    {
+      // The hash also comes from the remote side, which keeps it consistent with Equals for use in
+      // dictionaries and sets.
+      return m_InternalAccess.RemoteGetHashCode();
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    public override string ToString()
+    {
+      // ToString returns the model's full name, not a type name, and costs a remote call.
+      return m_InternalAccess.GetFullName();
+    }
+  }
+  
+  /// <summary>
+  /// Registered factory for the composition type; unlike the object factories it does not map null
+  /// to null, so a null input reaches the constructor and throws.
+  /// </summary>
+  [System.Security.SecurityCritical()]
+  [DebuggerNonUserCode()]
+  internal static class HmiFunctionTrendPartCompositionFactoryFacade
+  {
+    [System.Security.SecurityCritical()]
+    internal static IInternalCompositionAccess Factory(InternalCompositionAccess internalAccess)
+    {
+      return new HmiFunctionTrendPartComposition(internalAccess);
+    }
+  }
+  
+  /// <summary>
+  /// Represents a composition of HmiFunctionTrendParts.
+  /// </summary>
+  [DebuggerNonUserCode()]
+  [System.Security.SecuritySafeCritical()]
+  public sealed class HmiFunctionTrendPartComposition : IEngineeringComposition, IEngineeringCompositionOrObject, IEngineeringInstance, IInternalCompositionAccess, IInternalCollectionAccess, IInternalInstanceAccess, IInternalBaseAccess, IEnumerable<HmiFunctionTrendPart>, System.Collections.IEnumerable, IEquatable<object>
+  {
+    
+    /// <summary>
+    /// Remote handle for the whole collection; count, items and membership are all read live from
+    /// it.
+    /// </summary>
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    [System.Security.SecurityCritical()]
+    private readonly InternalCompositionAccess m_InternalAccess;
+    
+    [System.Security.SecurityCritical()]
+    internal HmiFunctionTrendPartComposition(InternalCompositionAccess internalAccess)
+    {
+      if ((internalAccess == null))
+      {
+        throw new System.ArgumentNullException("internalAccess");
+      }
+      m_InternalAccess = internalAccess;
+    }
+    
+    [System.Security.SecurityCritical()]
+    object IInternalInstanceAccess.GetBoxedContract()
+    {
+      return m_InternalAccess.GetBoxedContract();
+    }
+    
+    /// <summary>
+    /// Explicit interface members duplicate the public ones below so both typed and untyped callers
+    /// reach the same remote calls.
+    /// </summary>
+    IEngineeringObject IEngineeringInstance.Parent
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetParent();
+      }
+    }
+    
+    int IEngineeringComposition.Count
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetCount();
+      }
+    }
+    
+    bool IEngineeringComposition.IsReadOnly
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetIsReadOnly();
+      }
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    bool IEngineeringComposition.Contains(IEngineeringObject item)
+    {
+      return m_InternalAccess.Contains(item);
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    int IEngineeringComposition.IndexOf(IEngineeringObject item)
+    {
+      return m_InternalAccess.IndexOf(item);
+    }
+    
+    IEngineeringObject IEngineeringComposition.this[int index]
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        // The untyped indexer asks for IEngineeringObject, while the public one asks for the
+        // concrete part type; both read the same slot.
+        return m_InternalAccess.GetItem<IEngineeringObject>(index);
+      }
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    System.Collections.Generic.IList<EngineeringInvocationInfo> IEngineeringComposition.GetInvocationInfos()
+    {
+      return m_InternalAccess.GetInvocationInfos();
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    object IEngineeringComposition.Invoke(string name, System.Collections.Generic.IEnumerable<KeyValuePair<System.Type, object>> parameters)
+    {
+      // Dynamic invocation by name; the result type is unknown here, so it is returned as object.
+      return m_InternalAccess.InvokeFunc<object>(name, parameters);
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    System.Collections.Generic.IList<EngineeringCreationInfo> IEngineeringComposition.GetCreationInfos()
+    {
+      return m_InternalAccess.GetCreationInfos();
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    IEngineeringObject IEngineeringComposition.Create(System.Type type, System.Collections.Generic.IEnumerable<KeyValuePair<string, object>> parameters)
+    {
+      // Generic creation lets callers pass any type and parameters; the public Create below fixes
+      // both.
+      return m_InternalAccess.Create<IEngineeringObject>(type, parameters);
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    public System.Collections.Generic.IEnumerator<HmiFunctionTrendPart> GetEnumerator()
+    {
+      // Both enumerators are built remotely for the concrete part type, so the non-generic one
+      // yields the same objects.
+      return m_InternalAccess.GetEnumerator<HmiFunctionTrendPart>();
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+    {
+      return m_InternalAccess.GetEnumerator<HmiFunctionTrendPart>();
+    }
+    
+    public IEngineeringObject Parent
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetParent();
+      }
+    }
+    
+    public int Count
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetCount();
+      }
+    }
+    
+    public bool IsReadOnly
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetIsReadOnly();
+      }
+    }
+    
+    public HmiFunctionTrendPart this[int index]
+    {
+      [System.Security.SecuritySafeCritical()]
+      get
+      {
+        return m_InternalAccess.GetItem<HmiFunctionTrendPart>(index);
+      }
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    public bool Contains(HmiFunctionTrendPart item)
+    {
+      return m_InternalAccess.Contains(item);
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    public int IndexOf(HmiFunctionTrendPart item)
+    {
+      return m_InternalAccess.IndexOf(item);
+    }
+    
+    /// <summary>
+    /// Creates a new instance of the HmiFunctionTrendPart class and adds it to the composition.
+    /// </summary>
+    [System.Security.SecuritySafeCritical()]
+    public HmiFunctionTrendPart Create()
+    {
+      // An empty parameter set is sent, so the new part starts with whatever defaults the remote
+      // model applies.
+      System.Collections.Generic.Dictionary<string, object> createParameter = new System.Collections.Generic.Dictionary<string, object>();
+      // The new part is added to this composition by the remote side; the returned proxy already
+      // refers to it.
+      HmiFunctionTrendPart proxy = m_InternalAccess.Create<HmiFunctionTrendPart>(typeof(HmiFunctionTrendPart), createParameter);
+      return proxy;
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    public override bool Equals(object obj)
+    {
+      return m_InternalAccess.RemoteEquals(obj);
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    public override int GetHashCode()
+    {
+      return m_InternalAccess.RemoteGetHashCode();
+    }
+    
+    [System.Security.SecuritySafeCritical()]
+    public override string ToString()
+    {
+      return m_InternalAccess.GetFullName();
+    }
+  }
 }
