@@ -31,8 +31,7 @@ namespace Siemens.Engineering.Hmi.Globalization
         {
             // A null access object would only surface later as a NullReferenceException on the
             // first remote call, so it is rejected here instead.
-            bool condition0 = internalAccess == null;
-            if (condition0)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }
@@ -233,8 +232,7 @@ namespace Internal
         [SecurityCritical]
         internal MultiLingualGraphicList(global::Siemens.Engineering.Private.InternalListAccess internalAccess)
         {
-            bool condition0 = internalAccess == null;
-            if (condition0)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }
@@ -422,8 +420,7 @@ namespace Internal
         [SecurityCritical]
         internal MultiLingualGraphicComposition(global::Siemens.Engineering.Private.InternalCompositionAccess internalAccess)
         {
-            bool condition0 = internalAccess == null;
-            if (condition0)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

@@ -25,8 +25,7 @@ namespace Siemens.Engineering.Hmi.RuntimeScripting
         {
             // The check runs after base(internalAccess) has already been called, so a null
             // argument reaches the base constructor first.
-            bool condition_0 = internalAccess == null;
-            if (condition_0)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }
@@ -92,8 +91,7 @@ namespace Siemens.Engineering.Hmi.RuntimeScripting
         internal static global::Siemens.Engineering.Private.IInternalObjectAccess Factory(global::Siemens.Engineering.Private.InternalObjectAccess internalAccess)
         {
             global::Siemens.Engineering.Private.IInternalObjectAccess result;
-            bool condition_0 = internalAccess == null;
-            if (condition_0)
+            if (internalAccess == null)
             {
                 result = null;
             }
@@ -114,8 +112,7 @@ namespace Siemens.Engineering.Hmi.RuntimeScripting
         internal static global::Siemens.Engineering.Private.IInternalObjectAccess Factory(global::Siemens.Engineering.Private.InternalObjectAccess internalAccess)
         {
             global::Siemens.Engineering.Private.IInternalObjectAccess result;
-            bool condition_0 = internalAccess == null;
-            if (condition_0)
+            if (internalAccess == null)
             {
                 result = null;
             }
@@ -144,8 +141,7 @@ namespace Siemens.Engineering.Hmi.RuntimeScripting
         [SecurityCritical]
         internal CScriptLibraryTypeVersion(global::Siemens.Engineering.Private.InternalObjectAccess internalAccess) : base(internalAccess)
         {
-            bool condition_0 = internalAccess == null;
-            if (condition_0)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

@@ -17,8 +17,7 @@ namespace Siemens.Engineering.Hmi.RuntimeScripting
         internal static global::Siemens.Engineering.Private.IInternalObjectAccess Factory(global::Siemens.Engineering.Private.InternalObjectAccess internalAccess)
         {
             global::Siemens.Engineering.Private.IInternalObjectAccess result;
-            bool condition_0 = internalAccess == null;
-            if (condition_0)
+            if (internalAccess == null)
             {
                 result = null;
             }

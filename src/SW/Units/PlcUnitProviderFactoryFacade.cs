@@ -19,8 +19,7 @@ namespace Siemens.Engineering.SW.Units
 			IInternalObjectAccess result;
 			// A null access yields null instead of throwing, unlike the constructor, so a missing
 			// object reaches the caller as null.
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}

@@ -25,8 +25,7 @@ namespace Siemens.Engineering.SW.Units
 		{
 			// A proxy without an access object could not answer any member, so construction fails
 			// at once.
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}
