@@ -221,8 +221,7 @@ namespace Siemens.Engineering.Connection
             
             // The result is cast to ConfigurationMode by the access layer; per the summary, no
             // match comes back as null, not as an exception.
-            ConfigurationMode obj = m_InternalAccess.InvokeFunc<ConfigurationMode>("Find", parameters);
-            return obj;
+            return m_InternalAccess.InvokeFunc<ConfigurationMode>("Find", parameters);
         }
 
         /// <summary>

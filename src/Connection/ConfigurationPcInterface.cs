@@ -255,8 +255,7 @@ namespace Siemens.Engineering.Connection
             
             // The access layer builds and casts the list of devices; each call runs a new remote
             // query.
-            IList<ConfigurationAccessibleDevice> obj = m_InternalAccess.InvokeFunc<IList<ConfigurationAccessibleDevice>>("GetAccessibleDevices", parameters);
-            return obj;
+            return m_InternalAccess.InvokeFunc<IList<ConfigurationAccessibleDevice>>("GetAccessibleDevices", parameters);
         }
 
         /// <summary>

@@ -221,8 +221,7 @@ namespace Siemens.Engineering.Connection
             };
             
             // Both name and number must match; per the summary, no match comes back as null.
-            ConfigurationPcInterface obj = m_InternalAccess.InvokeFunc<ConfigurationPcInterface>("Find", parameters);
-            return obj;
+            return m_InternalAccess.InvokeFunc<ConfigurationPcInterface>("Find", parameters);
         }
 
         /// <summary>

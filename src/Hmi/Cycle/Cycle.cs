@@ -102,8 +102,7 @@ namespace Siemens.Engineering.Hmi.Cycle
 
 		object global::Siemens.Engineering.IEngineeringObject.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
 		{
-			object obj = m_InternalAccess.InvokeFunc<object>(name, parameters);
-			return obj;
+			return m_InternalAccess.InvokeFunc<object>(name, parameters);
 		}
 
 		IEngineeringObject global::Siemens.Engineering.IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
@@ -180,14 +179,12 @@ namespace Siemens.Engineering.Hmi.Cycle
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		public override int GetHashCode()
 		{
-			int flag = m_InternalAccess.RemoteGetHashCode();
-			return flag;
+			return m_InternalAccess.RemoteGetHashCode();
 		}
 
 		/// <summary>

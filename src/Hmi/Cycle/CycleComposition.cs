@@ -78,14 +78,12 @@ namespace Siemens.Engineering.Hmi.Cycle
 
 		bool global::Siemens.Engineering.IEngineeringComposition.Contains(IEngineeringObject item)
 		{
-			bool flag = m_InternalAccess.Contains(item);
-			return flag;
+			return m_InternalAccess.Contains(item);
 		}
 
 		int global::Siemens.Engineering.IEngineeringComposition.IndexOf(IEngineeringObject item)
 		{
-			int num = m_InternalAccess.IndexOf(item);
-			return num;
+			return m_InternalAccess.IndexOf(item);
 		}
 
 		IEngineeringObject Siemens.Engineering.IEngineeringComposition.this[int index]
@@ -105,8 +103,7 @@ namespace Siemens.Engineering.Hmi.Cycle
 
 		object global::Siemens.Engineering.IEngineeringComposition.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
 		{
-			object obj = m_InternalAccess.InvokeFunc<object>(name, parameters);
-			return obj;
+			return m_InternalAccess.InvokeFunc<object>(name, parameters);
 		}
 
 		IList<EngineeringCreationInfo> global::Siemens.Engineering.IEngineeringComposition.GetCreationInfos()
@@ -178,14 +175,12 @@ namespace Siemens.Engineering.Hmi.Cycle
 
 		public bool Contains(Cycle item)
 		{
-			bool flag = m_InternalAccess.Contains(item);
-			return flag;
+			return m_InternalAccess.Contains(item);
 		}
 
 		public int IndexOf(Cycle item)
 		{
-			int num = m_InternalAccess.IndexOf(item);
-			return num;
+			return m_InternalAccess.IndexOf(item);
 		}
 
 		/// <summary>
@@ -226,14 +221,12 @@ namespace Siemens.Engineering.Hmi.Cycle
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		public override int GetHashCode()
 		{
-			int flag = m_InternalAccess.RemoteGetHashCode();
-			return flag;
+			return m_InternalAccess.RemoteGetHashCode();
 		}
 
 		public override string ToString()

@@ -41,8 +41,7 @@ namespace Siemens.Engineering.SW.Blocks
         {
             // Hands back the contract object behind this wrapper, so other internal code can reach
             // it without going through the public surface.
-            object var = m_InternalAccess.GetBoxedContract();
-            return var;
+            return m_InternalAccess.GetBoxedContract();
         }
 
         /// <summary>
@@ -58,8 +57,7 @@ namespace Siemens.Engineering.SW.Blocks
             {
                 // The explicit interface member and the public Parent property both ask the handle
                 // for the parent, so the two always agree.
-                IEngineeringObject var = m_InternalAccess.GetParent();
-                return var;
+                return m_InternalAccess.GetParent();
             }
         }
 
@@ -76,8 +74,7 @@ namespace Siemens.Engineering.SW.Blocks
             {
                 // The count is fetched from the host on every read, so it can change between two
                 // reads if the host changes the list.
-                int var = m_InternalAccess.GetCount();
-                return var;
+                return m_InternalAccess.GetCount();
             }
         }
 
@@ -92,8 +89,7 @@ namespace Siemens.Engineering.SW.Blocks
             [SecuritySafeCritical]
             get
             {
-                bool var = m_InternalAccess.GetIsReadOnly();
-                return var;
+                return m_InternalAccess.GetIsReadOnly();
             }
         }
 
@@ -109,8 +105,7 @@ namespace Siemens.Engineering.SW.Blocks
         {
             // Takes any engineering object, not only a Supervision, so a caller holding the
             // untyped interface can still test membership.
-            bool var = m_InternalAccess.Contains(item);
-            return var;
+            return m_InternalAccess.Contains(item);
         }
 
         /// <summary>
@@ -123,8 +118,7 @@ namespace Siemens.Engineering.SW.Blocks
         {
             // The untyped lookup returns -1 when the item is not found, the same as the typed
             // IndexOf.
-            int var = m_InternalAccess.IndexOf(item);
-            return var;
+            return m_InternalAccess.IndexOf(item);
         }
 
         /// <summary>
@@ -141,8 +135,7 @@ namespace Siemens.Engineering.SW.Blocks
             {
                 // Asks for the item as IEngineeringObject so the untyped indexer needs no cast to
                 // Supervision.
-                IEngineeringObject var = m_InternalAccess.GetItem<IEngineeringObject>(index);
-                return var;
+                return m_InternalAccess.GetItem<IEngineeringObject>(index);
             }
         }
 
@@ -155,8 +148,7 @@ namespace Siemens.Engineering.SW.Blocks
         [SecuritySafeCritical]
         System.Collections.Generic.IList<EngineeringInvocationInfo> Siemens.Engineering.IEngineeringComposition.GetInvocationInfos()
         {
-            System.Collections.Generic.IList<EngineeringInvocationInfo> var = m_InternalAccess.GetInvocationInfos();
-            return var;
+            return m_InternalAccess.GetInvocationInfos();
         }
 
         /// <summary>
@@ -173,8 +165,7 @@ namespace Siemens.Engineering.SW.Blocks
         {
             // The function name and typed parameters are passed through as given, and the result
             // comes back boxed as object.
-            object var = m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return var;
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         /// <summary>
@@ -186,8 +177,7 @@ namespace Siemens.Engineering.SW.Blocks
         [SecuritySafeCritical]
         IList<EngineeringCreationInfo> Siemens.Engineering.IEngineeringComposition.GetCreationInfos()
         {
-            IList<EngineeringCreationInfo> var = m_InternalAccess.GetCreationInfos();
-            return var;
+            return m_InternalAccess.GetCreationInfos();
         }
 
         /// <summary>
@@ -203,8 +193,7 @@ namespace Siemens.Engineering.SW.Blocks
         {
             // The caller picks the type to create; the result is returned as IEngineeringObject,
             // not as Supervision.
-            IEngineeringObject var = m_InternalAccess.Create<IEngineeringObject>(type, parameters);
-            return var;
+            return m_InternalAccess.Create<IEngineeringObject>(type, parameters);
         }
 
 
@@ -219,8 +208,7 @@ namespace Siemens.Engineering.SW.Blocks
         public IEnumerator<Supervision> GetEnumerator()
         {
             // Each call gets a fresh enumerator from the handle, typed to Supervision.
-            IEnumerator<Supervision> var = m_InternalAccess.GetEnumerator<Supervision>();
-            return var;
+            return m_InternalAccess.GetEnumerator<Supervision>();
         }
         /// <summary>
         /// Returns an enumerator that iterates through a collection <see cref="T:System.Collections.IEnumerator" />.
@@ -233,8 +221,7 @@ namespace Siemens.Engineering.SW.Blocks
         {
             // The non-generic enumerator is built from the same typed enumerator, so both ways of
             // walking the list give the same items.
-            IEnumerator var = m_InternalAccess.GetEnumerator<Supervision>();
-            return var;
+            return m_InternalAccess.GetEnumerator<Supervision>();
         }
 
         /// <summary>
@@ -248,8 +235,7 @@ namespace Siemens.Engineering.SW.Blocks
             [SecuritySafeCritical]
             get
             {
-                IEngineeringObject var = m_InternalAccess.GetParent();
-                return var;
+                return m_InternalAccess.GetParent();
             }
         }
         /// <summary>
@@ -263,8 +249,7 @@ namespace Siemens.Engineering.SW.Blocks
             [SecuritySafeCritical]
             get
             {
-                int var = m_InternalAccess.GetCount();
-                return var;
+                return m_InternalAccess.GetCount();
             }
         }
         /// <summary>
@@ -278,8 +263,7 @@ namespace Siemens.Engineering.SW.Blocks
             [SecuritySafeCritical]
             get
             {
-                bool var = m_InternalAccess.GetIsReadOnly();
-                return var;
+                return m_InternalAccess.GetIsReadOnly();
             }
         }
         /// <summary>
@@ -296,8 +280,7 @@ namespace Siemens.Engineering.SW.Blocks
             {
                 // Reads through the handle as a Supervision; what happens on an out-of-range index
                 // is left to the handle.
-                Supervision var = m_InternalAccess.GetItem<Supervision>(index);
-                return var;
+                return m_InternalAccess.GetItem<Supervision>(index);
             }
         }
         /// <summary>
@@ -310,8 +293,7 @@ namespace Siemens.Engineering.SW.Blocks
         [SecuritySafeCritical]
         public bool Contains(Supervision item)
         {
-            bool var = m_InternalAccess.Contains(item);
-            return var;
+            return m_InternalAccess.Contains(item);
         }
 
         /// <summary>
@@ -322,8 +304,7 @@ namespace Siemens.Engineering.SW.Blocks
         [SecuritySafeCritical]
         public int IndexOf(Supervision item)
         {
-            int var = m_InternalAccess.IndexOf(item);
-            return var;
+            return m_InternalAccess.IndexOf(item);
         }
 
         /// <exclude/>
@@ -332,8 +313,7 @@ namespace Siemens.Engineering.SW.Blocks
         {
             // Equality is decided by the host through the handle, not by reference, so two
             // wrappers of the same host object can compare equal.
-            bool var = m_InternalAccess.RemoteEquals(obj);
-            return var;
+            return m_InternalAccess.RemoteEquals(obj);
         }
 
         /// <exclude/>
@@ -342,8 +322,7 @@ namespace Siemens.Engineering.SW.Blocks
         {
             // The hash also comes from the host, which keeps it consistent with the remote Equals
             // for use as a dictionary key.
-            int var = m_InternalAccess.RemoteGetHashCode();
-            return var;
+            return m_InternalAccess.RemoteGetHashCode();
         }
 
         /// <exclude/>
@@ -351,8 +330,7 @@ namespace Siemens.Engineering.SW.Blocks
         public override string ToString()
         {
             // The text form is the full name the host reports, not the type name.
-            string var = m_InternalAccess.GetFullName();
-            return var;
+            return m_InternalAccess.GetFullName();
         }
 
 

@@ -43,8 +43,7 @@ namespace Siemens.Engineering.Hmi.Cycle.Internal
 
 		int global::System.Collections.Generic.IList<Cycle>.IndexOf(Cycle item)
 		{
-			int num = m_InternalAccess.IndexOf(item);
-			return num;
+			return m_InternalAccess.IndexOf(item);
 		}
 
 		/// <summary>
@@ -85,8 +84,7 @@ namespace Siemens.Engineering.Hmi.Cycle.Internal
 
 		bool global::System.Collections.Generic.ICollection<Cycle>.Contains(Cycle item)
 		{
-			bool flag = m_InternalAccess.Contains(item);
-			return flag;
+			return m_InternalAccess.Contains(item);
 		}
 
 		/// <summary>
@@ -139,14 +137,12 @@ namespace Siemens.Engineering.Hmi.Cycle.Internal
 
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		public override int GetHashCode()
 		{
-			int flag = m_InternalAccess.RemoteGetHashCode();
-			return flag;
+			return m_InternalAccess.RemoteGetHashCode();
 		}
 
 		public override string ToString()

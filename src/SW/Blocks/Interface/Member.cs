@@ -40,8 +40,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
         {
             // Gives internal code the contract object behind this wrapper.
-            object var = m_InternalAccess.GetBoxedContract();
-            return var;
+            return m_InternalAccess.GetBoxedContract();
         }
 
         /// <summary>
@@ -51,8 +50,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         IEngineeringCompositionOrObject Siemens.Engineering.IEngineeringObject.GetComposition(string name)
         {
             // Looks up the child by name through the handle; the name is not checked here.
-            IEngineeringCompositionOrObject var = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
-            return var;
+            return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
         }
 
         /// <summary>
@@ -65,8 +63,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecuritySafeCritical]
         System.Collections.Generic.IList<EngineeringCompositionInfo> Siemens.Engineering.IEngineeringObject.GetCompositionInfos()
         {
-            System.Collections.Generic.IList<EngineeringCompositionInfo> var = m_InternalAccess.GetCompositionInfos();
-            return var;
+            return m_InternalAccess.GetCompositionInfos();
         }
 
         /// <summary>
@@ -83,8 +80,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         {
             // The value is returned boxed, with the type that the attribute info reports for that
             // name.
-            object var = m_InternalAccess.GetAttribute<object>(name);
-            return var;
+            return m_InternalAccess.GetAttribute<object>(name);
         }
 
         /// <summary>
@@ -101,8 +97,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public IList<object> GetAttributes(IEnumerable<string> names)
         {
             // Values come back in one list, in the host's order for the given names.
-            IList<object> var = m_InternalAccess.GetAttributes(names);
-            return var;
+            return m_InternalAccess.GetAttributes(names);
         }
 
         /// <summary>
@@ -115,8 +110,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecuritySafeCritical]
         public IList<EngineeringAttributeInfo> GetAttributeInfos()
         {
-            IList<EngineeringAttributeInfo> var = m_InternalAccess.GetAttributeInfos();
-            return var;
+            return m_InternalAccess.GetAttributeInfos();
         }
 
          [SecuritySafeCritical]
@@ -153,8 +147,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecuritySafeCritical]
         System.Collections.Generic.IList<EngineeringInvocationInfo> Siemens.Engineering.IEngineeringObject.GetInvocationInfos()
         {
-            System.Collections.Generic.IList<EngineeringInvocationInfo> var = m_InternalAccess.GetInvocationInfos();
-            return var;
+            return m_InternalAccess.GetInvocationInfos();
         }
 
         /// <summary>
@@ -170,8 +163,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         object Siemens.Engineering.IEngineeringObject.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
         {
             // The function name and typed parameters are passed unchanged to the host.
-            object var = m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return var;
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         /// <summary>
@@ -188,8 +180,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         {
             // The composition is chosen by name, so one object can create children in any of its
             // named compositions.
-            IEngineeringObject var = m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
-            return var;
+            return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
         }
 
         /// <summary>
@@ -203,8 +194,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         System.Collections.Generic.IList<EngineeringCreationInfo> Siemens.Engineering.IEngineeringObject.GetCreationInfos(string compositionName)
         {
             // What can be created depends on the composition name given.
-            System.Collections.Generic.IList<EngineeringCreationInfo> var = m_InternalAccess.GetCreationInfos(compositionName);
-            return var;
+            return m_InternalAccess.GetCreationInfos(compositionName);
         }
 
         /// <summary>
@@ -220,8 +210,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             {
                 // The parent is read as the composition named "Parent" on the object, not by a
                 // separate parent lookup.
-                IEngineeringObject var = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-                return var;
+                return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
             }
         }
         /// <summary>
@@ -237,8 +226,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             {
                 // Name is a typed read of the "Name" attribute, so it returns the same value as
                 // GetAttribute("Name") without the boxing.
-                string var = m_InternalAccess.GetAttribute<string>("Name");
-                return var;
+                return m_InternalAccess.GetAttribute<string>("Name");
             }
         }
 
@@ -247,17 +235,15 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public override bool Equals(object obj)
         {
             // Compares through the host, so two wrappers of the same entry are equal.
-            bool var = m_InternalAccess.RemoteEquals(obj);
-            return var;
+            return m_InternalAccess.RemoteEquals(obj);
         }
 
         /// <exclude/>
         [SecuritySafeCritical]
         public override int GetHashCode()
         {
-            int var = m_InternalAccess.RemoteGetHashCode();
             // The hash comes from the host so that it matches the remote Equals.
-            return var;
+            return m_InternalAccess.RemoteGetHashCode();
         }
 
         /// <exclude/>
@@ -265,8 +251,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public override string ToString()
         {
             // Returns the host's full name for the entry.
-            string var = m_InternalAccess.GetFullName();
-            return var;
+            return m_InternalAccess.GetFullName();
         }
 
 

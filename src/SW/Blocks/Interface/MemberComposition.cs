@@ -40,8 +40,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
         {
             // Gives internal code the contract object behind this list.
-            object var = m_InternalAccess.GetBoxedContract();
-            return var;
+            return m_InternalAccess.GetBoxedContract();
         }
 
         /// <summary>
@@ -56,8 +55,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             get
             {
                 // Same parent as the public Parent property, since both read from the handle.
-                IEngineeringObject var = m_InternalAccess.GetParent();
-                return var;
+                return m_InternalAccess.GetParent();
             }
         }
 
@@ -73,8 +71,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             get
             {
                 // Counted by the host on each read, so the value can differ between calls.
-                int var = m_InternalAccess.GetCount();
-                return var;
+                return m_InternalAccess.GetCount();
             }
         }
 
@@ -89,8 +86,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             [SecuritySafeCritical]
             get
             {
-                bool var = m_InternalAccess.GetIsReadOnly();
-                return var;
+                return m_InternalAccess.GetIsReadOnly();
             }
         }
 
@@ -105,8 +101,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         bool global::Siemens.Engineering.IEngineeringComposition.Contains(IEngineeringObject item)
         {
             // Takes any engineering object, so the untyped interface can test membership too.
-            bool var = m_InternalAccess.Contains(item);
-            return var;
+            return m_InternalAccess.Contains(item);
         }
 
         /// <summary>
@@ -118,8 +113,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         int global::Siemens.Engineering.IEngineeringComposition.IndexOf(IEngineeringObject item)
         {
             // Returns -1 when the object is not in the list.
-            int var = m_InternalAccess.IndexOf(item);
-            return var;
+            return m_InternalAccess.IndexOf(item);
         }
 
         /// <summary>
@@ -135,8 +129,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             get
             {
                 // Returns the item typed as IEngineeringObject for the untyped interface.
-                IEngineeringObject var = m_InternalAccess.GetItem<IEngineeringObject>(index);
-                return var;
+                return m_InternalAccess.GetItem<IEngineeringObject>(index);
             }
         }
 
@@ -149,8 +142,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecuritySafeCritical]
         System.Collections.Generic.IList<EngineeringInvocationInfo> global::Siemens.Engineering.IEngineeringComposition.GetInvocationInfos()
         {
-            System.Collections.Generic.IList<EngineeringInvocationInfo> var = m_InternalAccess.GetInvocationInfos();
-            return var;
+            return m_InternalAccess.GetInvocationInfos();
         }
 
         /// <summary>
@@ -166,8 +158,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         object global::Siemens.Engineering.IEngineeringComposition.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
         {
             // Generic function call, passed through as is, with a boxed result.
-            object var = m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return var;
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         /// <summary>
@@ -179,8 +170,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecuritySafeCritical]
         IList<EngineeringCreationInfo> global::Siemens.Engineering.IEngineeringComposition.GetCreationInfos()
         {
-            IList<EngineeringCreationInfo> var = m_InternalAccess.GetCreationInfos();
-            return var;
+            return m_InternalAccess.GetCreationInfos();
         }
 
         /// <summary>
@@ -195,8 +185,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         IEngineeringObject global::Siemens.Engineering.IEngineeringComposition.Create(Type type, IEnumerable<KeyValuePair<string, object>> parameters)
         {
             // Creates through the host; the result is returned without a cast to Member.
-            IEngineeringObject var = m_InternalAccess.Create<IEngineeringObject>(type, parameters);
-            return var;
+            return m_InternalAccess.Create<IEngineeringObject>(type, parameters);
         }
 
 
@@ -211,8 +200,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public IEnumerator<Member> GetEnumerator()
         {
             // A fresh typed enumerator is taken from the host on each call.
-            IEnumerator<Member> var = m_InternalAccess.GetEnumerator<Member>();
-            return var;
+            return m_InternalAccess.GetEnumerator<Member>();
         }
         /// <summary>
         /// Returns an enumerator that iterates through a collection <see cref="T:System.Collections.IEnumerator" />.
@@ -224,8 +212,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         IEnumerator IEnumerable.GetEnumerator()
         {
             // The non-generic enumerator uses the typed one, so both give the same members.
-            IEnumerator var = m_InternalAccess.GetEnumerator<Member>();
-            return var;
+            return m_InternalAccess.GetEnumerator<Member>();
         }
 
         /// <summary>
@@ -239,8 +226,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             [SecuritySafeCritical]
             get
             {
-                IEngineeringObject var = m_InternalAccess.GetParent();
-                return var;
+                return m_InternalAccess.GetParent();
             }
         }
         /// <summary>
@@ -254,8 +240,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             [SecuritySafeCritical]
             get
             {
-                int var = m_InternalAccess.GetCount();
-                return var;
+                return m_InternalAccess.GetCount();
             }
         }
         /// <summary>
@@ -269,8 +254,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             [SecuritySafeCritical]
             get
             {
-                bool var = m_InternalAccess.GetIsReadOnly();
-                return var;
+                return m_InternalAccess.GetIsReadOnly();
             }
         }
         /// <summary>
@@ -286,8 +270,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             get
             {
                 // Out-of-range indexes are handled by the handle, not here.
-                Member var = m_InternalAccess.GetItem<Member>(index);
-                return var;
+                return m_InternalAccess.GetItem<Member>(index);
             }
         }
         /// <summary>
@@ -300,8 +283,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecuritySafeCritical]
         public bool Contains(Member item)
         {
-            bool var = m_InternalAccess.Contains(item);
-            return var;
+            return m_InternalAccess.Contains(item);
         }
 
         /// <summary>
@@ -312,8 +294,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecuritySafeCritical]
         public int IndexOf(Member item)
         {
-            int var = m_InternalAccess.IndexOf(item);
-            return var;
+            return m_InternalAccess.IndexOf(item);
         }
 
         /// <summary>
@@ -335,8 +316,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             };
 
             // Per the summary, a name that matches no entry gives null, not an exception.
-            Member var = m_InternalAccess.InvokeFunc<Member>("Find", parameters);
-            return var;
+            return m_InternalAccess.InvokeFunc<Member>("Find", parameters);
         }
 
         /// <exclude/>
@@ -344,17 +324,15 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public override bool Equals(object obj)
         {
             // Equality is decided by the host, not by reference.
-            bool var = m_InternalAccess.RemoteEquals(obj);
-            return var;
+            return m_InternalAccess.RemoteEquals(obj);
         }
 
         /// <exclude/>
         [SecuritySafeCritical]
         public override int GetHashCode()
         {
-            int var = m_InternalAccess.RemoteGetHashCode();
             // The hash comes from the host so that it matches Equals.
-            return var;
+            return m_InternalAccess.RemoteGetHashCode();
         }
 
         /// <exclude/>
@@ -362,8 +340,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public override string ToString()
         {
             // Text form is the host's full name.
-            string var = m_InternalAccess.GetFullName();
-            return var;
+            return m_InternalAccess.GetFullName();
         }
 
 

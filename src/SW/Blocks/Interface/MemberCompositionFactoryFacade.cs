@@ -16,8 +16,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         {
             // A null handle is not turned into null here; the MemberComposition constructor throws
             // ArgumentNullException instead.
-            Private.IInternalCompositionAccess var = new Siemens.Engineering.SW.Blocks.Interface.MemberComposition(internalAccess);
-            return var;
+            return new Siemens.Engineering.SW.Blocks.Interface.MemberComposition(internalAccess);
         }
     }
 }

@@ -39,8 +39,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
         {
             // Gives internal code the contract object behind this interface.
-            object var = m_InternalAccess.GetBoxedContract();
-            return var;
+            return m_InternalAccess.GetBoxedContract();
         }
 
         /// <summary>
@@ -50,8 +49,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         IEngineeringCompositionOrObject Siemens.Engineering.IEngineeringObject.GetComposition(string name)
         {
             // Looks up a child composition or object by name; the name is not checked here.
-            IEngineeringCompositionOrObject var = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
-            return var;
+            return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
         }
 
         /// <summary>
@@ -64,8 +62,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecuritySafeCritical]
         System.Collections.Generic.IList<EngineeringCompositionInfo> Siemens.Engineering.IEngineeringObject.GetCompositionInfos()
         {
-            System.Collections.Generic.IList<EngineeringCompositionInfo> var = m_InternalAccess.GetCompositionInfos();
-            return var;
+            return m_InternalAccess.GetCompositionInfos();
         }
 
         /// <summary>
@@ -81,8 +78,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public object GetAttribute(string name)
         {
             // Returns the value boxed, with the type from the attribute info.
-            object var = m_InternalAccess.GetAttribute<object>(name);
-            return var;
+            return m_InternalAccess.GetAttribute<object>(name);
         }
 
         /// <summary>
@@ -99,8 +95,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public IList<object> GetAttributes(IEnumerable<string> names)
         {
             // Several values come back in one list, in the host's order for the names.
-            IList<object> var = m_InternalAccess.GetAttributes(names);
-            return var;
+            return m_InternalAccess.GetAttributes(names);
         }
 
         /// <summary>
@@ -113,8 +108,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecuritySafeCritical]
         public IList<EngineeringAttributeInfo> GetAttributeInfos()
         {
-            IList<EngineeringAttributeInfo> var = m_InternalAccess.GetAttributeInfos();
-            return var;
+            return m_InternalAccess.GetAttributeInfos();
         }
 
         [SecuritySafeCritical]
@@ -149,8 +143,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecuritySafeCritical]
         System.Collections.Generic.IList<EngineeringInvocationInfo> Siemens.Engineering.IEngineeringObject.GetInvocationInfos()
         {
-            System.Collections.Generic.IList<EngineeringInvocationInfo> var = m_InternalAccess.GetInvocationInfos();
-            return var;
+            return m_InternalAccess.GetInvocationInfos();
         }
 
         /// <summary>
@@ -166,8 +159,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         object Siemens.Engineering.IEngineeringObject.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
         {
             // Generic call by function name, passed through unchanged.
-            object var = m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return var;
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         /// <summary>
@@ -183,8 +175,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         IEngineeringObject Siemens.Engineering.IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
         {
             // The new object is created in the composition named by the caller.
-            IEngineeringObject var = m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
-            return var;
+            return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
         }
 
         /// <summary>
@@ -198,8 +189,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         System.Collections.Generic.IList<EngineeringCreationInfo> Siemens.Engineering.IEngineeringObject.GetCreationInfos(string compositionName)
         {
             // What can be created depends on the composition name given.
-            System.Collections.Generic.IList<EngineeringCreationInfo> var = m_InternalAccess.GetCreationInfos(compositionName);
-            return var;
+            return m_InternalAccess.GetCreationInfos(compositionName);
         }
 
         /// <summary>
@@ -215,8 +205,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             {
                 // Members is the composition named "Members", fetched again on each read, not
                 // cached.
-                MemberComposition var = m_InternalAccess.GetComposition<MemberComposition>("Members");
-                return var;
+                return m_InternalAccess.GetComposition<MemberComposition>("Members");
             }
         }
         /// <summary>
@@ -231,8 +220,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
             get
             {
                 // The parent comes from the "Parent" composition on the object.
-                IEngineeringObject var = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-                return var;
+                return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
             }
         }
 
@@ -241,8 +229,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public override bool Equals(object obj)
         {
             // Compares through the host, so equal wrappers mean the same host object.
-            bool var = m_InternalAccess.RemoteEquals(obj);
-            return var;
+            return m_InternalAccess.RemoteEquals(obj);
         }
 
         /// <exclude/>
@@ -250,8 +237,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public override int GetHashCode()
         {
             // The hash comes from the host so that it matches Equals.
-            int var = m_InternalAccess.RemoteGetHashCode();
-            return var;
+            return m_InternalAccess.RemoteGetHashCode();
         }
 
         /// <exclude/>
@@ -259,8 +245,7 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         public override string ToString()
         {
             // Returns the host's full name.
-            string var = m_InternalAccess.GetFullName();
-            return var;
+            return m_InternalAccess.GetFullName();
         }
 
 
