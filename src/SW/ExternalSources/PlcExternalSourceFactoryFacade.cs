@@ -13,18 +13,18 @@ namespace Siemens.Engineering.SW.ExternalSources
         [SecurityCritical]
         internal static Private.IInternalObjectAccess Factory(Private.InternalObjectAccess internalAccess)
         {
-            Private.IInternalObjectAccess var;
+            Private.IInternalObjectAccess result;
             // A null handle gives a null result, so a missing external source reaches the caller
             // as null.
             if (internalAccess == null)
             {
-                var = null;
+                result = null;
             }
             else
             {
-                var = new PlcExternalSource(internalAccess);
+                result = new PlcExternalSource(internalAccess);
             }
-            return var;
+            return result;
         }
     }
 }

@@ -13,18 +13,18 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecurityCritical]
         internal static Private.IInternalObjectAccess Factory(Private.InternalObjectAccess internalAccess)
         {
-            Private.IInternalObjectAccess var;
+            Private.IInternalObjectAccess result;
             // A null handle yields a null result, so a missing interface entry shows up to the
             // caller as null and not as an exception.
             if (internalAccess == null)
             {
-                var = null;
+                result = null;
             }
             else
             {
-                var = new Siemens.Engineering.SW.Blocks.Interface.Member(internalAccess);
+                result = new Siemens.Engineering.SW.Blocks.Interface.Member(internalAccess);
             }
-            return var;
+            return result;
         }
     }
 }

@@ -14,17 +14,17 @@ namespace Siemens.Engineering.SW.Blocks.Interface
         [SecurityCritical]
         internal static Private.IInternalObjectAccess Factory(Private.InternalObjectAccess internalAccess)
         {
-            Private.IInternalObjectAccess var;
+            Private.IInternalObjectAccess result;
             // The null check here stops the constructor below from throwing on a missing handle.
             if (internalAccess == null)
             {
-                var = null;
+                result = null;
             }
             else
             {
-                var = new Siemens.Engineering.SW.Blocks.Interface.PlcBlockInterface(internalAccess);
+                result = new Siemens.Engineering.SW.Blocks.Interface.PlcBlockInterface(internalAccess);
             }
-            return var;
+            return result;
         }
     }
 }
