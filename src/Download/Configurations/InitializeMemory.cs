@@ -59,7 +59,7 @@ public sealed class InitializeMemory : DownloadSelectionConfiguration, IEngineer
       }
       [SecuritySafeCritical] set
       {
-        this.m_InternalAccess.SetAttribute(nameof (CurrentSelection), (object) value);
+        this.m_InternalAccess.SetAttribute(nameof (CurrentSelection), value);
       }
     }
 

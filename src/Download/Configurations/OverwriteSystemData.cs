@@ -58,7 +58,7 @@ public sealed class OverwriteSystemData : DownloadSelectionConfiguration, IEngin
       }
       [SecuritySafeCritical] set
       {
-        this.m_InternalAccess.SetAttribute(nameof (CurrentSelection), (object) value);
+        this.m_InternalAccess.SetAttribute(nameof (CurrentSelection), value);
       }
     }
 

@@ -74,7 +74,7 @@ namespace Siemens.Engineering.Hmi.Screen
         {
             // Untyped attribute read. The attribute name is resolved remotely, so a name that does
             // not exist fails there rather than at compile time.
-            return (object)m_InternalAccess.GetAttribute<object>(name);
+            return m_InternalAccess.GetAttribute<object>(name);
         }
 
         [SecuritySafeCritical]

@@ -73,7 +73,7 @@ namespace Siemens.Engineering.Hmi.Tag
     public object GetAttribute(String name)
     {
         // Reads the attribute untyped; callers must cast the boxed result themselves.
-        var result = (object)m_InternalAccess.GetAttribute<object>(name);
+        var result = m_InternalAccess.GetAttribute<object>(name);
       return result;
     }
     

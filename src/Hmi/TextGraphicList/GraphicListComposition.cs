@@ -51,12 +51,12 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
 
     [SecuritySafeCritical]
     bool IEngineeringComposition.Contains(IEngineeringObject item) {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
     int IEngineeringComposition.IndexOf(IEngineeringObject item) {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     IEngineeringObject IEngineeringComposition.this[int index] {
@@ -126,12 +126,12 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
 
     [SecuritySafeCritical]
     public bool Contains(GraphicList item) {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
     public int IndexOf(GraphicList item) {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     [SecuritySafeCritical]
@@ -140,8 +140,8 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
       // ImportOptions must stay as they are for the "Import" call to match. Null values are still
       // sent with their type.
       IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>() {
-        new KeyValuePair<Type, object>(typeof (System.IO.FileInfo), (object) path),
-        new KeyValuePair<Type, object>(typeof (ImportOptions), (object) importOptions)
+        new KeyValuePair<Type, object>(typeof (System.IO.FileInfo), path),
+        new KeyValuePair<Type, object>(typeof (ImportOptions), importOptions)
       };
       // Returns all graphic lists created by one import, so a single file can add more than one
       // entry.
@@ -153,7 +153,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
       // The lookup is keyed by typeof(string), so a null name is still passed with its string
       // type.
       IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>() {
-        new KeyValuePair<Type, object>(typeof (string), (object) name)
+        new KeyValuePair<Type, object>(typeof (string), name)
       };
       // Search by name is done by the composition access, not by walking the enumerator here.
       return this.m_InternalAccess.InvokeFunc<GraphicList>("Find", parameters);

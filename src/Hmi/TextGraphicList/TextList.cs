@@ -113,8 +113,8 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
       // The key types FileInfo and ExportOptions must match the "Export" action; their order in
       // this list is part of that match.
       IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>() {
-        new KeyValuePair<Type, object>(typeof (System.IO.FileInfo), (object) path),
-        new KeyValuePair<Type, object>(typeof (ExportOptions), (object) exportOptions)
+        new KeyValuePair<Type, object>(typeof (System.IO.FileInfo), path),
+        new KeyValuePair<Type, object>(typeof (ExportOptions), exportOptions)
       };
       this.m_InternalAccess.InvokeAction("Export", parameters);
     }

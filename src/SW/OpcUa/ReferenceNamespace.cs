@@ -165,7 +165,7 @@ namespace Siemens.Engineering.SW.OpcUa
             {
                 // The value is boxed so that it goes through the same untyped SetAttribute path
                 // that the public setter uses.
-                this.m_InternalAccess.SetAttribute("Author", (object) value);
+                this.m_InternalAccess.SetAttribute("Author", value);
             }
         }
 
@@ -188,7 +188,7 @@ namespace Siemens.Engineering.SW.OpcUa
             [SecuritySafeCritical]
             set
             {
-                this.m_InternalAccess.SetAttribute("Enabled", (object) value);
+                this.m_InternalAccess.SetAttribute("Enabled", value);
             }
         }
 
@@ -221,14 +221,14 @@ namespace Siemens.Engineering.SW.OpcUa
         [SecuritySafeCritical]
         public void Export(FileInfo filePath)
         {
-            IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> { new KeyValuePair<Type, object>(typeof(FileInfo), (object) filePath) };
+            IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> { new KeyValuePair<Type, object>(typeof(FileInfo), filePath) };
             this.m_InternalAccess.InvokeAction("Export", parameters);
         }
 
         [SecuritySafeCritical]
         public void Import(FileInfo filePath)
         {
-            IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> { new KeyValuePair<Type, object>(typeof(FileInfo), (object) filePath) };
+            IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> { new KeyValuePair<Type, object>(typeof(FileInfo), filePath) };
             this.m_InternalAccess.InvokeAction("Import", parameters);
         }
 

@@ -207,8 +207,8 @@ namespace Siemens.Engineering.SW.OpcUa
         public ReferenceNamespace Create(string name, FileInfo xMLFilePath)
         {
             IDictionary<string, object> parameters = new Dictionary<string, object> { 
-                { "Name", (object) name },
-                { "XMLFilePath", (object) xMLFilePath }
+                { "Name", name },
+                { "XMLFilePath", xMLFilePath }
             };
             return this.m_InternalAccess.Create<ReferenceNamespace>(typeof(ReferenceNamespace), parameters);
         }

@@ -173,7 +173,7 @@ namespace Siemens.Engineering.SW.OpcUa
             set
             {
                 // The value is boxed so it goes through the untyped SetAttribute path.
-                this.m_InternalAccess.SetAttribute("Author", (object) value);
+                this.m_InternalAccess.SetAttribute("Author", value);
             }
         }
 
@@ -198,7 +198,7 @@ namespace Siemens.Engineering.SW.OpcUa
             {
                 // Enabled is boxed as a bool, so the stored value must be of that type when it is
                 // read back by GetAttribute<bool>.
-                this.m_InternalAccess.SetAttribute("Enabled", (object) value);
+                this.m_InternalAccess.SetAttribute("Enabled", value);
             }
         }
 
@@ -230,7 +230,7 @@ namespace Siemens.Engineering.SW.OpcUa
         [SecuritySafeCritical]
         public void Export(FileInfo filePath)
         {
-            IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> { new KeyValuePair<Type, object>(typeof(FileInfo), (object) filePath) };
+            IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> { new KeyValuePair<Type, object>(typeof(FileInfo), filePath) };
             this.m_InternalAccess.InvokeAction("Export", parameters);
         }
 
@@ -240,7 +240,7 @@ namespace Siemens.Engineering.SW.OpcUa
         [SecuritySafeCritical]
         public void Import(FileInfo filePath)
         {
-            IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> { new KeyValuePair<Type, object>(typeof(FileInfo), (object) filePath) };
+            IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>> { new KeyValuePair<Type, object>(typeof(FileInfo), filePath) };
             this.m_InternalAccess.InvokeAction("Import", parameters);
         }
 

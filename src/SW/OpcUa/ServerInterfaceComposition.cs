@@ -205,7 +205,7 @@ namespace Siemens.Engineering.SW.OpcUa
         [SecuritySafeCritical]
         public ServerInterface Create(string name)
         {
-            IDictionary<string, object> parameters = new Dictionary<string, object> { { "Name", (object) name } };
+            IDictionary<string, object> parameters = new Dictionary<string, object> { { "Name", name } };
             return this.m_InternalAccess.Create<ServerInterface>(typeof(ServerInterface), parameters);
         }
 

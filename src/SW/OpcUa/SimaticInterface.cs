@@ -183,7 +183,7 @@ namespace Siemens.Engineering.SW.OpcUa
       [SecuritySafeCritical] set
       {
         // The bool is boxed because the attribute setter takes object.
-        m_InternalAccess.SetAttribute(nameof (Enabled), (object) value);
+        m_InternalAccess.SetAttribute(nameof (Enabled), value);
       }
     }
 
@@ -218,7 +218,7 @@ namespace Siemens.Engineering.SW.OpcUa
       // the call signature. A null path is forwarded unchecked.
       IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) filePath)
+        new KeyValuePair<Type, object>(typeof (FileInfo), filePath)
       };
       // The action name must match the remote operation, so nameof ties it to this method's name.
       m_InternalAccess.InvokeAction(nameof (Export), parameters);

@@ -68,13 +68,13 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       // The item is matched remotely, so an object from another composition simply yields false
       // from the remote check.
-      return m_InternalAccess.Contains((object) item);
+      return m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
     int IEngineeringComposition.IndexOf(IEngineeringObject item)
     {
-      return m_InternalAccess.IndexOf((object) item);
+      return m_InternalAccess.IndexOf(item);
     }
 
     IEngineeringObject IEngineeringComposition.this[int index]
@@ -172,7 +172,7 @@ namespace Siemens.Engineering.SW.OpcUa
     [SecuritySafeCritical]
     public bool Contains(SimaticInterface item)
     {
-      return m_InternalAccess.Contains((object) item);
+      return m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
@@ -180,7 +180,7 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       // The position is computed remotely, so the result depends on what the remote collection
       // reports for an item it does not hold.
-      return m_InternalAccess.IndexOf((object) item);
+      return m_InternalAccess.IndexOf(item);
     }
 
     /// <summary>
@@ -196,7 +196,7 @@ namespace Siemens.Engineering.SW.OpcUa
       {
         {
           "Name",
-          (object) name
+          name
         }
       });
     }

@@ -140,7 +140,7 @@ namespace Siemens.Engineering.SW.Supervision
       // existing file is overwritten is decided there.
       IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) path)
+        new KeyValuePair<Type, object>(typeof (FileInfo), path)
       };
       // The outcome comes back as a result object and not as an exception, so callers must inspect
       // it.
@@ -157,8 +157,8 @@ namespace Siemens.Engineering.SW.Supervision
       {
         // The order and type keys must match the remote signature: the path first, then
         // ImportOptions.
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) path),
-        new KeyValuePair<Type, object>(typeof (ImportOptions), (object) importOptions)
+        new KeyValuePair<Type, object>(typeof (FileInfo), path),
+        new KeyValuePair<Type, object>(typeof (ImportOptions), importOptions)
       };
       // This import is limited to public settings, and ImportSupervisionsFromXlsx covers the
       // non-public ones too.
@@ -177,8 +177,8 @@ namespace Siemens.Engineering.SW.Supervision
       {
         // The parameter list has the same shape as the public-only import, and only the invoked
         // name differs.
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) path),
-        new KeyValuePair<Type, object>(typeof (ImportOptions), (object) importOptions)
+        new KeyValuePair<Type, object>(typeof (FileInfo), path),
+        new KeyValuePair<Type, object>(typeof (ImportOptions), importOptions)
       };
       // The result object carries the outcome, so a failed import does not necessarily throw.
       return m_InternalAccess.InvokeFunc<SupervisionXlsxResult>(nameof (ImportSupervisionsFromXlsx), parameters);

@@ -183,8 +183,8 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
       // host.
       m_InternalAccess.InvokeAction(nameof (Export), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) path),
-        new KeyValuePair<Type, object>(typeof (ExportOptions), (object) exportOptions)
+        new KeyValuePair<Type, object>(typeof (FileInfo), path),
+        new KeyValuePair<Type, object>(typeof (ExportOptions), exportOptions)
       });
     }
 
@@ -203,9 +203,9 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
       // support depends on the chosen export setting file, as described above.
       m_InternalAccess.InvokeAction(nameof (Export), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) path),
-        new KeyValuePair<Type, object>(typeof (ExportOptions), (object) exportOptions),
-        new KeyValuePair<Type, object>(typeof (DocumentInfoOptions), (object) documentInfoOptions)
+        new KeyValuePair<Type, object>(typeof (FileInfo), path),
+        new KeyValuePair<Type, object>(typeof (ExportOptions), exportOptions),
+        new KeyValuePair<Type, object>(typeof (DocumentInfoOptions), documentInfoOptions)
       });
     }
 

@@ -86,13 +86,13 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     [SecuritySafeCritical]
     bool IEngineeringComposition.Contains(IEngineeringObject item)
     {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
     int IEngineeringComposition.IndexOf(IEngineeringObject item)
     {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     /// <summary>
@@ -200,7 +200,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     [SecuritySafeCritical]
     public bool Contains(PlcForceTable item)
     {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     /// <summary>
@@ -211,7 +211,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     [SecuritySafeCritical]
     public int IndexOf(PlcForceTable item)
     {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     /// <summary>Imports force tables from a file.</summary>
@@ -230,8 +230,8 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
       // ArgumentNullException.
       return m_InternalAccess.InvokeFunc<IList<PlcForceTable>>(nameof (Import), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) path),
-        new KeyValuePair<Type, object>(typeof (ImportOptions), (object) importOptions)
+        new KeyValuePair<Type, object>(typeof (FileInfo), path),
+        new KeyValuePair<Type, object>(typeof (ImportOptions), importOptions)
       });
     }
 
@@ -248,7 +248,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
       // table ends in an exception rather than a null result.
       return m_InternalAccess.InvokeFunc<PlcForceTable>(nameof (Find), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (string), (object) name)
+        new KeyValuePair<Type, object>(typeof (string), name)
       });
     }
 

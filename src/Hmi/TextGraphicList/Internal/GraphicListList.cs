@@ -32,7 +32,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
     int IList<GraphicList>.IndexOf(GraphicList item) {
       // Membership and position are decided by the list access, not by reference comparison in
       // this wrapper.
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     [SecuritySafeCritical]
@@ -71,7 +71,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecuritySafeCritical]
     bool ICollection<GraphicList>.Contains(GraphicList item) {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]

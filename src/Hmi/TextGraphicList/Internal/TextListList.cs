@@ -29,7 +29,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecuritySafeCritical]
     int IList<TextList>.IndexOf(TextList item) {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     [SecuritySafeCritical]
@@ -64,7 +64,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecuritySafeCritical]
     bool ICollection<TextList>.Contains(TextList item) {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]

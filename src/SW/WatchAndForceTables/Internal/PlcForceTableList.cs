@@ -52,7 +52,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables.Internal
     [SecuritySafeCritical]
     int IList<PlcForceTable>.IndexOf(PlcForceTable item)
     {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     [SecuritySafeCritical]
@@ -95,7 +95,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables.Internal
     [SecuritySafeCritical]
     bool ICollection<PlcForceTable>.Contains(PlcForceTable item)
     {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
