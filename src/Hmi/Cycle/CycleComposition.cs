@@ -189,13 +189,11 @@ namespace Siemens.Engineering.Hmi.Cycle
 		/// </summary>
 		public IList<Cycle> Import(FileInfo path, ImportOptions importOptions)
 		{
-			IList<KeyValuePair<Type, object>> keyValuePairs;
-			List<KeyValuePair<Type, object>> keyValuePairs1 = new List<KeyValuePair<Type, object>>()
+			IList<KeyValuePair<Type, object>> keyValuePairs = new List<KeyValuePair<Type, object>>()
 			{
 				new KeyValuePair<Type, object>(typeof(FileInfo), path),
 				new KeyValuePair<Type, object>(typeof(ImportOptions), importOptions)
 			};
-			keyValuePairs = keyValuePairs1;
 			IList<Cycle> cycles = m_InternalAccess.InvokeFunc<IList<Cycle>>("Import", keyValuePairs);
 			return cycles;
 		}
@@ -205,12 +203,10 @@ namespace Siemens.Engineering.Hmi.Cycle
 		/// </summary>
 		public Cycle Find(string name)
 		{
-			IList<KeyValuePair<Type, object>> keyValuePairs;
-			List<KeyValuePair<Type, object>> keyValuePairs1 = new List<KeyValuePair<Type, object>>()
+			IList<KeyValuePair<Type, object>> keyValuePairs = new List<KeyValuePair<Type, object>>()
 			{
 				new KeyValuePair<Type, object>(typeof(string), name)
 			};
-			keyValuePairs = keyValuePairs1;
 			Cycle cycle = m_InternalAccess.InvokeFunc<Cycle>("Find", keyValuePairs);
 			return cycle;
 		}

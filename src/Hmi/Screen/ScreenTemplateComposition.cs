@@ -22,8 +22,7 @@ namespace Siemens.Engineering.Hmi.Screen
         [SecurityCritical]
         internal static IInternalCompositionAccess Factory(InternalCompositionAccess internalAccess)
         {
-            IInternalCompositionAccess factory = new ScreenTemplateComposition(internalAccess);
-            return factory;
+            return new ScreenTemplateComposition(internalAccess);
         }
     }
 
@@ -221,12 +220,11 @@ namespace Siemens.Engineering.Hmi.Screen
             // so a null argument still carries its type.
             IList<KeyValuePair<Type, object>> parameters;
             {
-                var withBlock = new List<KeyValuePair<Type, object>>();
-                withBlock.Add(new KeyValuePair<Type, object>(typeof(MasterCopy), sourceMasterCopy));
-                parameters = withBlock;
+                var parameterList = new List<KeyValuePair<Type, object>>();
+                parameterList.Add(new KeyValuePair<Type, object>(typeof(MasterCopy), sourceMasterCopy));
+                parameters = parameterList;
             }
-            var factory = m_InternalAccess.InvokeFunc<ScreenTemplate>("CreateFrom", parameters);
-            return factory;
+            return m_InternalAccess.InvokeFunc<ScreenTemplate>("CreateFrom", parameters);
         }
 
         /// <summary>
@@ -238,15 +236,14 @@ namespace Siemens.Engineering.Hmi.Screen
         {
             IList<KeyValuePair<Type, object>> parameters;
             {
-                var withBlock = new List<KeyValuePair<Type, object>>();
-                withBlock.Add(new KeyValuePair<Type, object>(typeof(System.IO.FileInfo), path));
-                withBlock.Add(new KeyValuePair<Type, object>(typeof(ImportOptions), importOptions));
-                parameters = withBlock;
+                var parameterList = new List<KeyValuePair<Type, object>>();
+                parameterList.Add(new KeyValuePair<Type, object>(typeof(System.IO.FileInfo), path));
+                parameterList.Add(new KeyValuePair<Type, object>(typeof(ImportOptions), importOptions));
+                parameters = parameterList;
             }
             // One file can yield several templates, so the result is a list rather than a single
             // template.
-            var factory = m_InternalAccess.InvokeFunc<IList<ScreenTemplate>>("Import", parameters);
-            return factory;
+            return m_InternalAccess.InvokeFunc<IList<ScreenTemplate>>("Import", parameters);
         }
 
         /// <summary>
@@ -258,12 +255,11 @@ namespace Siemens.Engineering.Hmi.Screen
         {
             IList<KeyValuePair<Type, object>> parameters;
             {
-                var withBlock = new List<KeyValuePair<Type, object>>();
-                withBlock.Add(new KeyValuePair<Type, object>(typeof(string), name));
-                parameters = withBlock;
+                var parameterList = new List<KeyValuePair<Type, object>>();
+                parameterList.Add(new KeyValuePair<Type, object>(typeof(string), name));
+                parameters = parameterList;
             }
-            var factory = m_InternalAccess.InvokeFunc<ScreenTemplate>("Find", parameters);
-            return factory;
+            return m_InternalAccess.InvokeFunc<ScreenTemplate>("Find", parameters);
         }
 
         #endregion

@@ -204,12 +204,12 @@ namespace Siemens.Engineering.Hmi.Tag
     public void Export(FileInfo path, ExportOptions exportOptions)
     {
       const String functionName = "Export";
-      IList<KeyValuePair<Type, object>> p = new List<KeyValuePair<Type, object>>
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
       {
         new KeyValuePair<Type, object>(typeof(FileInfo), path)
         , new KeyValuePair<Type, object>(typeof(ExportOptions), exportOptions)
       };
-      m_InternalAccess.InvokeAction(functionName, p);
+      m_InternalAccess.InvokeAction(functionName, parameters);
     }
 
     [SecuritySafeCritical]
@@ -217,8 +217,8 @@ namespace Siemens.Engineering.Hmi.Tag
     {
       const String functionName = "Delete";
       // A null parameter list is passed for a call without arguments, not an empty list.
-      IList<KeyValuePair<Type, object>> p = null;
-      m_InternalAccess.InvokeAction(functionName, p);
+      IList<KeyValuePair<Type, object>> parameters = null;
+      m_InternalAccess.InvokeAction(functionName, parameters);
     }
 
     [SecuritySafeCritical]

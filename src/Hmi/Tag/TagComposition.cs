@@ -241,11 +241,11 @@ namespace Siemens.Engineering.Hmi.Tag
     public Tag CreateFrom(MasterCopy sourceMasterCopy)
     {
       const String functionName = "CreateFrom";
-      IList<KeyValuePair<Type, object>> p = new List<KeyValuePair<Type, object>>
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
       {
         new KeyValuePair<Type, object>(typeof(MasterCopy), sourceMasterCopy)
       };
-        var result =  m_InternalAccess.InvokeFunc<Tag>(functionName, p);
+        var result =  m_InternalAccess.InvokeFunc<Tag>(functionName, parameters);
       return result;
     }
 
@@ -257,12 +257,12 @@ namespace Siemens.Engineering.Hmi.Tag
     public IList<Tag> Import(FileInfo path, ImportOptions importOptions)
     {
       const String functionName = "Import";
-      IList<KeyValuePair<Type, object>> p = new List<KeyValuePair<Type, object>>
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
       {
         new KeyValuePair<Type, object>(typeof(FileInfo), path)
         , new KeyValuePair<Type, object>(typeof(ImportOptions), importOptions)
       };
-        var result =  m_InternalAccess.InvokeFunc<IList<Tag>>(functionName, p);
+        var result =  m_InternalAccess.InvokeFunc<IList<Tag>>(functionName, parameters);
       return result;
     }
 
@@ -274,11 +274,11 @@ namespace Siemens.Engineering.Hmi.Tag
     public Tag Find(String name)
     {
       const String functionName = "Find";
-      IList<KeyValuePair<Type, object>> p = new List<KeyValuePair<Type, object>>
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
       {
         new KeyValuePair<Type, object>(typeof(String), name)
       };
-        var result =  m_InternalAccess.InvokeFunc<Tag>(functionName, p);
+        var result =  m_InternalAccess.InvokeFunc<Tag>(functionName, parameters);
       return result;
     }
 
