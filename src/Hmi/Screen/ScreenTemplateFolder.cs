@@ -182,7 +182,7 @@ namespace Siemens.Engineering.Hmi.Screen
         public string Name
         {
             [SecuritySafeCritical]
-            get { return (string)m_InternalAccess.GetAttribute<string>("Name"); }
+            get { return m_InternalAccess.GetAttribute<string>("Name"); }
         }
 
         #endregion

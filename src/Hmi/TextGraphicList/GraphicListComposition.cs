@@ -139,7 +139,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
       // Parameters are keyed by their declared type, so the order and the types FileInfo then
       // ImportOptions must stay as they are for the "Import" call to match. Null values are still
       // sent with their type.
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>() {
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>() {
         new KeyValuePair<Type, object>(typeof (System.IO.FileInfo), path),
         new KeyValuePair<Type, object>(typeof (ImportOptions), importOptions)
       };
@@ -152,7 +152,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
     public GraphicList Find(string name) {
       // The lookup is keyed by typeof(string), so a null name is still passed with its string
       // type.
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>() {
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>() {
         new KeyValuePair<Type, object>(typeof (string), name)
       };
       // Search by name is done by the composition access, not by walking the enumerator here.

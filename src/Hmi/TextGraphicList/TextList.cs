@@ -112,7 +112,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
     public void Export(System.IO.FileInfo path, ExportOptions exportOptions) {
       // The key types FileInfo and ExportOptions must match the "Export" action; their order in
       // this list is part of that match.
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>() {
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>() {
         new KeyValuePair<Type, object>(typeof (System.IO.FileInfo), path),
         new KeyValuePair<Type, object>(typeof (ExportOptions), exportOptions)
       };

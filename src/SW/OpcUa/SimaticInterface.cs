@@ -216,7 +216,7 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       // The parameter is keyed by its declared type FileInfo, which the remote side uses to match
       // the call signature. A null path is forwarded unchecked.
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>()
       {
         new KeyValuePair<Type, object>(typeof (FileInfo), filePath)
       };

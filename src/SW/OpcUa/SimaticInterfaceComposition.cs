@@ -192,7 +192,7 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       // "Name" must match the remote attribute key, because the new interface gets its name only
       // through this dictionary. Duplicate or empty names are judged remotely.
-      return m_InternalAccess.Create<SimaticInterface>(typeof (SimaticInterface), (IEnumerable<KeyValuePair<string, object>>) new Dictionary<string, object>()
+      return m_InternalAccess.Create<SimaticInterface>(typeof (SimaticInterface), new Dictionary<string, object>()
       {
         {
           "Name",

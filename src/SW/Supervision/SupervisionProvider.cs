@@ -138,7 +138,7 @@ namespace Siemens.Engineering.SW.Supervision
     {
       // Only the path is sent, keyed by FileInfo, and the remote side writes the file. Whether an
       // existing file is overwritten is decided there.
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>()
       {
         new KeyValuePair<Type, object>(typeof (FileInfo), path)
       };
@@ -153,7 +153,7 @@ namespace Siemens.Engineering.SW.Supervision
     [SecuritySafeCritical]
     public SupervisionXlsxResult ImportSupervisionSettingsFromXlsx(FileInfo path, ImportOptions importOptions)
     {
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>()
       {
         // The order and type keys must match the remote signature: the path first, then
         // ImportOptions.
@@ -173,7 +173,7 @@ namespace Siemens.Engineering.SW.Supervision
     [SecuritySafeCritical]
     public SupervisionXlsxResult ImportSupervisionsFromXlsx(FileInfo path, ImportOptions importOptions)
     {
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>()
       {
         // The parameter list has the same shape as the public-only import, and only the invoked
         // name differs.

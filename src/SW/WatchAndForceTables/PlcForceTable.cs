@@ -181,7 +181,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
       // Arguments travel as type/value pairs in a fixed order: FileInfo, then ExportOptions. A
       // null path is passed on unchanged, and the documented ArgumentNullException is left to the
       // host.
-      m_InternalAccess.InvokeAction(nameof (Export), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      m_InternalAccess.InvokeAction(nameof (Export), new List<KeyValuePair<Type, object>>()
       {
         new KeyValuePair<Type, object>(typeof (FileInfo), path),
         new KeyValuePair<Type, object>(typeof (ExportOptions), exportOptions)
@@ -201,7 +201,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     {
       // Same as the two-argument form with DocumentInfoOptions appended as a third pair. Its
       // support depends on the chosen export setting file, as described above.
-      m_InternalAccess.InvokeAction(nameof (Export), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      m_InternalAccess.InvokeAction(nameof (Export), new List<KeyValuePair<Type, object>>()
       {
         new KeyValuePair<Type, object>(typeof (FileInfo), path),
         new KeyValuePair<Type, object>(typeof (ExportOptions), exportOptions),
@@ -214,7 +214,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     {
       // The action is sent with an empty list, not null. The host matches it to a parameterless
       // action.
-      m_InternalAccess.InvokeAction(nameof (ShowInEditor), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>());
+      m_InternalAccess.InvokeAction(nameof (ShowInEditor), new List<KeyValuePair<Type, object>>());
     }
 
     /// <summary>Tests for equality with another object.</summary>

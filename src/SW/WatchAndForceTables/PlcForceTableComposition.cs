@@ -228,7 +228,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
       // Argument order and types, FileInfo then ImportOptions, must match the host's Import
       // signature. A null path is forwarded, and the host raises the documented
       // ArgumentNullException.
-      return m_InternalAccess.InvokeFunc<IList<PlcForceTable>>(nameof (Import), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      return m_InternalAccess.InvokeFunc<IList<PlcForceTable>>(nameof (Import), new List<KeyValuePair<Type, object>>()
       {
         new KeyValuePair<Type, object>(typeof (FileInfo), path),
         new KeyValuePair<Type, object>(typeof (ImportOptions), importOptions)
@@ -246,7 +246,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     {
       // Only the name is sent as a single string pair. Per the documentation above, a missing
       // table ends in an exception rather than a null result.
-      return m_InternalAccess.InvokeFunc<PlcForceTable>(nameof (Find), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      return m_InternalAccess.InvokeFunc<PlcForceTable>(nameof (Find), new List<KeyValuePair<Type, object>>()
       {
         new KeyValuePair<Type, object>(typeof (string), name)
       });

@@ -133,7 +133,7 @@ namespace Siemens.Engineering.Hmi.Screen.Internal
             // The remote result is cast to bool, so a result of any other type throws
             // InvalidCastException here.
             [SecuritySafeCritical]
-            get { return (bool)m_InternalAccess.GetIsReadOnly(); }
+            get { return m_InternalAccess.GetIsReadOnly(); }
         }
 
         [SecuritySafeCritical]

@@ -64,7 +64,7 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         {
             // The name is passed through unchecked; which names are valid is decided by the remote
             // side, and the returned value must be cast by the caller.
-            return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>((string)name);
+            return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
         }
 
 
@@ -78,14 +78,14 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         [SecuritySafeCritical]
         public object GetAttribute(string name)
         {
-            return m_InternalAccess.GetAttribute<object>((string)name);
+            return m_InternalAccess.GetAttribute<object>(name);
         }
 
 
         [SecuritySafeCritical]
         public IList<object> GetAttributes(IEnumerable<string> names)
         {
-            return m_InternalAccess.GetAttributes((IEnumerable<string>)names);
+            return m_InternalAccess.GetAttributes(names);
         }
 
 
@@ -99,7 +99,7 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         [SecuritySafeCritical]
         public void SetAttribute(string name, object value)
         {
-            this.m_InternalAccess.SetAttribute((string)name, value);
+            this.m_InternalAccess.SetAttribute(name, value);
         }
 
 
@@ -129,21 +129,21 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         {
             // Parameters are keyed by type rather than by name, so their order must match the
             // remote function's signature.
-            return m_InternalAccess.InvokeFunc<object>((string)name, parameters);
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
 
         [SecuritySafeCritical]
         IEngineeringObject IEngineeringObject.Create(string compositionName, System.Type type, IEnumerable<KeyValuePair<string, object>> parameters)
         {
-            return m_InternalAccess.Create<IEngineeringObject>((string)compositionName, (System.Type)type, (IEnumerable<KeyValuePair<string, object>>)parameters);
+            return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
         }
 
 
         [SecuritySafeCritical]
         IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
         {
-            return m_InternalAccess.GetCreationInfos((string)compositionName);
+            return m_InternalAccess.GetCreationInfos(compositionName);
         }
    
         /// <summary>

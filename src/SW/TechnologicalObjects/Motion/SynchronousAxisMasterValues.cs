@@ -61,7 +61,7 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         [SecuritySafeCritical]
         IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
         {
-            return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>((string)name);
+            return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
         }
 
 
@@ -75,14 +75,14 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         [SecuritySafeCritical]
         public object GetAttribute(string name)
         {
-            return m_InternalAccess.GetAttribute<object>((string)name);
+            return m_InternalAccess.GetAttribute<object>(name);
         }
 
 
         [SecuritySafeCritical]
         public IList<object> GetAttributes(IEnumerable<string> names)
         {
-            return m_InternalAccess.GetAttributes((IEnumerable<string>)names);
+            return m_InternalAccess.GetAttributes(names);
         }
 
 
@@ -96,7 +96,7 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         [SecuritySafeCritical]
         public void SetAttribute(string name, object value)
         {
-            this.m_InternalAccess.SetAttribute((string)name, value);
+            this.m_InternalAccess.SetAttribute(name, value);
         }
 
 
@@ -126,21 +126,21 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         {
             // The parameter list is matched to the remote function by type and position, not by
             // name.
-            return m_InternalAccess.InvokeFunc<object>((string)name, parameters);
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
 
         [SecuritySafeCritical]
         IEngineeringObject IEngineeringObject.Create(string compositionName, System.Type type, IEnumerable<KeyValuePair<string, object>> parameters)
         {
-            return m_InternalAccess.Create<IEngineeringObject>((string)compositionName, (System.Type)type, (IEnumerable<KeyValuePair<string, object>>)parameters);
+            return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
         }
 
 
         [SecuritySafeCritical]
         IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
         {
-            return m_InternalAccess.GetCreationInfos((string)compositionName);
+            return m_InternalAccess.GetCreationInfos(compositionName);
         }
    
         /// <summary>

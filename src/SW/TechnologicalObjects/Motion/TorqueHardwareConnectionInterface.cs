@@ -60,7 +60,7 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         [SecuritySafeCritical]
         IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
         {
-            return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>((string)name);
+            return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
         }
 
 
@@ -74,14 +74,14 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         [SecuritySafeCritical]
         public object GetAttribute(string name)
         {
-            return m_InternalAccess.GetAttribute<object>((string)name);
+            return m_InternalAccess.GetAttribute<object>(name);
         }
 
 
         [SecuritySafeCritical]
         public IList<object> GetAttributes(IEnumerable<string> names)
         {
-            return m_InternalAccess.GetAttributes((IEnumerable<string>)names);
+            return m_InternalAccess.GetAttributes(names);
         }
 
 
@@ -95,7 +95,7 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         [SecuritySafeCritical]
         public void SetAttribute(string name, object value)
         {
-            this.m_InternalAccess.SetAttribute((string)name, value);
+            this.m_InternalAccess.SetAttribute(name, value);
         }
 
 
@@ -125,21 +125,21 @@ namespace Siemens.Engineering.SW.TechnologicalObjects.Motion
         {
             // The remote function is chosen by name and by the types of the parameters, so the
             // order of the list matters.
-            return m_InternalAccess.InvokeFunc<object>((string)name, parameters);
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
 
         [SecuritySafeCritical]
         IEngineeringObject IEngineeringObject.Create(string compositionName, System.Type type, IEnumerable<KeyValuePair<string, object>> parameters)
         {
-            return m_InternalAccess.Create<IEngineeringObject>((string)compositionName, (System.Type)type, (IEnumerable<KeyValuePair<string, object>>)parameters);
+            return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
         }
 
 
         [SecuritySafeCritical]
         IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
         {
-            return m_InternalAccess.GetCreationInfos((string)compositionName);
+            return m_InternalAccess.GetCreationInfos(compositionName);
         }
    
         /// <summary>
