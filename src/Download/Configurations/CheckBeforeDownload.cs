@@ -61,7 +61,7 @@ namespace Siemens.Engineering.Download.Configurations
 			[SecuritySafeCritical]
 			get
 			{
-				return (Siemens.Engineering.IEngineeringObject)m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
+				return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace Siemens.Engineering.Download.Configurations
 			[SecuritySafeCritical]
 			get
 			{
-				return (Siemens.Engineering.IEngineeringObject)m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
+				return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
 			}
 		}
 

@@ -194,7 +194,7 @@ namespace Siemens.Engineering.Hmi.Screen
 		public System.Collections.Generic.IEnumerator<global::Siemens.Engineering.Hmi.Screen.ScreenPopup> GetEnumerator()
 		{
 			// Items are fetched lazily, so changes made during enumeration may not be seen.
-			return (System.Collections.Generic.IEnumerator<global::Siemens.Engineering.Hmi.Screen.ScreenPopup>)this.m_InternalAccess.GetEnumerator<global::Siemens.Engineering.Hmi.Screen.ScreenPopup>();
+			return this.m_InternalAccess.GetEnumerator<global::Siemens.Engineering.Hmi.Screen.ScreenPopup>();
 		}
 		/// <summary>
 		/// Returns an enumerator to iterate through the collection.

@@ -114,7 +114,7 @@ namespace Siemens.Engineering.Hmi.Screen
         IEngineeringObject IEngineeringComposition.this[int index]
         {
             [SecuritySafeCritical]
-            get { return (IEngineeringObject)m_InternalAccess.GetItem<IEngineeringObject>(index); }
+            get { return m_InternalAccess.GetItem<IEngineeringObject>(index); }
 
         }
 
@@ -153,7 +153,7 @@ namespace Siemens.Engineering.Hmi.Screen
         [SecuritySafeCritical]
         public IEnumerator<ScreenTemplate> GetEnumerator()
         {
-            return (IEnumerator<ScreenTemplate>)m_InternalAccess.GetEnumerator<ScreenTemplate>();
+            return m_InternalAccess.GetEnumerator<ScreenTemplate>();
         }
 
         [SecuritySafeCritical]
@@ -171,7 +171,7 @@ namespace Siemens.Engineering.Hmi.Screen
         public IEngineeringObject Parent
         {
             [SecuritySafeCritical]
-            get { return (IEngineeringObject)m_InternalAccess.GetParent(); }
+            get { return m_InternalAccess.GetParent(); }
         }
 
         #endregion
@@ -193,7 +193,7 @@ namespace Siemens.Engineering.Hmi.Screen
         public ScreenTemplate this[int index]
         {
             [SecuritySafeCritical]
-            get { return (ScreenTemplate)m_InternalAccess.GetItem<ScreenTemplate>(index); }
+            get { return m_InternalAccess.GetItem<ScreenTemplate>(index); }
         }
 
         [SecuritySafeCritical]

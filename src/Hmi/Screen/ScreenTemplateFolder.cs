@@ -148,7 +148,7 @@ namespace Siemens.Engineering.Hmi.Screen
         public ScreenTemplateUserFolderComposition Folders
         {
             [SecuritySafeCritical]
-            get { return (ScreenTemplateUserFolderComposition)m_InternalAccess.GetComposition<ScreenTemplateUserFolderComposition>("Folders"); }
+            get { return m_InternalAccess.GetComposition<ScreenTemplateUserFolderComposition>("Folders"); }
         }
 
         #endregion
@@ -162,13 +162,13 @@ namespace Siemens.Engineering.Hmi.Screen
         public IEngineeringObject Parent
         {
             [SecuritySafeCritical]
-            get { return (IEngineeringObject)m_InternalAccess.GetComposition<IEngineeringObject>("Parent"); }
+            get { return m_InternalAccess.GetComposition<IEngineeringObject>("Parent"); }
         }
 
         public ScreenTemplateComposition ScreenTemplates
         {
             [SecuritySafeCritical]
-            get { return (ScreenTemplateComposition)m_InternalAccess.GetComposition<ScreenTemplateComposition>("ScreenTemplates"); }
+            get { return m_InternalAccess.GetComposition<ScreenTemplateComposition>("ScreenTemplates"); }
         }
 
         #endregion

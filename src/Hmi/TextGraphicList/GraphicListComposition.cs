@@ -97,7 +97,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
 
     [SecuritySafeCritical]
     IEnumerator IEnumerable.GetEnumerator() {
-      return (IEnumerator) this.m_InternalAccess.GetEnumerator<GraphicList>();
+      return this.m_InternalAccess.GetEnumerator<GraphicList>();
     }
     
     public IEngineeringObject Parent {

@@ -12,7 +12,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
     /// </summary>
     [SecurityCritical]
     internal static IInternalCompositionAccess Factory(InternalCompositionAccess internalAccess) {
-      return (IInternalCompositionAccess) new GraphicListComposition(internalAccess);
+      return new GraphicListComposition(internalAccess);
     }
   }
 }

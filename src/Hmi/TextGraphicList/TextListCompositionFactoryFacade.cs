@@ -10,7 +10,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
     internal static IInternalCompositionAccess Factory(InternalCompositionAccess internalAccess) {
       // A null access reaches the TextListComposition constructor, which throws
       // ArgumentNullException.
-      return (IInternalCompositionAccess) new TextListComposition(internalAccess);
+      return new TextListComposition(internalAccess);
     }
   }
 }

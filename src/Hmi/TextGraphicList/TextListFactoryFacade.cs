@@ -13,9 +13,9 @@ namespace Siemens.Engineering.Hmi.TextGraphicList {
     [SecurityCritical]
     internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess) {
       if (internalAccess == null) {
-        return (IInternalObjectAccess) null;
+        return null;
       }
-      return (IInternalObjectAccess) new TextList(internalAccess);
+      return new TextList(internalAccess);
     }
   }
 }

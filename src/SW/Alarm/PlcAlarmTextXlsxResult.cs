@@ -74,7 +74,7 @@ namespace Siemens.Engineering.SW.Alarm {
 		}
 
 				[SecuritySafeCritical]
-				public Object GetAttribute(string name) { return (Object)m_InternalAccess.GetAttribute<Object>(name); }
+				public Object GetAttribute(string name) { return m_InternalAccess.GetAttribute<Object>(name); }
 
 				[SecuritySafeCritical]
 				public IList<Object> GetAttributes(IEnumerable<string> names) { return m_InternalAccess.GetAttributes(names); }

@@ -42,7 +42,7 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       // The composition is looked up by the name passed in, so an unknown name is resolved by the
       // remote side and not checked here.
-      return (IEngineeringCompositionOrObject) m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
+      return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
     }
     [SecuritySafeCritical]
     IList<EngineeringCompositionInfo> IEngineeringObject.GetCompositionInfos()
@@ -116,7 +116,7 @@ namespace Siemens.Engineering.SW.OpcUa
     [SecuritySafeCritical]
     IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
     {
-      return (IEngineeringObject) m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
+      return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
     }
 
     [SecuritySafeCritical]
@@ -132,7 +132,7 @@ namespace Siemens.Engineering.SW.OpcUa
       {
         // The member name doubles as the remote key, so renaming this property would change which
         // composition is requested.
-        return (IEngineeringObject) m_InternalAccess.GetComposition<IEngineeringObject>(nameof (Parent));
+        return m_InternalAccess.GetComposition<IEngineeringObject>(nameof (Parent));
       }
     }
 

@@ -41,7 +41,7 @@ namespace Siemens.Engineering.SW.OpcUa
     [SecuritySafeCritical]
     IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
     {
-      return (IEngineeringCompositionOrObject) m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
+      return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
     }
 
     [SecuritySafeCritical]
@@ -112,7 +112,7 @@ namespace Siemens.Engineering.SW.OpcUa
     [SecuritySafeCritical]
     IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
     {
-      return (IEngineeringObject) m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
+      return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
     }
 
     [SecuritySafeCritical]
@@ -137,7 +137,7 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       [SecuritySafeCritical] get
       {
-        return (IEngineeringObject) m_InternalAccess.GetComposition<IEngineeringObject>(nameof (Parent));
+        return m_InternalAccess.GetComposition<IEngineeringObject>(nameof (Parent));
       }
     }
 

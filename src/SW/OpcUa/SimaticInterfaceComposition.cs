@@ -43,7 +43,7 @@ namespace Siemens.Engineering.SW.OpcUa
       {
         // The explicit interface parent and the public Parent both forward to the same remote
         // parent.
-        return (IEngineeringObject) m_InternalAccess.GetParent();
+        return m_InternalAccess.GetParent();
       }
     }
 
@@ -82,7 +82,7 @@ namespace Siemens.Engineering.SW.OpcUa
       [SecuritySafeCritical] get
       {
         // The index is checked remotely, and an out-of-range index fails there.
-        return (IEngineeringObject) m_InternalAccess.GetItem<IEngineeringObject>(index);
+        return m_InternalAccess.GetItem<IEngineeringObject>(index);
       }
     }
 
@@ -107,7 +107,7 @@ namespace Siemens.Engineering.SW.OpcUa
     [SecuritySafeCritical]
     IEngineeringObject IEngineeringComposition.Create(Type type, IEnumerable<KeyValuePair<string, object>> parameters)
     {
-      return (IEngineeringObject) m_InternalAccess.Create<IEngineeringObject>(type, parameters);
+      return m_InternalAccess.Create<IEngineeringObject>(type, parameters);
     }
 
     /// <summary>
@@ -118,7 +118,7 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       // The items are enumerated through the remote collection, so remote changes made during
       // iteration surface there.
-      return (IEnumerator<SimaticInterface>) m_InternalAccess.GetEnumerator<SimaticInterface>();
+      return m_InternalAccess.GetEnumerator<SimaticInterface>();
     }
 
     /// <summary>
@@ -129,7 +129,7 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       // The non-generic enumerator uses the same typed remote enumerator, so both forms yield
       // SimaticInterface items.
-      return (IEnumerator) m_InternalAccess.GetEnumerator<SimaticInterface>();
+      return m_InternalAccess.GetEnumerator<SimaticInterface>();
     }
 
     /// <seealso cref="T:Siemens.Engineering.IEngineeringObject" />
@@ -137,7 +137,7 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       [SecuritySafeCritical] get
       {
-        return (IEngineeringObject) m_InternalAccess.GetParent();
+        return m_InternalAccess.GetParent();
       }
     }
 

@@ -16,7 +16,7 @@ namespace Siemens.Engineering.SW.OpcUa
     [SecurityCritical]
     internal static IInternalCompositionAccess Factory(InternalCompositionAccess internalAccess)
     {
-      return (IInternalCompositionAccess) new SimaticInterfaceComposition(internalAccess);
+      return new SimaticInterfaceComposition(internalAccess);
     }
   }
 }

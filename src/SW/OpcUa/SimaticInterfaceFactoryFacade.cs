@@ -18,9 +18,9 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       if (internalAccess == null)
       {
-        return (IInternalObjectAccess) null;
+        return null;
       }
-      return (IInternalObjectAccess) new SimaticInterface(internalAccess);
+      return new SimaticInterface(internalAccess);
     }
   }
 }

@@ -40,7 +40,7 @@ namespace Siemens.Engineering.SW.Supervision
     [SecuritySafeCritical]
     IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
     {
-      return (IEngineeringCompositionOrObject) m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
+      return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
     }
 
     [SecuritySafeCritical]
@@ -110,7 +110,7 @@ namespace Siemens.Engineering.SW.Supervision
     [SecuritySafeCritical]
     IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
     {
-      return (IEngineeringObject) m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
+      return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
     }
 
     [SecuritySafeCritical]
@@ -125,7 +125,7 @@ namespace Siemens.Engineering.SW.Supervision
       [SecuritySafeCritical] get
       {
         // The member name is the remote key for the parent.
-        return (IEngineeringObject) m_InternalAccess.GetComposition<IEngineeringObject>(nameof (Parent));
+        return m_InternalAccess.GetComposition<IEngineeringObject>(nameof (Parent));
       }
     }
 

@@ -17,9 +17,9 @@ namespace Siemens.Engineering.SW.Supervision
     {
       if (internalAccess == null)
       {
-        return (IInternalObjectAccess) null;
+        return null;
       }
-      return (IInternalObjectAccess) new SupervisionProvider(internalAccess);
+      return new SupervisionProvider(internalAccess);
     }
   }
 }

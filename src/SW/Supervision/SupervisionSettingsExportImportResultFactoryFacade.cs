@@ -18,9 +18,9 @@ namespace Siemens.Engineering.SW.Supervision
     {
       if (internalAccess == null)
       {
-        return (IInternalObjectAccess) null;
+        return null;
       }
-      return (IInternalObjectAccess) new SupervisionSettingsExportImportResult(internalAccess);
+      return new SupervisionSettingsExportImportResult(internalAccess);
     }
   }
 }

@@ -11,7 +11,7 @@ namespace Siemens.Engineering.SW.Types
         [System.Security.SecurityCritical]
         internal static Siemens.Engineering.Private.IInternalCompositionAccess Factory(Siemens.Engineering.Private.InternalCompositionAccess internalAccess)
         {
-            return (Siemens.Engineering.Private.IInternalCompositionAccess)new PlcSystemTypeGroupComposition(internalAccess);
+            return new PlcSystemTypeGroupComposition(internalAccess);
         }
     }
 
@@ -140,7 +140,7 @@ namespace Siemens.Engineering.SW.Types
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
             // Same enumerator as the generic form, cast to the non-generic interface.
-            return (System.Collections.IEnumerator)m_InternalAccess.GetEnumerator<Siemens.Engineering.SW.Types.PlcSystemTypeGroup>();
+            return m_InternalAccess.GetEnumerator<Siemens.Engineering.SW.Types.PlcSystemTypeGroup>();
         }
 
         public Siemens.Engineering.IEngineeringObject Parent

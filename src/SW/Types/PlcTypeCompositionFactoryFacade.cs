@@ -11,7 +11,7 @@ namespace Siemens.Engineering.SW.Types
         [System.Security.SecurityCritical]
         internal static Siemens.Engineering.Private.IInternalCompositionAccess Factory(Siemens.Engineering.Private.InternalCompositionAccess internalAccess)
         {
-            return (Siemens.Engineering.Private.IInternalCompositionAccess)new PlcTypeComposition(internalAccess);
+            return new PlcTypeComposition(internalAccess);
         }
     }
 }

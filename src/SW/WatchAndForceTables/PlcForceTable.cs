@@ -18,8 +18,8 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
     {
       if (internalAccess == null)
-        return (IInternalObjectAccess) null;
-      return (IInternalObjectAccess) new PlcForceTable(internalAccess);
+        return null;
+      return new PlcForceTable(internalAccess);
     }
   }
 }

@@ -18,7 +18,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     {
       // The accessor is passed through unchecked. The constructor throws ArgumentNullException on
       // null.
-      return (IInternalCompositionAccess) new PlcForceTableComposition(internalAccess);
+      return new PlcForceTableComposition(internalAccess);
     }
   }
 }
@@ -150,7 +150,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     [SecuritySafeCritical]
     IEnumerator IEnumerable.GetEnumerator()
     {
-      return (IEnumerator) this.m_InternalAccess.GetEnumerator<PlcForceTable>();
+      return this.m_InternalAccess.GetEnumerator<PlcForceTable>();
     }
 
     /// <summary> Returns the parent object.</summary>

@@ -14,8 +14,8 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
       // A null accessor gives a null result instead of an exception, matching the force table
       // factory.
       if (internalAccess == null)
-        return (IInternalObjectAccess) null;
-      return (IInternalObjectAccess) new PlcForceTableEntry(internalAccess);
+        return null;
+      return new PlcForceTableEntry(internalAccess);
     }
   }
 }

@@ -230,7 +230,7 @@ namespace Siemens.Engineering.Hmi.Screen.Internal
 		{
 			// The remote enumerator is cast to the generic interface; items are fetched lazily
 			// while iterating.
-			return (System.Collections.Generic.IEnumerator<global::Siemens.Engineering.Hmi.Screen.ScreenPopup>)this.m_InternalAccess.GetEnumerator<global::Siemens.Engineering.Hmi.Screen.ScreenPopup>();
+			return this.m_InternalAccess.GetEnumerator<global::Siemens.Engineering.Hmi.Screen.ScreenPopup>();
 		}
 		/// <summary>
 		/// Returns an enumerator that iterates through the collection.

@@ -77,7 +77,7 @@ namespace Siemens.Engineering.Hmi.Screen.Internal
         ScreenTemplate IList<ScreenTemplate>.this[int index]
         {
             [SecuritySafeCritical]
-            get { return (ScreenTemplate)m_InternalAccess.GetItem<ScreenTemplate>(index); }
+            get { return m_InternalAccess.GetItem<ScreenTemplate>(index); }
 
             [SecuritySafeCritical]
             set { throw NotSupportedException(); }
@@ -118,7 +118,7 @@ namespace Siemens.Engineering.Hmi.Screen.Internal
             int count = m_InternalAccess.GetCount();
             for (int i = 0; i < count; i++)
             {
-                array[arrayIndex + i] = (ScreenTemplate)m_InternalAccess.GetItem<ScreenTemplate>(i);
+                array[arrayIndex + i] = m_InternalAccess.GetItem<ScreenTemplate>(i);
             }
         }
 
@@ -149,7 +149,7 @@ namespace Siemens.Engineering.Hmi.Screen.Internal
         [SecuritySafeCritical]
         public IEnumerator<ScreenTemplate> GetEnumerator()
         {
-            return (IEnumerator<ScreenTemplate>)m_InternalAccess.GetEnumerator<ScreenTemplate>();
+            return m_InternalAccess.GetEnumerator<ScreenTemplate>();
         }
 
         [SecuritySafeCritical]

@@ -113,7 +113,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecuritySafeCritical]
     IEnumerator IEnumerable.GetEnumerator() {
-      return (IEnumerator) this.m_InternalAccess.GetEnumerator<GraphicList>();
+      return this.m_InternalAccess.GetEnumerator<GraphicList>();
     }
 
     [SecuritySafeCritical]
@@ -136,7 +136,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecurityCritical]
     private static Exception NotSupportedException() {
-      return (Exception) new NotSupportedException("Collection is read-only.");
+      return new NotSupportedException("Collection is read-only.");
     }
 
     [SecurityCritical]

@@ -101,7 +101,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecuritySafeCritical]
     IEnumerator IEnumerable.GetEnumerator() {
-      return (IEnumerator) this.m_InternalAccess.GetEnumerator<TextList>();
+      return this.m_InternalAccess.GetEnumerator<TextList>();
     }
 
     [SecuritySafeCritical]
@@ -123,7 +123,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecurityCritical]
     private static Exception NotSupportedException() {
-      return (Exception) new NotSupportedException("Collection is read-only.");
+      return new NotSupportedException("Collection is read-only.");
     }
 
     [SecurityCritical]

@@ -11,7 +11,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
     internal static IInternalListAccess Factory(InternalListAccess internalAccess) {
       // No null check here; the TextListList constructor throws ArgumentNullException for a null
       // access.
-      return (IInternalListAccess) new TextListList(internalAccess);
+      return new TextListList(internalAccess);
     }
   }
 }

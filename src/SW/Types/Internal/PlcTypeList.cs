@@ -10,7 +10,7 @@ namespace Siemens.Engineering.SW.Types.Internal
         [System.Security.SecurityCritical]
         internal static Siemens.Engineering.Private.IInternalListAccess Factory(Siemens.Engineering.Private.InternalListAccess internalAccess)
         {
-            return (Siemens.Engineering.Private.IInternalListAccess)new PlcTypeList(internalAccess);
+            return new PlcTypeList(internalAccess);
         }
     }
 
@@ -148,7 +148,7 @@ namespace Siemens.Engineering.SW.Types.Internal
         [System.Security.SecuritySafeCritical]
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return (System.Collections.IEnumerator)m_InternalAccess.GetEnumerator<Siemens.Engineering.SW.Types.PlcType>();
+            return m_InternalAccess.GetEnumerator<Siemens.Engineering.SW.Types.PlcType>();
         }
 
         [System.Security.SecuritySafeCritical]
@@ -176,7 +176,7 @@ namespace Siemens.Engineering.SW.Types.Internal
         [System.Security.SecurityCritical]
         private static System.Exception NotSupportedException()
         {
-            return (System.Exception)new System.NotSupportedException("Collection is read-only.");
+            return new System.NotSupportedException("Collection is read-only.");
         }
     }
 }

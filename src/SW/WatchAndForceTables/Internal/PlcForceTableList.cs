@@ -16,7 +16,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables.Internal
     {
       // No null check is made here. A null accessor reaches the constructor, which throws
       // ArgumentNullException.
-      return (IInternalListAccess) new PlcForceTableList(internalAccess);
+      return new PlcForceTableList(internalAccess);
     }
   }
 }
@@ -143,7 +143,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables.Internal
     [SecuritySafeCritical]
     IEnumerator IEnumerable.GetEnumerator()
     {
-      return (IEnumerator) this.m_InternalAccess.GetEnumerator<PlcForceTable>();
+      return this.m_InternalAccess.GetEnumerator<PlcForceTable>();
     }
 
     /// <summary>Tests for equality with another object.</summary>
@@ -171,7 +171,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables.Internal
     private static Exception NotSupportedException()
     {
       // One shared message so that every rejected mutation reports the same text.
-      return (Exception) new NotSupportedException("Collection is read-only.");
+      return new NotSupportedException("Collection is read-only.");
     }
   }
 }
