@@ -74,7 +74,7 @@ namespace Siemens.Engineering.Hmi.Screen
         {
             // Untyped attribute read. The attribute name is resolved remotely, so a name that does
             // not exist fails there rather than at compile time.
-            return (object)m_InternalAccess.GetAttribute<object>(name);
+            return m_InternalAccess.GetAttribute<object>(name);
         }
 
         [SecuritySafeCritical]
@@ -148,7 +148,7 @@ namespace Siemens.Engineering.Hmi.Screen
         public ScreenTemplateUserFolderComposition Folders
         {
             [SecuritySafeCritical]
-            get { return (ScreenTemplateUserFolderComposition)m_InternalAccess.GetComposition<ScreenTemplateUserFolderComposition>("Folders"); }
+            get { return m_InternalAccess.GetComposition<ScreenTemplateUserFolderComposition>("Folders"); }
         }
 
         #endregion
@@ -162,13 +162,13 @@ namespace Siemens.Engineering.Hmi.Screen
         public IEngineeringObject Parent
         {
             [SecuritySafeCritical]
-            get { return (IEngineeringObject)m_InternalAccess.GetComposition<IEngineeringObject>("Parent"); }
+            get { return m_InternalAccess.GetComposition<IEngineeringObject>("Parent"); }
         }
 
         public ScreenTemplateComposition ScreenTemplates
         {
             [SecuritySafeCritical]
-            get { return (ScreenTemplateComposition)m_InternalAccess.GetComposition<ScreenTemplateComposition>("ScreenTemplates"); }
+            get { return m_InternalAccess.GetComposition<ScreenTemplateComposition>("ScreenTemplates"); }
         }
 
         #endregion
@@ -182,7 +182,7 @@ namespace Siemens.Engineering.Hmi.Screen
         public string Name
         {
             [SecuritySafeCritical]
-            get { return (string)m_InternalAccess.GetAttribute<string>("Name"); }
+            get { return m_InternalAccess.GetAttribute<string>("Name"); }
         }
 
         #endregion

@@ -41,7 +41,7 @@ namespace Siemens.Engineering.SW.OpcUa
     [SecuritySafeCritical]
     IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
     {
-      return (IEngineeringCompositionOrObject) m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
+      return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
     }
 
     [SecuritySafeCritical]
@@ -112,7 +112,7 @@ namespace Siemens.Engineering.SW.OpcUa
     [SecuritySafeCritical]
     IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
     {
-      return (IEngineeringObject) m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
+      return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
     }
 
     [SecuritySafeCritical]
@@ -137,7 +137,7 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       [SecuritySafeCritical] get
       {
-        return (IEngineeringObject) m_InternalAccess.GetComposition<IEngineeringObject>(nameof (Parent));
+        return m_InternalAccess.GetComposition<IEngineeringObject>(nameof (Parent));
       }
     }
 
@@ -183,7 +183,7 @@ namespace Siemens.Engineering.SW.OpcUa
       [SecuritySafeCritical] set
       {
         // The bool is boxed because the attribute setter takes object.
-        m_InternalAccess.SetAttribute(nameof (Enabled), (object) value);
+        m_InternalAccess.SetAttribute(nameof (Enabled), value);
       }
     }
 
@@ -216,9 +216,9 @@ namespace Siemens.Engineering.SW.OpcUa
     {
       // The parameter is keyed by its declared type FileInfo, which the remote side uses to match
       // the call signature. A null path is forwarded unchecked.
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) filePath)
+        new KeyValuePair<Type, object>(typeof (FileInfo), filePath)
       };
       // The action name must match the remote operation, so nameof ties it to this method's name.
       m_InternalAccess.InvokeAction(nameof (Export), parameters);

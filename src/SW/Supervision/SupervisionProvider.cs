@@ -40,7 +40,7 @@ namespace Siemens.Engineering.SW.Supervision
     [SecuritySafeCritical]
     IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
     {
-      return (IEngineeringCompositionOrObject) m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
+      return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
     }
 
     [SecuritySafeCritical]
@@ -110,7 +110,7 @@ namespace Siemens.Engineering.SW.Supervision
     [SecuritySafeCritical]
     IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
     {
-      return (IEngineeringObject) m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
+      return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
     }
 
     [SecuritySafeCritical]
@@ -125,7 +125,7 @@ namespace Siemens.Engineering.SW.Supervision
       [SecuritySafeCritical] get
       {
         // The member name is the remote key for the parent.
-        return (IEngineeringObject) m_InternalAccess.GetComposition<IEngineeringObject>(nameof (Parent));
+        return m_InternalAccess.GetComposition<IEngineeringObject>(nameof (Parent));
       }
     }
 
@@ -138,9 +138,9 @@ namespace Siemens.Engineering.SW.Supervision
     {
       // Only the path is sent, keyed by FileInfo, and the remote side writes the file. Whether an
       // existing file is overwritten is decided there.
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) path)
+        new KeyValuePair<Type, object>(typeof (FileInfo), path)
       };
       // The outcome comes back as a result object and not as an exception, so callers must inspect
       // it.
@@ -153,12 +153,12 @@ namespace Siemens.Engineering.SW.Supervision
     [SecuritySafeCritical]
     public SupervisionXlsxResult ImportSupervisionSettingsFromXlsx(FileInfo path, ImportOptions importOptions)
     {
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>()
       {
         // The order and type keys must match the remote signature: the path first, then
         // ImportOptions.
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) path),
-        new KeyValuePair<Type, object>(typeof (ImportOptions), (object) importOptions)
+        new KeyValuePair<Type, object>(typeof (FileInfo), path),
+        new KeyValuePair<Type, object>(typeof (ImportOptions), importOptions)
       };
       // This import is limited to public settings, and ImportSupervisionsFromXlsx covers the
       // non-public ones too.
@@ -173,12 +173,12 @@ namespace Siemens.Engineering.SW.Supervision
     [SecuritySafeCritical]
     public SupervisionXlsxResult ImportSupervisionsFromXlsx(FileInfo path, ImportOptions importOptions)
     {
-      IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>()
       {
         // The parameter list has the same shape as the public-only import, and only the invoked
         // name differs.
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) path),
-        new KeyValuePair<Type, object>(typeof (ImportOptions), (object) importOptions)
+        new KeyValuePair<Type, object>(typeof (FileInfo), path),
+        new KeyValuePair<Type, object>(typeof (ImportOptions), importOptions)
       };
       // The result object carries the outcome, so a failed import does not necessarily throw.
       return m_InternalAccess.InvokeFunc<SupervisionXlsxResult>(nameof (ImportSupervisionsFromXlsx), parameters);

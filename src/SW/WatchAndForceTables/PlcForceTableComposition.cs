@@ -18,7 +18,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     {
       // The accessor is passed through unchecked. The constructor throws ArgumentNullException on
       // null.
-      return (IInternalCompositionAccess) new PlcForceTableComposition(internalAccess);
+      return new PlcForceTableComposition(internalAccess);
     }
   }
 }
@@ -86,13 +86,13 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     [SecuritySafeCritical]
     bool IEngineeringComposition.Contains(IEngineeringObject item)
     {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
     int IEngineeringComposition.IndexOf(IEngineeringObject item)
     {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     /// <summary>
@@ -150,7 +150,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     [SecuritySafeCritical]
     IEnumerator IEnumerable.GetEnumerator()
     {
-      return (IEnumerator) this.m_InternalAccess.GetEnumerator<PlcForceTable>();
+      return this.m_InternalAccess.GetEnumerator<PlcForceTable>();
     }
 
     /// <summary> Returns the parent object.</summary>
@@ -200,7 +200,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     [SecuritySafeCritical]
     public bool Contains(PlcForceTable item)
     {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     /// <summary>
@@ -211,7 +211,7 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     [SecuritySafeCritical]
     public int IndexOf(PlcForceTable item)
     {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     /// <summary>Imports force tables from a file.</summary>
@@ -228,10 +228,10 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
       // Argument order and types, FileInfo then ImportOptions, must match the host's Import
       // signature. A null path is forwarded, and the host raises the documented
       // ArgumentNullException.
-      return m_InternalAccess.InvokeFunc<IList<PlcForceTable>>(nameof (Import), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      return m_InternalAccess.InvokeFunc<IList<PlcForceTable>>(nameof (Import), new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) path),
-        new KeyValuePair<Type, object>(typeof (ImportOptions), (object) importOptions)
+        new KeyValuePair<Type, object>(typeof (FileInfo), path),
+        new KeyValuePair<Type, object>(typeof (ImportOptions), importOptions)
       });
     }
 
@@ -246,9 +246,9 @@ namespace Siemens.Engineering.SW.WatchAndForceTables
     {
       // Only the name is sent as a single string pair. Per the documentation above, a missing
       // table ends in an exception rather than a null result.
-      return m_InternalAccess.InvokeFunc<PlcForceTable>(nameof (Find), (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+      return m_InternalAccess.InvokeFunc<PlcForceTable>(nameof (Find), new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (string), (object) name)
+        new KeyValuePair<Type, object>(typeof (string), name)
       });
     }
 

@@ -29,7 +29,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecuritySafeCritical]
     int IList<TextList>.IndexOf(TextList item) {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     [SecuritySafeCritical]
@@ -64,7 +64,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecuritySafeCritical]
     bool ICollection<TextList>.Contains(TextList item) {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
@@ -101,7 +101,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecuritySafeCritical]
     IEnumerator IEnumerable.GetEnumerator() {
-      return (IEnumerator) this.m_InternalAccess.GetEnumerator<TextList>();
+      return this.m_InternalAccess.GetEnumerator<TextList>();
     }
 
     [SecuritySafeCritical]
@@ -123,7 +123,7 @@ namespace Siemens.Engineering.Hmi.TextGraphicList.Internal {
 
     [SecurityCritical]
     private static Exception NotSupportedException() {
-      return (Exception) new NotSupportedException("Collection is read-only.");
+      return new NotSupportedException("Collection is read-only.");
     }
 
     [SecurityCritical]
