@@ -212,57 +212,52 @@ namespace Siemens.Engineering.Library
         [SecuritySafeCritical]
         public GlobalLibrary Open(GlobalLibraryInfo libraryInfo)
         {
-            List<KeyValuePair<Type, object>> obj = new List<KeyValuePair<Type, object>>();
+            List<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>();
             // Each argument is keyed by its declared type. The remote side seems to use these
             // types, together with the name "Open", to choose between the two Open overloads, so
             // the key types must stay as they are.
-            obj.Add(new KeyValuePair<Type, object>(typeof(GlobalLibraryInfo), libraryInfo));
-            IList<KeyValuePair<Type, object>> parameters = obj;
+            parameters.Add(new KeyValuePair<Type, object>(typeof(GlobalLibraryInfo), libraryInfo));
             return m_InternalAccess.InvokeFunc<GlobalLibrary>("Open", parameters);
         }
 
         [SecuritySafeCritical]
         public UserGlobalLibrary Open(FileInfo path, OpenMode openMode)
         {
-            List<KeyValuePair<Type, object>> obj = new List<KeyValuePair<Type, object>>();
-            obj.Add(new KeyValuePair<Type, object>(typeof(FileInfo), path));
+            List<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>();
+            parameters.Add(new KeyValuePair<Type, object>(typeof(FileInfo), path));
             // The order of the pairs follows the parameter order. Keep path first and open mode
             // second.
-            obj.Add(new KeyValuePair<Type, object>(typeof(OpenMode), openMode));
-            IList<KeyValuePair<Type, object>> parameters = obj;
+            parameters.Add(new KeyValuePair<Type, object>(typeof(OpenMode), openMode));
             return m_InternalAccess.InvokeFunc<UserGlobalLibrary>("Open", parameters);
         }
 
         [SecuritySafeCritical]
         public UserGlobalLibrary OpenWithUpgrade(FileInfo path)
         {
-            List<KeyValuePair<Type, object>> obj = new List<KeyValuePair<Type, object>>();
-            obj.Add(new KeyValuePair<Type, object>(typeof(FileInfo), path));
-            IList<KeyValuePair<Type, object>> parameters = obj;
+            List<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>();
+            parameters.Add(new KeyValuePair<Type, object>(typeof(FileInfo), path));
             return m_InternalAccess.InvokeFunc<UserGlobalLibrary>("OpenWithUpgrade", parameters);
         }
 
         [SecuritySafeCritical]
         public UserGlobalLibrary Retrieve(FileInfo sourcePath, DirectoryInfo targetDirectory, OpenMode openMode)
         {
-            List<KeyValuePair<Type, object>> obj = new List<KeyValuePair<Type, object>>();
+            List<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>();
             // Source file, target directory, then open mode. Retrieve and RetrieveWithUpgrade send
             // the same list and differ only in the operation name.
-            obj.Add(new KeyValuePair<Type, object>(typeof(FileInfo), sourcePath));
-            obj.Add(new KeyValuePair<Type, object>(typeof(DirectoryInfo), targetDirectory));
-            obj.Add(new KeyValuePair<Type, object>(typeof(OpenMode), openMode));
-            IList<KeyValuePair<Type, object>> parameters = obj;
+            parameters.Add(new KeyValuePair<Type, object>(typeof(FileInfo), sourcePath));
+            parameters.Add(new KeyValuePair<Type, object>(typeof(DirectoryInfo), targetDirectory));
+            parameters.Add(new KeyValuePair<Type, object>(typeof(OpenMode), openMode));
             return m_InternalAccess.InvokeFunc<UserGlobalLibrary>("Retrieve", parameters);
         }
 
         [SecuritySafeCritical]
         public UserGlobalLibrary RetrieveWithUpgrade(FileInfo sourcePath, DirectoryInfo targetDirectory, OpenMode openMode)
         {
-            List<KeyValuePair<Type, object>> obj = new List<KeyValuePair<Type, object>>();
-            obj.Add(new KeyValuePair<Type, object>(typeof(FileInfo), sourcePath));
-            obj.Add(new KeyValuePair<Type, object>(typeof(DirectoryInfo), targetDirectory));
-            obj.Add(new KeyValuePair<Type, object>(typeof(OpenMode), openMode));
-            IList<KeyValuePair<Type, object>> parameters = obj;
+            List<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>();
+            parameters.Add(new KeyValuePair<Type, object>(typeof(FileInfo), sourcePath));
+            parameters.Add(new KeyValuePair<Type, object>(typeof(DirectoryInfo), targetDirectory));
+            parameters.Add(new KeyValuePair<Type, object>(typeof(OpenMode), openMode));
             return m_InternalAccess.InvokeFunc<UserGlobalLibrary>("RetrieveWithUpgrade", parameters);
         }
 
@@ -274,10 +269,9 @@ namespace Siemens.Engineering.Library
         [SecuritySafeCritical]
         public T Create<T>(DirectoryInfo targetDirectory, string name) where T : class
         {
-            Dictionary<string, object> obj = new Dictionary<string, object>();
-            obj.Add("TargetDirectory", targetDirectory);
-            obj.Add("Name", name);
-            Dictionary<string, object> parameters = obj;
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            parameters.Add("TargetDirectory", targetDirectory);
+            parameters.Add("Name", name);
             return m_InternalAccess.Create<T>(typeof(T), parameters);
         }
 

@@ -120,8 +120,7 @@ namespace Siemens.Engineering.Safety
 		[SecuritySafeCritical]
 		public bool GenerationOfDefaultFailsafeProgram()
 		{
-			IList<KeyValuePair<Type, object>> input = new List<KeyValuePair<Type, object>>();
-			return this.m_InternalAccess.InvokeFunc<bool>("GenerationOfDefaultFailsafeProgram", input);
+			return this.m_InternalAccess.InvokeFunc<bool>("GenerationOfDefaultFailsafeProgram", new List<KeyValuePair<Type, object>>());
 		}
 		[SecuritySafeCritical]
 		public void GenerationOfDefaultFailsafeProgram(bool isGenerationOfDefaultFailsafeProgram)
@@ -138,8 +137,7 @@ namespace Siemens.Engineering.Safety
 		[SecuritySafeCritical]
 		public bool ManagementOfFailsafeInSoftwareUnitsEnvironment()
 		{
-			IList<KeyValuePair<Type, object>> input = new List<KeyValuePair<Type, object>>();
-			return this.m_InternalAccess.InvokeFunc<bool>("ManagementOfFailsafeInSoftwareUnitsEnvironment", input);
+			return this.m_InternalAccess.InvokeFunc<bool>("ManagementOfFailsafeInSoftwareUnitsEnvironment", new List<KeyValuePair<Type, object>>());
 		}
 		[SecuritySafeCritical]
 		public void ManagementOfFailsafeInSoftwareUnitsEnvironment(bool isManagementOfFailsafeInSoftwareUnitsEnvironment)
@@ -154,8 +152,7 @@ namespace Siemens.Engineering.Safety
 		[SecuritySafeCritical]
 		public bool SafetyModificationsPossible()
 		{
-			IList<KeyValuePair<Type, object>> input = new List<KeyValuePair<Type, object>>();
-			return this.m_InternalAccess.InvokeFunc<bool>("SafetyModificationsPossible", input);
+			return this.m_InternalAccess.InvokeFunc<bool>("SafetyModificationsPossible", new List<KeyValuePair<Type, object>>());
 		}
 		[SecuritySafeCritical]
 		public void SafetyModificationsPossible(bool safetyModificationsPossible)
@@ -174,8 +171,7 @@ namespace Siemens.Engineering.Safety
 		[SecuritySafeCritical]
 		public string UsernameForFChangeHistory()
 		{
-			IList<KeyValuePair<Type, object>> input = new List<KeyValuePair<Type, object>>();
-			return this.m_InternalAccess.InvokeFunc<string>("UsernameForFChangeHistory", input);
+			return this.m_InternalAccess.InvokeFunc<string>("UsernameForFChangeHistory", new List<KeyValuePair<Type, object>>());
 		}
 		[SecuritySafeCritical]
 		public void UsernameForFChangeHistory(string usernameForFChangeHistory)

@@ -123,8 +123,7 @@ namespace Siemens.Engineering.Safety
 		[SecuritySafeCritical]
 		public PlcBlock GenerateGlobalFIOStatusBlock()
 		{
-			IList<KeyValuePair<Type, object>> input = new List<KeyValuePair<Type, object>>();
-			return this.m_InternalAccess.InvokeFunc<PlcBlock>("GenerateGlobalFIOStatusBlock", input);
+			return this.m_InternalAccess.InvokeFunc<PlcBlock>("GenerateGlobalFIOStatusBlock", new List<KeyValuePair<Type, object>>());
 		}
 		[SecuritySafeCritical]
 		public void Delete()

@@ -214,9 +214,9 @@ namespace Siemens.Engineering.Safety
     [SecuritySafeCritical]
     public RuntimeGroup Find(string name)
     {
-      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> obj = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
-      obj.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (string), (object) name));
-      return this.m_InternalAccess.InvokeFunc<RuntimeGroup>("Find", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) obj);
+      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (string), (object) name));
+      return this.m_InternalAccess.InvokeFunc<RuntimeGroup>("Find", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) parameters);
     }
 
     /// <summary>

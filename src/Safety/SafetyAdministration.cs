@@ -159,9 +159,9 @@ namespace Siemens.Engineering.Safety
     [SecuritySafeCritical]
     public void LoginToSafetyOfflineProgram(SecureString currentPassword)
     {
-      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> obj = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
-      obj.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), (object) currentPassword));
-      this.m_InternalAccess.InvokeAction("LoginToSafetyOfflineProgram", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) obj);
+      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), (object) currentPassword));
+      this.m_InternalAccess.InvokeAction("LoginToSafetyOfflineProgram", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) parameters);
     }
 
     [SecuritySafeCritical]
@@ -179,9 +179,9 @@ namespace Siemens.Engineering.Safety
     [SecuritySafeCritical]
     public void RevokeSafetyOfflineProgramPassword(SecureString currentPassword)
     {
-      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> obj = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
-      obj.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), (object) currentPassword));
-      this.m_InternalAccess.InvokeAction("RevokeSafetyOfflineProgramPassword", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) obj);
+      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), (object) currentPassword));
+      this.m_InternalAccess.InvokeAction("RevokeSafetyOfflineProgramPassword", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) parameters);
     }
 
     /// <summary>
@@ -191,9 +191,9 @@ namespace Siemens.Engineering.Safety
     [SecuritySafeCritical]
     public void SetSafetyOfflineProgramPassword(SecureString newPassword)
     {
-      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> obj = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
-      obj.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), (object) newPassword));
-      this.m_InternalAccess.InvokeAction("SetSafetyOfflineProgramPassword", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) obj);
+      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), (object) newPassword));
+      this.m_InternalAccess.InvokeAction("SetSafetyOfflineProgramPassword", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) parameters);
     }
 
     [SecuritySafeCritical]

@@ -125,12 +125,12 @@ namespace Siemens.Engineering.Safety
     [SecuritySafeCritical]
     public bool Print(SafetyPrintoutFilePrinter filePrinter, FileInfo fullOutputPath, string documentLayout, SafetyPrintoutOption documentationOption)
     {
-      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> obj = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
-      obj.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SafetyPrintoutFilePrinter), (object) filePrinter));
-      obj.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (FileInfo), (object) fullOutputPath));
-      obj.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (string), (object) documentLayout));
-      obj.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SafetyPrintoutOption), (object) documentationOption));
-      return this.m_InternalAccess.InvokeFunc<bool>("Print", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) obj);
+      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SafetyPrintoutFilePrinter), (object) filePrinter));
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (FileInfo), (object) fullOutputPath));
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (string), (object) documentLayout));
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SafetyPrintoutOption), (object) documentationOption));
+      return this.m_InternalAccess.InvokeFunc<bool>("Print", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) parameters);
     }
 
     [SecuritySafeCritical]

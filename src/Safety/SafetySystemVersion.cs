@@ -23,8 +23,7 @@ namespace Siemens.Engineering.Safety
     {
       // A wrapper without its access object could not answer any call, so construction fails early
       // instead of on first use.
-      var Assert2 = internalAccess == null;
-      if (Assert2)
+      if (internalAccess == null)
       {
         throw new ArgumentNullException("internalAccess");
       }
@@ -34,8 +33,7 @@ namespace Siemens.Engineering.Safety
     [SecurityCritical]
     object IInternalInstanceAccess.GetBoxedContract()
     {
-      object Returned = m_InternalAccess.GetBoxedContract();
-      return Returned;
+      return m_InternalAccess.GetBoxedContract();
     }
 
     /// <inheritdoc/>
@@ -44,40 +42,35 @@ namespace Siemens.Engineering.Safety
     {
       // Composition lookup is by name and typed only as the shared base interface; callers must
       // cast the result themselves.
-      IEngineeringCompositionOrObject Returned = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
-      return Returned;
+      return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     IList<EngineeringCompositionInfo> IEngineeringObject.GetCompositionInfos()
     {
-      IList<EngineeringCompositionInfo> Returned = m_InternalAccess.GetCompositionInfos();
-      return Returned;
+      return m_InternalAccess.GetCompositionInfos();
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     public object GetAttribute(string name)
     {
-      object Returned = m_InternalAccess.GetAttribute<object>(name);
-      return Returned;
+      return m_InternalAccess.GetAttribute<object>(name);
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     public IList<object> GetAttributes(IEnumerable<string> names)
     {
-      IList<object> Returned = m_InternalAccess.GetAttributes(names);
-      return Returned;
+      return m_InternalAccess.GetAttributes(names);
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     public IList<EngineeringAttributeInfo> GetAttributeInfos()
     {
-      IList<EngineeringAttributeInfo> Returned = m_InternalAccess.GetAttributeInfos();
-      return Returned;
+      return m_InternalAccess.GetAttributeInfos();
     }
 
     /// <inheritdoc/>
@@ -105,8 +98,7 @@ namespace Siemens.Engineering.Safety
     [SecuritySafeCritical]
     IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos()
     {
-      IList<EngineeringInvocationInfo> Returned = m_InternalAccess.GetInvocationInfos();
-      return Returned;
+      return m_InternalAccess.GetInvocationInfos();
     }
 
     /// <inheritdoc/>
@@ -115,24 +107,21 @@ namespace Siemens.Engineering.Safety
     {
       // Generic invocation by name; the parameters are keyed by type, so their order and types
       // must match what the remote operation expects.
-      object Returned = m_InternalAccess.InvokeFunc<object>(name, parameters);
-      return Returned;
+      return m_InternalAccess.InvokeFunc<object>(name, parameters);
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
     {
-      IEngineeringObject Returned = m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
-      return Returned;
+      return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
     {
-      IList<EngineeringCreationInfo> Returned = m_InternalAccess.GetCreationInfos(compositionName);
-      return Returned;
+      return m_InternalAccess.GetCreationInfos(compositionName);
     }
 
     public IEngineeringObject Parent
@@ -142,9 +131,7 @@ namespace Siemens.Engineering.Safety
       {
         // The property name string is the remote key; renaming the property must leave this string
         // as it is.
-        var input = "Parent";
-        IEngineeringObject Returned = m_InternalAccess.GetComposition<IEngineeringObject>(input);
-        return Returned;
+        return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
       }
     }
 
@@ -155,35 +142,29 @@ namespace Siemens.Engineering.Safety
       {
         // Read-only from this wrapper: there is no setter, although the generic SetAttribute could
         // still be called with this name.
-        var input = "Value";
-        string Returned = m_InternalAccess.GetAttribute<string>(input);
-        return Returned;
+        return m_InternalAccess.GetAttribute<string>("Value");
       }
     }
     [SecuritySafeCritical]
     public override bool Equals(object obj)
     {
-      var input = obj;
       // Equality is decided remotely, so two distinct wrappers for the same remote object compare
       // equal. GetHashCode is also remote, which keeps the two consistent for dictionaries and
       // sets.
-      bool Returned = m_InternalAccess.RemoteEquals(input);
-      return Returned;
+      return m_InternalAccess.RemoteEquals(obj);
     }
 
     [SecuritySafeCritical]
     public override int GetHashCode()
     {
-      int Returned = m_InternalAccess.RemoteGetHashCode();
-      return Returned;
+      return m_InternalAccess.RemoteGetHashCode();
     }
 
     [SecuritySafeCritical]
     public override string ToString()
     {
       // Returns the remote full name rather than the type name.
-      string Returned = m_InternalAccess.GetFullName();
-      return Returned;
+      return m_InternalAccess.GetFullName();
     }
   }
 }

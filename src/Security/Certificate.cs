@@ -18,17 +18,16 @@ namespace Siemens.Engineering.Security
     [SecurityCritical]
     internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
     {
-      IInternalObjectAccess Returned;
-      var Assert3 = internalAccess == null;
-      if (Assert3)
+      IInternalObjectAccess result;
+      if (internalAccess == null)
       {
-        Returned = null;
+        result = null;
       }
       else
       {
-        Returned = new Certificate(internalAccess);
+        result = new Certificate(internalAccess);
       }
-      return Returned;
+      return result;
     }
   }
 
@@ -46,8 +45,7 @@ namespace Siemens.Engineering.Security
     [SecurityCritical]
     internal Certificate(InternalObjectAccess internalAccess)
     {
-      var Assert2 = internalAccess == null;
-      if (Assert2)
+      if (internalAccess == null)
       {
         throw new ArgumentNullException("internalAccess");
       }
@@ -57,48 +55,42 @@ namespace Siemens.Engineering.Security
     [SecurityCritical]
     object IInternalInstanceAccess.GetBoxedContract()
     {
-      object Returned = m_InternalAccess.GetBoxedContract();
-      return Returned;
+      return m_InternalAccess.GetBoxedContract();
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
     {
-      IEngineeringCompositionOrObject Returned = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
-      return Returned;
+      return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     IList<EngineeringCompositionInfo> IEngineeringObject.GetCompositionInfos()
     {
-      IList<EngineeringCompositionInfo> Returned = m_InternalAccess.GetCompositionInfos();
-      return Returned;
+      return m_InternalAccess.GetCompositionInfos();
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     public object GetAttribute(string name)
     {
-      object Returned = m_InternalAccess.GetAttribute<object>(name);
-      return Returned;
+      return m_InternalAccess.GetAttribute<object>(name);
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     public IList<object> GetAttributes(IEnumerable<string> names)
     {
-      IList<object> Returned = m_InternalAccess.GetAttributes(names);
-      return Returned;
+      return m_InternalAccess.GetAttributes(names);
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     public IList<EngineeringAttributeInfo> GetAttributeInfos()
     {
-      IList<EngineeringAttributeInfo> Returned = m_InternalAccess.GetAttributeInfos();
-      return Returned;
+      return m_InternalAccess.GetAttributeInfos();
     }
 
     /// <inheritdoc/>
@@ -126,32 +118,28 @@ namespace Siemens.Engineering.Security
     [SecuritySafeCritical]
     IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos()
     {
-      IList<EngineeringInvocationInfo> Returned = m_InternalAccess.GetInvocationInfos();
-      return Returned;
+      return m_InternalAccess.GetInvocationInfos();
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     object IEngineeringObject.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
     {
-      object Returned = m_InternalAccess.InvokeFunc<object>(name, parameters);
-      return Returned;
+      return m_InternalAccess.InvokeFunc<object>(name, parameters);
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
     {
-      IEngineeringObject Returned = m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
-      return Returned;
+      return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
     }
 
     /// <inheritdoc/>
     [SecuritySafeCritical]
     IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
     {
-      IList<EngineeringCreationInfo> Returned = m_InternalAccess.GetCreationInfos(compositionName);
-      return Returned;
+      return m_InternalAccess.GetCreationInfos(compositionName);
     }
 
     public IEngineeringObject Parent
@@ -159,9 +147,7 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        var input = "Parent";
-        IEngineeringObject Returned = m_InternalAccess.GetComposition<IEngineeringObject>(input);
-        return Returned;
+        return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
       }
     }
 
@@ -174,9 +160,7 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        var input = "HasPrivateKey";
-        bool Returned = m_InternalAccess.GetAttribute<bool>(input);
-        return Returned;
+        return m_InternalAccess.GetAttribute<bool>("HasPrivateKey");
       }
     }
 
@@ -188,9 +172,7 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        var input = "Id";
-        uint Returned = m_InternalAccess.GetAttribute<uint>(input);
-        return Returned;
+        return m_InternalAccess.GetAttribute<uint>("Id");
       }
     }
 
@@ -199,9 +181,7 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        var input = "SubjectCommonName";
-        string Returned = m_InternalAccess.GetAttribute<string>(input);
-        return Returned;
+        return m_InternalAccess.GetAttribute<string>("SubjectCommonName");
       }
     }
 
@@ -214,9 +194,7 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        var input = "ValidUntil";
-        DateTime Returned = m_InternalAccess.GetAttribute<DateTime>(input);
-        return Returned;
+        return m_InternalAccess.GetAttribute<DateTime>("ValidUntil");
       }
     }
 
@@ -225,13 +203,9 @@ namespace Siemens.Engineering.Security
     {
       // The parameter list is keyed by type; this overload sends only the file, so the export
       // format is left to the remote side.
-      var input = new List<KeyValuePair<Type, object>>();
-      input.Add(new KeyValuePair<Type, object>(typeof(System.IO.FileInfo), filePath));
-      IList<KeyValuePair<Type, object>> processedInput = input;
-      var input0 = "Export";
-
-      var input1 = processedInput;
-      m_InternalAccess.InvokeAction(input0, input1);
+      var parameters = new List<KeyValuePair<Type, object>>();
+      parameters.Add(new KeyValuePair<Type, object>(typeof(System.IO.FileInfo), filePath));
+      m_InternalAccess.InvokeAction("Export", parameters);
     }
 
     /// <summary>
@@ -242,14 +216,10 @@ namespace Siemens.Engineering.Security
     [SecuritySafeCritical]
     public void Export(FileInfo filePath, CertificateExportFormat exportFormat)
     {
-      var input = new List<KeyValuePair<Type, object>>();
-      input.Add(new KeyValuePair<Type, object>(typeof(System.IO.FileInfo), filePath));
-      input.Add(new KeyValuePair<Type, object>(typeof(Siemens.Engineering.Security.CertificateExportFormat), exportFormat));
-      IList<KeyValuePair<Type, object>> processedInput = input;
-      var input0 = "Export";
-
-      var input1 = processedInput;
-      m_InternalAccess.InvokeAction(input0, input1);
+      var parameters = new List<KeyValuePair<Type, object>>();
+      parameters.Add(new KeyValuePair<Type, object>(typeof(System.IO.FileInfo), filePath));
+      parameters.Add(new KeyValuePair<Type, object>(typeof(Siemens.Engineering.Security.CertificateExportFormat), exportFormat));
+      m_InternalAccess.InvokeAction("Export", parameters);
     }
 
     [SecuritySafeCritical]
@@ -257,29 +227,24 @@ namespace Siemens.Engineering.Security
     {
       // Sends null rather than an empty list as the parameters of the remote operation. Afterwards
       // this wrapper still exists, but it refers to a deleted remote object.
-      var input = "Delete";
-      m_InternalAccess.InvokeAction(input, null);
+      m_InternalAccess.InvokeAction("Delete", null);
     }
     [SecuritySafeCritical]
     public override bool Equals(object obj)
     {
-      var input = obj;
-      bool Returned = m_InternalAccess.RemoteEquals(input);
-      return Returned;
+      return m_InternalAccess.RemoteEquals(obj);
     }
 
     [SecuritySafeCritical]
     public override int GetHashCode()
     {
-      int Returned = m_InternalAccess.RemoteGetHashCode();
-      return Returned;
+      return m_InternalAccess.RemoteGetHashCode();
     }
 
     [SecuritySafeCritical]
     public override string ToString()
     {
-      string Returned = m_InternalAccess.GetFullName();
-      return Returned;
+      return m_InternalAccess.GetFullName();
     }
   }
 }

@@ -19,8 +19,7 @@ namespace Siemens.Engineering.Security
     [SecurityCritical]
     internal static IInternalCompositionAccess Factory(InternalCompositionAccess internalAccess)
     {
-      IInternalCompositionAccess Returned = new CertificateComposition(internalAccess);
-      return Returned;
+      return new CertificateComposition(internalAccess);
     }
   }
 
@@ -38,8 +37,7 @@ namespace Siemens.Engineering.Security
     [SecurityCritical]
     internal CertificateComposition(InternalCompositionAccess internalAccess)
     {
-      var Assert2 = internalAccess == null;
-      if (Assert2)
+      if (internalAccess == null)
       {
         throw new ArgumentNullException("internalAccess");
       }
@@ -49,8 +47,7 @@ namespace Siemens.Engineering.Security
     [SecurityCritical]
     object IInternalInstanceAccess.GetBoxedContract()
     {
-      object Returned = m_InternalAccess.GetBoxedContract();
-      return Returned;
+      return m_InternalAccess.GetBoxedContract();
     }
 
     /// <summary>
@@ -62,8 +59,7 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        IEngineeringObject Returned = m_InternalAccess.GetParent();
-        return Returned;
+        return m_InternalAccess.GetParent();
       }
     }
 
@@ -72,8 +68,7 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        int Returned = m_InternalAccess.GetCount();
-        return Returned;
+        return m_InternalAccess.GetCount();
       }
     }
 
@@ -82,25 +77,20 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        bool Returned = m_InternalAccess.GetIsReadOnly();
-        return Returned;
+        return m_InternalAccess.GetIsReadOnly();
       }
     }
 
     [SecuritySafeCritical]
     bool IEngineeringComposition.Contains(IEngineeringObject item)
     {
-      var input = item;
-      bool Returned = m_InternalAccess.Contains(input);
-      return Returned;
+      return m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
     int IEngineeringComposition.IndexOf(IEngineeringObject item)
     {
-      var input = item;
-      int Returned = m_InternalAccess.IndexOf(input);
-      return Returned;
+      return m_InternalAccess.IndexOf(item);
     }
 
     IEngineeringObject IEngineeringComposition.this[int index]
@@ -110,51 +100,44 @@ namespace Siemens.Engineering.Security
       {
         // Typed as the base interface through IEngineeringComposition, and as Certificate through
         // the public indexer.
-        IEngineeringObject Returned = m_InternalAccess.GetItem<IEngineeringObject>(index);
-        return Returned;
+        return m_InternalAccess.GetItem<IEngineeringObject>(index);
       }
     }
 
     [SecuritySafeCritical]
     IList<EngineeringInvocationInfo> IEngineeringComposition.GetInvocationInfos()
     {
-      IList<EngineeringInvocationInfo> Returned = m_InternalAccess.GetInvocationInfos();
-      return Returned;
+      return m_InternalAccess.GetInvocationInfos();
     }
 
     [SecuritySafeCritical]
     object IEngineeringComposition.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
     {
-      object Returned = m_InternalAccess.InvokeFunc<object>(name, parameters);
-      return Returned;
+      return m_InternalAccess.InvokeFunc<object>(name, parameters);
     }
 
     [SecuritySafeCritical]
     IList<EngineeringCreationInfo> IEngineeringComposition.GetCreationInfos()
     {
-      IList<EngineeringCreationInfo> Returned = m_InternalAccess.GetCreationInfos();
-      return Returned;
+      return m_InternalAccess.GetCreationInfos();
     }
 
     [SecuritySafeCritical]
     IEngineeringObject IEngineeringComposition.Create(Type type, IEnumerable<KeyValuePair<string, object>> parameters)
     {
-      IEngineeringObject Returned = m_InternalAccess.Create<IEngineeringObject>(type, parameters);
-      return Returned;
+      return m_InternalAccess.Create<IEngineeringObject>(type, parameters);
     }
 
     [SecuritySafeCritical]
     public IEnumerator<Certificate> GetEnumerator()
     {
-      IEnumerator<Certificate> Returned = m_InternalAccess.GetEnumerator<Certificate>();
-      return Returned;
+      return m_InternalAccess.GetEnumerator<Certificate>();
     }
 
     [SecuritySafeCritical]
     IEnumerator IEnumerable.GetEnumerator()
     {
-      IEnumerator Returned = m_InternalAccess.GetEnumerator<Certificate>();
-      return Returned;
+      return m_InternalAccess.GetEnumerator<Certificate>();
     }
 
     public IEngineeringObject Parent
@@ -162,8 +145,7 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        IEngineeringObject Returned = m_InternalAccess.GetParent();
-        return Returned;
+        return m_InternalAccess.GetParent();
       }
     }
 
@@ -172,8 +154,7 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        int Returned = m_InternalAccess.GetCount();
-        return Returned;
+        return m_InternalAccess.GetCount();
       }
     }
 
@@ -182,8 +163,7 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        bool Returned = m_InternalAccess.GetIsReadOnly();
-        return Returned;
+        return m_InternalAccess.GetIsReadOnly();
       }
     }
 
@@ -192,25 +172,20 @@ namespace Siemens.Engineering.Security
       [SecuritySafeCritical]
       get
       {
-        Certificate Returned = m_InternalAccess.GetItem<Certificate>(index);
-        return Returned;
+        return m_InternalAccess.GetItem<Certificate>(index);
       }
     }
 
     [SecuritySafeCritical]
     public bool Contains(Certificate item)
     {
-      var input = item;
-      bool Returned = m_InternalAccess.Contains(input);
-      return Returned;
+      return m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
     public int IndexOf(Certificate item)
     {
-      var input = item;
-      int Returned = m_InternalAccess.IndexOf(input);
-      return Returned;
+      return m_InternalAccess.IndexOf(item);
     }
     /// <summary>
     /// Import is a remote function whose result is the new certificate, returned as a Certificate.
@@ -218,30 +193,20 @@ namespace Siemens.Engineering.Security
     [SecuritySafeCritical]
     public Certificate Import(FileInfo filePath)
     {
-      var input = new List<KeyValuePair<Type, object>>();
-      input.Add(new KeyValuePair<Type, object>(typeof(System.IO.FileInfo), filePath));
-      IList<KeyValuePair<Type, object>> processedInput = input;
-      var input0 = "Import";
-
-      var input1 = processedInput;
-      Certificate Returned = m_InternalAccess.InvokeFunc<Certificate>(input0, input1);
-      return Returned;
+      var parameters = new List<KeyValuePair<Type, object>>();
+      parameters.Add(new KeyValuePair<Type, object>(typeof(System.IO.FileInfo), filePath));
+      return m_InternalAccess.InvokeFunc<Certificate>("Import", parameters);
     }
 
     [SecuritySafeCritical]
     public Certificate Import(FileInfo filePath, SecureString password)
     {
-      var input = new List<KeyValuePair<Type, object>>();
-      input.Add(new KeyValuePair<Type, object>(typeof(System.IO.FileInfo), filePath));
+      var parameters = new List<KeyValuePair<Type, object>>();
+      parameters.Add(new KeyValuePair<Type, object>(typeof(System.IO.FileInfo), filePath));
       // The SecureString is passed on as it is; this wrapper neither reads nor disposes it, so
       // disposing it stays with the caller.
-      input.Add(new KeyValuePair<Type, object>(typeof(System.Security.SecureString), password));
-      IList<KeyValuePair<Type, object>> processedInput = input;
-      var input0 = "Import";
-
-      var input1 = processedInput;
-      Certificate Returned = m_InternalAccess.InvokeFunc<Certificate>(input0, input1);
-      return Returned;
+      parameters.Add(new KeyValuePair<Type, object>(typeof(System.Security.SecureString), password));
+      return m_InternalAccess.InvokeFunc<Certificate>("Import", parameters);
     }
 
     [SecuritySafeCritical]
@@ -249,36 +214,28 @@ namespace Siemens.Engineering.Security
     {
       // The template is sent under the creation parameter name "CertificateTemplate", and that key
       // must match what the remote creation expects.
-      var input = new Dictionary<string, object>();
-      input.Add("CertificateTemplate", certificateTemplate);
-      Dictionary<string, object> processedInput = input;
-
-      var input0 = processedInput;
+      var parameters = new Dictionary<string, object>();
+      parameters.Add("CertificateTemplate", certificateTemplate);
       // The type argument is fixed to Certificate, so this composition creates only certificates
       // by this path.
-      Certificate Returned = m_InternalAccess.Create<Certificate>(typeof(Certificate), input0);
-      return Returned;
+      return m_InternalAccess.Create<Certificate>(typeof(Certificate), parameters);
     }
     [SecuritySafeCritical]
     public override bool Equals(object obj)
     {
-      var input = obj;
-      bool Returned = m_InternalAccess.RemoteEquals(input);
-      return Returned;
+      return m_InternalAccess.RemoteEquals(obj);
     }
 
     [SecuritySafeCritical]
     public override int GetHashCode()
     {
-      int Returned = m_InternalAccess.RemoteGetHashCode();
-      return Returned;
+      return m_InternalAccess.RemoteGetHashCode();
     }
 
     [SecuritySafeCritical]
     public override string ToString()
     {
-      string Returned = m_InternalAccess.GetFullName();
-      return Returned;
+      return m_InternalAccess.GetFullName();
     }
   }
 }

@@ -15,17 +15,16 @@ namespace Siemens.Engineering.Security
     [SecurityCritical]
     internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
     {
-      IInternalObjectAccess Returned;
-      var Assert3 = internalAccess == null;
-      if (Assert3)
+      IInternalObjectAccess result;
+      if (internalAccess == null)
       {
-        Returned = null;
+        result = null;
       }
       else
       {
-        Returned = new CertificateTemplate(internalAccess);
+        result = new CertificateTemplate(internalAccess);
       }
-      return Returned;
+      return result;
     }
   }
 }

@@ -67,8 +67,7 @@ namespace Siemens.Engineering.Security
         [SecurityCritical]
         object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
         {
-            object obj = this.m_InternalAccess.GetBoxedContract();
-            return obj;
+            return this.m_InternalAccess.GetBoxedContract();
         }
 
         /// <summary>
@@ -117,8 +116,7 @@ namespace Siemens.Engineering.Security
         {
             // Read as object, so value types come back boxed and the caller casts to the expected
             // type.
-            object obj = this.m_InternalAccess.GetAttribute<object>(name);
-            return obj;
+            return this.m_InternalAccess.GetAttribute<object>(name);
         }
 
         [SecuritySafeCritical]

@@ -21,8 +21,7 @@ namespace Siemens.Engineering.SiVArc
         [global::System.Security.SecurityCritical]
         internal AlarmRuleTable(global::Siemens.Engineering.Private.InternalObjectAccess internalAccess)
         {
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new global::System.ArgumentNullException("internalAccess");
             }
@@ -120,8 +119,7 @@ namespace Siemens.Engineering.SiVArc
         {
             // Dynamic invocation by operation name. The parameter list is keyed by type, not by
             // parameter name.
-            object obj = this.m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return obj;
+            return this.m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [global::System.Security.SecuritySafeCritical]

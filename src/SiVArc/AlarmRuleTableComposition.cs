@@ -33,8 +33,7 @@ namespace Siemens.Engineering.SiVArc
         internal AlarmRuleTableComposition(global::Siemens.Engineering.Private.InternalCompositionAccess internalAccess)
         {
             // Rejects a null access, so that every member below can use it without a check.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new global::System.ArgumentNullException("internalAccess");
             }
@@ -88,15 +87,13 @@ namespace Siemens.Engineering.SiVArc
         [global::System.Security.SecuritySafeCritical]
         bool global::Siemens.Engineering.IEngineeringComposition.Contains(global::Siemens.Engineering.IEngineeringObject item)
         {
-            bool flag = this.m_InternalAccess.Contains(item);
-            return flag;
+            return this.m_InternalAccess.Contains(item);
         }
 
         [global::System.Security.SecuritySafeCritical]
         int global::Siemens.Engineering.IEngineeringComposition.IndexOf(global::Siemens.Engineering.IEngineeringObject item)
         {
-            int num = this.m_InternalAccess.IndexOf(item);
-            return num;
+            return this.m_InternalAccess.IndexOf(item);
         }
 
         global::Siemens.Engineering.IEngineeringObject global::Siemens.Engineering.IEngineeringComposition.this[int index]
@@ -121,8 +118,7 @@ namespace Siemens.Engineering.SiVArc
         [global::System.Security.SecuritySafeCritical]
         object global::Siemens.Engineering.IEngineeringComposition.Invoke(string name, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<global::System.Type, object>> parameters)
         {
-            object obj = this.m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return obj;
+            return this.m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [global::System.Security.SecuritySafeCritical]
@@ -202,15 +198,13 @@ namespace Siemens.Engineering.SiVArc
         [global::System.Security.SecuritySafeCritical]
         public bool Contains(global::Siemens.Engineering.SiVArc.AlarmRuleTable item)
         {
-            bool flag = this.m_InternalAccess.Contains(item);
-            return flag;
+            return this.m_InternalAccess.Contains(item);
         }
 
         [global::System.Security.SecuritySafeCritical]
         public int IndexOf(global::Siemens.Engineering.SiVArc.AlarmRuleTable item)
         {
-            int num = this.m_InternalAccess.IndexOf(item);
-            return num;
+            return this.m_InternalAccess.IndexOf(item);
         }
 
         /// <summary>

@@ -11,9 +11,8 @@ namespace Siemens.Engineering.SiVArc
         [global::System.Security.SecurityCritical]
         internal static global::Siemens.Engineering.Private.IInternalObjectAccess Factory(global::Siemens.Engineering.Private.InternalObjectAccess internalAccess)
         {
-            bool flag = internalAccess == null;
             global::Siemens.Engineering.Private.IInternalObjectAccess result;
-            if (flag)
+            if (internalAccess == null)
             {
                 result = null;
             }
@@ -43,8 +42,7 @@ namespace Siemens.Engineering.SiVArc
         {
             // The check runs only after base(internalAccess) has already received the value, so a
             // null reaches the base constructor first.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new global::System.ArgumentNullException("internalAccess");
             }

@@ -10,9 +10,8 @@ namespace Siemens.Engineering.SiVArc
         [global::System.Security.SecurityCritical]
         internal static global::Siemens.Engineering.Private.IInternalObjectAccess Factory(global::Siemens.Engineering.Private.InternalObjectAccess internalAccess)
         {
-            bool flag = internalAccess == null;
             global::Siemens.Engineering.Private.IInternalObjectAccess result;
-            if (flag)
+            if (internalAccess == null)
             {
                 result = null;
             }
@@ -42,8 +41,7 @@ namespace Siemens.Engineering.SiVArc
         {
             // The null check runs after the base constructor has already been given the access
             // object.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new global::System.ArgumentNullException("internalAccess");
             }

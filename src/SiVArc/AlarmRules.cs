@@ -11,9 +11,8 @@ namespace Siemens.Engineering.SiVArc
         [global::System.Security.SecurityCritical]
         internal static global::Siemens.Engineering.Private.IInternalObjectAccess Factory(global::Siemens.Engineering.Private.InternalObjectAccess internalAccess)
         {
-            bool flag = internalAccess == null;
             global::Siemens.Engineering.Private.IInternalObjectAccess result;
-            if (flag)
+            if (internalAccess == null)
             {
                 result = null;
             }
@@ -42,8 +41,7 @@ namespace Siemens.Engineering.SiVArc
         internal AlarmRules(global::Siemens.Engineering.Private.InternalObjectAccess internalAccess)
         {
             // Rejects a null access so that the members below can use it without checks.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new global::System.ArgumentNullException("internalAccess");
             }
@@ -127,8 +125,7 @@ namespace Siemens.Engineering.SiVArc
         [global::System.Security.SecuritySafeCritical]
         object global::Siemens.Engineering.IEngineeringObject.Invoke(string name, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<global::System.Type, object>> parameters)
         {
-            object obj = this.m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return obj;
+            return this.m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [global::System.Security.SecuritySafeCritical]

@@ -26,8 +26,7 @@ namespace Siemens.Engineering.SiVArc
         {
             // Rejecting null here keeps every later member from failing with a
             // NullReferenceException far from the cause.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

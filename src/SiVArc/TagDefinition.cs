@@ -24,8 +24,7 @@ namespace Siemens.Engineering.SiVArc
         internal TagDefinition(InternalObjectAccess internalAccess)
         {
             // A wrapper without access would fail on every member, so it is rejected at creation.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

@@ -43,8 +43,7 @@ namespace Siemens.Engineering.SiVArc
         internal TagDefinitionComposition(InternalCompositionAccess internalAccess)
         {
             // Rejects null so that enumeration and lookups never fail later on a null field.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }
@@ -98,15 +97,13 @@ namespace Siemens.Engineering.SiVArc
         [SecuritySafeCritical]
         bool IEngineeringComposition.Contains(IEngineeringObject item)
         {
-            bool flag = m_InternalAccess.Contains(item);
-            return flag;
+            return m_InternalAccess.Contains(item);
         }
 
         [SecuritySafeCritical]
         int IEngineeringComposition.IndexOf(IEngineeringObject item)
         {
-            int num = m_InternalAccess.IndexOf(item);
-            return num;
+            return m_InternalAccess.IndexOf(item);
         }
 
         /// <summary>
@@ -233,8 +230,7 @@ namespace Siemens.Engineering.SiVArc
         [SecuritySafeCritical]
         public bool Contains(TagDefinition item)
         {
-            bool flag = m_InternalAccess.Contains(item);
-            return flag;
+            return m_InternalAccess.Contains(item);
         }
 
         // Summary:
@@ -251,8 +247,7 @@ namespace Siemens.Engineering.SiVArc
         {
             // The result comes from the remote composition; what it returns for an item that is
             // absent is decided there.
-            int num = m_InternalAccess.IndexOf(item);
-            return num;
+            return m_InternalAccess.IndexOf(item);
         }
 
         // Summary:

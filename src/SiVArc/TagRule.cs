@@ -24,8 +24,7 @@ namespace Siemens.Engineering.SiVArc
         internal TagRule(InternalObjectAccess internalAccess)
         {
             // Reject null so every later property access has a target.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

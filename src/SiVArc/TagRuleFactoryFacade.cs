@@ -16,9 +16,8 @@ namespace Siemens.Engineering.SiVArc
         [SecurityCritical]
         internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
         {
-            bool flag = internalAccess == null;
             IInternalObjectAccess result;
-            if (flag)
+            if (internalAccess == null)
             {
                 result = null;
             }

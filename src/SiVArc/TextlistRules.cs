@@ -38,8 +38,7 @@ namespace Siemens.Engineering.SiVArc
         {
             // A null handle is rejected here rather than later, so a bad wrapper fails at creation
             // instead of on its first remote call.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

@@ -22,9 +22,8 @@ namespace Siemens.Engineering.Umac
         {
             // Unlike the constructors, a null handle yields null here instead of an exception, so
             // a missing remote object maps to a null wrapper.
-            bool flag = internalAccess == null;
             IInternalObjectAccess result;
-            if (flag)
+            if (internalAccess == null)
             {
                 result = null;
             }
@@ -61,8 +60,7 @@ namespace Siemens.Engineering.Umac
         [SecurityCritical]
         internal CustomDeviceFunctionRight(InternalObjectAccess internalAccess) : base(internalAccess)
         {
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

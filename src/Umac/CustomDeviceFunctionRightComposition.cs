@@ -48,8 +48,7 @@ namespace Siemens.Engineering.Umac
         internal CustomDeviceFunctionRightComposition(InternalCompositionAccess internalAccess)
         {
             // Null is rejected so that the forwarding members need no checks.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

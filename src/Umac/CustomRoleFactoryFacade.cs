@@ -19,9 +19,8 @@ namespace Siemens.Engineering.Umac
         internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
         {
             // A null handle maps to a null result instead of an exception.
-            bool flag = internalAccess == null;
             IInternalObjectAccess result;
-            if (flag)
+            if (internalAccess == null)
             {
                 result = null;
             }

@@ -37,8 +37,7 @@ namespace Siemens.Engineering.Umac
         {
             // Null is rejected so that every forwarding member can use the handle without checking
             // it.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

@@ -34,8 +34,7 @@ namespace Siemens.Engineering.Umac
         internal Role(InternalObjectAccess internalAccess)
         {
             // Null is rejected early so that the members can forward without checks.
-            bool flag = internalAccess == null;
-            if (flag)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }

@@ -23,8 +23,7 @@ namespace Siemens.Engineering.Umac
 		[SecurityCritical]
 		internal SystemDeviceFunctionRightComposition(InternalCompositionAccess internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}

@@ -18,9 +18,8 @@ namespace Siemens.Engineering.Umac
 		[SecurityCritical]
 		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
 		{
-			bool flag = internalAccess == null;
 			IInternalObjectAccess result;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}
@@ -43,8 +42,7 @@ namespace Siemens.Engineering.Umac
 		[SecurityCritical]
 		internal SystemRole(InternalObjectAccess internalAccess) : base(internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}

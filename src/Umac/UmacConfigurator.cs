@@ -18,8 +18,7 @@ namespace Siemens.Engineering.Umac
 		[SecurityCritical]
 		internal UmacConfigurator(InternalObjectAccess internalAccess)
 		{
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}

@@ -48,9 +48,7 @@ namespace Siemens.Engineering.Library.Compare
 			
 			// The boxed contract comes straight from the access object; this wrapper adds nothing
 			// to it.
-			var __result = m_InternalAccess.GetBoxedContract();
-			
-			return (object)__result;
+			return m_InternalAccess.GetBoxedContract();
 		}
 
 		[System.Security.SecuritySafeCritical]
@@ -59,9 +57,7 @@ namespace Siemens.Engineering.Library.Compare
 			
 			// Any composition name is passed through unchecked; what an unknown name gives back is
 			// up to the access object.
-			var __result = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
-			
-			return (IEngineeringCompositionOrObject)__result;
+			return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
 		}
 	
 
@@ -69,9 +65,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringCompositionInfo> IEngineeringObject.GetCompositionInfos()
 		{
 			
-			var __result = m_InternalAccess.GetCompositionInfos();
-			
-			return __result;
+			return m_InternalAccess.GetCompositionInfos();
 		}
 	
 
@@ -81,9 +75,7 @@ namespace Siemens.Engineering.Library.Compare
 			
 			// Attributes are fetched by name as plain object, so callers must cast; the typed
 			// properties below are the checked route.
-			var __result = m_InternalAccess.GetAttribute<object>(name);
-			
-			return __result;
+			return m_InternalAccess.GetAttribute<object>(name);
 		}
 	
 
@@ -91,9 +83,7 @@ namespace Siemens.Engineering.Library.Compare
 		public IList<object> GetAttributes(IEnumerable<string> names)
 		{
 			
-			var __result = m_InternalAccess.GetAttributes(names);
-			
-			return __result;
+			return m_InternalAccess.GetAttributes(names);
 		}
 	
 
@@ -101,9 +91,7 @@ namespace Siemens.Engineering.Library.Compare
 		public IList<EngineeringAttributeInfo> GetAttributeInfos()
 		{
 			
-			var __result = m_InternalAccess.GetAttributeInfos();
-			
-			return __result;
+			return m_InternalAccess.GetAttributeInfos();
 		}
 	
 
@@ -139,9 +127,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos()
 		{
 			
-			var __result = m_InternalAccess.GetInvocationInfos();
-			
-			return __result;
+			return m_InternalAccess.GetInvocationInfos();
 		}
 	
 
@@ -151,9 +137,7 @@ namespace Siemens.Engineering.Library.Compare
 			
 			// Invoke always asks for an object result, so a call with no return value comes back
 			// through the same path.
-			var __result = m_InternalAccess.InvokeFunc<object>(name, parameters);
-			
-			return __result;
+			return m_InternalAccess.InvokeFunc<object>(name, parameters);
 		}
 	
 
@@ -161,9 +145,7 @@ namespace Siemens.Engineering.Library.Compare
 		IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
 		{
 			
-			var __result = m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
-			
-			return __result;
+			return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
 		}
 	
 
@@ -171,9 +153,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
 		{
 			
-			var __result = m_InternalAccess.GetCreationInfos(compositionName);
-			
-			return __result;
+			return m_InternalAccess.GetCreationInfos(compositionName);
 		}
 	
 		#endregion
@@ -191,9 +171,7 @@ namespace Siemens.Engineering.Library.Compare
                 
 				// Parent is read through the composition lookup under the fixed name "Parent", not
 				// through an attribute.
-				IEngineeringObject __result = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-				
-				return __result;
+				return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
 			}
 		}
 	
@@ -207,9 +185,7 @@ namespace Siemens.Engineering.Library.Compare
                 
 				// The name "Properties" must match the composition name exactly; renaming the
 				// property does not change this lookup.
-				DetailedCompareResultElementComposition __result = m_InternalAccess.GetComposition<DetailedCompareResultElementComposition>("Properties");
-				
-				return __result;
+				return m_InternalAccess.GetComposition<DetailedCompareResultElementComposition>("Properties");
 			}
 		}
 	

@@ -47,18 +47,14 @@ namespace Siemens.Engineering.Library.Compare
 		object IInternalInstanceAccess.GetBoxedContract()
 		{
 			
-			var __result = m_InternalAccess.GetBoxedContract();
-			
-			return (object)__result;
+			return m_InternalAccess.GetBoxedContract();
 		}
 
 		[System.Security.SecuritySafeCritical]
 		IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
 		{
 			
-			var __result = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
-			
-			return (IEngineeringCompositionOrObject)__result;
+			return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
 		}
 	
 
@@ -66,9 +62,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringCompositionInfo> IEngineeringObject.GetCompositionInfos()
 		{
 			
-			var __result = m_InternalAccess.GetCompositionInfos();
-			
-			return __result;
+			return m_InternalAccess.GetCompositionInfos();
 		}
 	
 
@@ -78,9 +72,7 @@ namespace Siemens.Engineering.Library.Compare
 			
 			// Untyped attribute access by name; Description, DetailCompareStatus, LeftValue and
 			// RightValue below are typed reads over the same call.
-			var __result = m_InternalAccess.GetAttribute<object>(name);
-			
-			return __result;
+			return m_InternalAccess.GetAttribute<object>(name);
 		}
 	
 
@@ -88,9 +80,7 @@ namespace Siemens.Engineering.Library.Compare
 		public IList<object> GetAttributes(IEnumerable<string> names)
 		{
 			
-			var __result = m_InternalAccess.GetAttributes(names);
-			
-			return __result;
+			return m_InternalAccess.GetAttributes(names);
 		}
 	
 
@@ -98,9 +88,7 @@ namespace Siemens.Engineering.Library.Compare
 		public IList<EngineeringAttributeInfo> GetAttributeInfos()
 		{
 			
-			var __result = m_InternalAccess.GetAttributeInfos();
-			
-			return __result;
+			return m_InternalAccess.GetAttributeInfos();
 		}
 	
 
@@ -136,9 +124,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos()
 		{
 			
-			var __result = m_InternalAccess.GetInvocationInfos();
-			
-			return __result;
+			return m_InternalAccess.GetInvocationInfos();
 		}
 	
 
@@ -146,9 +132,7 @@ namespace Siemens.Engineering.Library.Compare
 		object IEngineeringObject.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
 		{
 			
-			var __result = m_InternalAccess.InvokeFunc<object>(name, parameters);
-			
-			return __result;
+			return m_InternalAccess.InvokeFunc<object>(name, parameters);
 		}
 	
 
@@ -156,9 +140,7 @@ namespace Siemens.Engineering.Library.Compare
 		IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
 		{
 			
-			var __result = m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
-			
-			return __result;
+			return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
 		}
 	
 
@@ -166,9 +148,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
 		{
 			
-			var __result = m_InternalAccess.GetCreationInfos(compositionName);
-			
-			return __result;
+			return m_InternalAccess.GetCreationInfos(compositionName);
 		}
 	
 		#endregion
@@ -185,9 +165,7 @@ namespace Siemens.Engineering.Library.Compare
 			get {
                 
 				// Parent is read through the composition lookup under the fixed name "Parent".
-				IEngineeringObject __result = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-				
-				return __result;
+				return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
 			}
 		}
 	
@@ -319,9 +297,7 @@ namespace Siemens.Engineering.Library.Compare
 		object IInternalInstanceAccess.GetBoxedContract()
 		{
 			
-			var __result = m_InternalAccess.GetBoxedContract();
-			
-			return (object)__result;
+			return m_InternalAccess.GetBoxedContract();
 		}
 
 		IEngineeringObject IEngineeringInstance.Parent
@@ -354,16 +330,14 @@ namespace Siemens.Engineering.Library.Compare
 		bool IEngineeringComposition.Contains(IEngineeringObject item)
 		{
 			// Membership is settled by the access object, not by enumerating this wrapper.
-			bool __result = m_InternalAccess.Contains(item);
-			return __result;
+			return m_InternalAccess.Contains(item);
 		}
 
 
 		[System.Security.SecuritySafeCritical]
 		int IEngineeringComposition.IndexOf(IEngineeringObject item)
 		{
-			int __result = m_InternalAccess.IndexOf(item);
-			return __result;
+			return m_InternalAccess.IndexOf(item);
 		}
 
 
@@ -374,9 +348,7 @@ namespace Siemens.Engineering.Library.Compare
                 
 				// The interface indexer asks for IEngineeringObject while the public indexer asks
 				// for DetailedCompareResultElement; both use the same index.
-				var __result = m_InternalAccess.GetItem<IEngineeringObject>(index);
-				
-				return __result;
+				return m_InternalAccess.GetItem<IEngineeringObject>(index);
 			}
 		}
 	
@@ -385,9 +357,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringInvocationInfo> IEngineeringComposition.GetInvocationInfos()
 		{
 			
-			var __result = m_InternalAccess.GetInvocationInfos();
-			
-			return __result;
+			return m_InternalAccess.GetInvocationInfos();
 		}
 	
 
@@ -395,9 +365,7 @@ namespace Siemens.Engineering.Library.Compare
 		object IEngineeringComposition.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
 		{
 			
-			var __result = m_InternalAccess.InvokeFunc<object>(name, parameters);
-			
-			return __result;
+			return m_InternalAccess.InvokeFunc<object>(name, parameters);
 		}
 	
 
@@ -405,9 +373,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringCreationInfo> IEngineeringComposition.GetCreationInfos()
 		{
 			
-			var __result = m_InternalAccess.GetCreationInfos();
-			
-			return __result;
+			return m_InternalAccess.GetCreationInfos();
 		}
 	
 
@@ -417,9 +383,7 @@ namespace Siemens.Engineering.Library.Compare
 			
 			// Creation is forwarded with the requested type; whether this composition allows it is
 			// up to the access object, and IsReadOnly reports it.
-			var __result = m_InternalAccess.Create<IEngineeringObject>(type, parameters);
-			
-			return __result;
+			return m_InternalAccess.Create<IEngineeringObject>(type, parameters);
 		}
 	
 		[System.Security.SecuritySafeCritical]
@@ -488,9 +452,7 @@ namespace Siemens.Engineering.Library.Compare
                 
 				// Index range checks happen in the access object; this indexer does not check
 				// bounds itself.
-				var __result = m_InternalAccess.GetItem<DetailedCompareResultElement>(index);
-				
-				return __result;
+				return m_InternalAccess.GetItem<DetailedCompareResultElement>(index);
 			}
 		}
 		#endregion

@@ -46,9 +46,7 @@ namespace Siemens.Engineering.Library.Compare
 		object IInternalInstanceAccess.GetBoxedContract()
 		{
 			
-			var __result = m_InternalAccess.GetBoxedContract();
-			
-			return (object)__result;
+			return m_InternalAccess.GetBoxedContract();
 		}
 
 		[System.Security.SecuritySafeCritical]
@@ -57,9 +55,7 @@ namespace Siemens.Engineering.Library.Compare
 			
 			// Any composition name is passed through unchecked; unknown names are handled by the
 			// access object.
-			var __result = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
-			
-			return (IEngineeringCompositionOrObject)__result;
+			return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
 		}
 	
 
@@ -67,9 +63,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringCompositionInfo> IEngineeringObject.GetCompositionInfos()
 		{
 			
-			var __result = m_InternalAccess.GetCompositionInfos();
-			
-			return __result;
+			return m_InternalAccess.GetCompositionInfos();
 		}
 	
 
@@ -78,9 +72,7 @@ namespace Siemens.Engineering.Library.Compare
 		{
 			
 			// Untyped attribute access by name; the caller casts the result.
-			var __result = m_InternalAccess.GetAttribute<object>(name);
-			
-			return __result;
+			return m_InternalAccess.GetAttribute<object>(name);
 		}
 	
 
@@ -88,9 +80,7 @@ namespace Siemens.Engineering.Library.Compare
 		public IList<object> GetAttributes(IEnumerable<string> names)
 		{
 			
-			var __result = m_InternalAccess.GetAttributes(names);
-			
-			return __result;
+			return m_InternalAccess.GetAttributes(names);
 		}
 	
 
@@ -98,9 +88,7 @@ namespace Siemens.Engineering.Library.Compare
 		public IList<EngineeringAttributeInfo> GetAttributeInfos()
 		{
 			
-			var __result = m_InternalAccess.GetAttributeInfos();
-			
-			return __result;
+			return m_InternalAccess.GetAttributeInfos();
 		}
 	
 
@@ -135,9 +123,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos()
 		{
 			
-			var __result = m_InternalAccess.GetInvocationInfos();
-			
-			return __result;
+			return m_InternalAccess.GetInvocationInfos();
 		}
 	
 
@@ -146,9 +132,7 @@ namespace Siemens.Engineering.Library.Compare
 		{
 			
 			// Invoke always asks for an object result, whatever the invoked member returns.
-			var __result = m_InternalAccess.InvokeFunc<object>(name, parameters);
-			
-			return __result;
+			return m_InternalAccess.InvokeFunc<object>(name, parameters);
 		}
 	
 
@@ -156,9 +140,7 @@ namespace Siemens.Engineering.Library.Compare
 		IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
 		{
 			
-			var __result = m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
-			
-			return __result;
+			return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
 		}
 	
 
@@ -166,9 +148,7 @@ namespace Siemens.Engineering.Library.Compare
 		IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
 		{
 			
-			var __result = m_InternalAccess.GetCreationInfos(compositionName);
-			
-			return __result;
+			return m_InternalAccess.GetCreationInfos(compositionName);
 		}
 	
 		#endregion
@@ -185,9 +165,7 @@ namespace Siemens.Engineering.Library.Compare
 			get {
                 
 				// Parent is read through the composition lookup under the fixed name "Parent".
-				IEngineeringObject __result = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-				
-				return __result;
+				return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
 			}
 		}
 	
@@ -201,9 +179,7 @@ namespace Siemens.Engineering.Library.Compare
                 
 				// The root element is fetched as a composition named "RootElement"; the string
 				// must match exactly, and the result is typed as LibraryCompareResultElement.
-				LibraryCompareResultElement __result = m_InternalAccess.GetComposition<LibraryCompareResultElement>("RootElement");
-				
-				return __result;
+				return m_InternalAccess.GetComposition<LibraryCompareResultElement>("RootElement");
 			}
 		}
 	

@@ -94,8 +94,7 @@ namespace Siemens.Engineering.Library.Types
 		[SecuritySafeCritical]
 		int IEngineeringComposition.IndexOf(IEngineeringObject item)
 		{
-			int num = m_InternalAccess.IndexOf(item);
-			return num;
+			return m_InternalAccess.IndexOf(item);
 		}
 
 		/// <summary>
@@ -216,8 +215,7 @@ namespace Siemens.Engineering.Library.Types
 		[SecuritySafeCritical]
 		public int IndexOf(UpdateCheckResultMessage item)
 		{
-			int num = m_InternalAccess.IndexOf(item);
-			return num;
+			return m_InternalAccess.IndexOf(item);
 		}
 
 		/// <summary>
@@ -227,15 +225,13 @@ namespace Siemens.Engineering.Library.Types
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		[SecuritySafeCritical]
 		public override int GetHashCode()
 		{
-			int num = m_InternalAccess.RemoteGetHashCode();
-			return num;
+			return m_InternalAccess.RemoteGetHashCode();
 		}
 
 		/// <summary>

@@ -77,15 +77,13 @@ namespace Siemens.Engineering.MC.DriveConfiguration
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		[SecuritySafeCritical]
 		public override int GetHashCode()
 		{
-			int num = m_InternalAccess.RemoteGetHashCode();
-			return num;
+			return m_InternalAccess.RemoteGetHashCode();
 		}
 
 		[SecuritySafeCritical]

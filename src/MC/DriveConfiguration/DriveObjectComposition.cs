@@ -89,8 +89,7 @@ namespace Siemens.Engineering.MC.DriveConfiguration
 		[SecuritySafeCritical]
 		int IEngineeringComposition.IndexOf(IEngineeringObject item)
 		{
-			int num = m_InternalAccess.IndexOf(item);
-			return num;
+			return m_InternalAccess.IndexOf(item);
 		}
 
 		/// <summary>
@@ -202,8 +201,7 @@ namespace Siemens.Engineering.MC.DriveConfiguration
 		[SecuritySafeCritical]
 		public int IndexOf(DriveObject item)
 		{
-			int num = m_InternalAccess.IndexOf(item);
-			return num;
+			return m_InternalAccess.IndexOf(item);
 		}
 
 		/// <summary>
@@ -248,15 +246,13 @@ namespace Siemens.Engineering.MC.DriveConfiguration
 		[SecuritySafeCritical]
 		public override bool Equals(object obj)
 		{
-			bool flag = m_InternalAccess.RemoteEquals(obj);
-			return flag;
+			return m_InternalAccess.RemoteEquals(obj);
 		}
 
 		[SecuritySafeCritical]
 		public override int GetHashCode()
 		{
-			int num = m_InternalAccess.RemoteGetHashCode();
-			return num;
+			return m_InternalAccess.RemoteGetHashCode();
 		}
 
 		[SecuritySafeCritical]

@@ -27,8 +27,7 @@ namespace Siemens.Engineering.MC.Drives
 		{
 			// A wrapper with no internal access would fail on every member, so construction is
 			// refused up front instead of deferring a NullReferenceException to the first call.
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}

@@ -18,8 +18,7 @@ namespace Siemens.Engineering.Safety.Internal
     [SecurityCritical]
     internal static IInternalListAccess Factory(InternalListAccess internalAccess)
     {
-      IInternalListAccess Returned = new SafetySystemVersionList(internalAccess);
-      return Returned;
+      return new SafetySystemVersionList(internalAccess);
     }
   }
 
@@ -37,8 +36,7 @@ namespace Siemens.Engineering.Safety.Internal
     [SecurityCritical]
     internal SafetySystemVersionList(InternalListAccess internalAccess)
     {
-      var Assert2 = internalAccess == null;
-      if (Assert2)
+      if (internalAccess == null)
       {
         throw new ArgumentNullException("internalAccess");
       }
@@ -48,16 +46,13 @@ namespace Siemens.Engineering.Safety.Internal
     [SecurityCritical]
     object IInternalInstanceAccess.GetBoxedContract()
     {
-      object Returned = m_InternalAccess.GetBoxedContract();
-      return Returned;
+      return m_InternalAccess.GetBoxedContract();
     }
 
     [SecuritySafeCritical]
     int IList<SafetySystemVersion>.IndexOf(SafetySystemVersion item)
     {
-      var input = item;
-      int Returned = m_InternalAccess.IndexOf(input);
-      return Returned;
+      return m_InternalAccess.IndexOf(item);
     }
 
     [SecuritySafeCritical]
@@ -80,8 +75,7 @@ namespace Siemens.Engineering.Safety.Internal
       [SecuritySafeCritical]
       get
       {
-        SafetySystemVersion Returned = m_InternalAccess.GetItem<SafetySystemVersion>(index);
-        return Returned;
+        return m_InternalAccess.GetItem<SafetySystemVersion>(index);
       }
 
       [SecuritySafeCritical]
@@ -106,9 +100,7 @@ namespace Siemens.Engineering.Safety.Internal
     [SecuritySafeCritical]
     bool ICollection<SafetySystemVersion>.Contains(SafetySystemVersion item)
     {
-      var input = item;
-      bool Returned = m_InternalAccess.Contains(input);
-      return Returned;
+      return m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
@@ -130,8 +122,7 @@ namespace Siemens.Engineering.Safety.Internal
       [SecuritySafeCritical]
       get
       {
-        int Returned = m_InternalAccess.GetCount();
-        return Returned;
+        return m_InternalAccess.GetCount();
       }
     }
 
@@ -140,8 +131,7 @@ namespace Siemens.Engineering.Safety.Internal
       [SecuritySafeCritical]
       get
       {
-        bool Returned = m_InternalAccess.GetIsReadOnly();
-        return Returned;
+        return m_InternalAccess.GetIsReadOnly();
       }
     }
 
@@ -154,37 +144,31 @@ namespace Siemens.Engineering.Safety.Internal
     [SecuritySafeCritical]
     public IEnumerator<SafetySystemVersion> GetEnumerator()
     {
-      IEnumerator<SafetySystemVersion> Returned = m_InternalAccess.GetEnumerator<SafetySystemVersion>();
-      return Returned;
+      return m_InternalAccess.GetEnumerator<SafetySystemVersion>();
     }
 
     [SecuritySafeCritical]
     IEnumerator IEnumerable.GetEnumerator()
     {
-      IEnumerator Returned = m_InternalAccess.GetEnumerator<SafetySystemVersion>();
-      return Returned;
+      return m_InternalAccess.GetEnumerator<SafetySystemVersion>();
     }
 
     [SecuritySafeCritical]
     public override bool Equals(object obj)
     {
-      var input = obj;
-      bool Returned = m_InternalAccess.RemoteEquals(input);
-      return Returned;
+      return m_InternalAccess.RemoteEquals(obj);
     }
 
     [SecuritySafeCritical]
     public override int GetHashCode()
     {
-      int Returned = m_InternalAccess.RemoteGetHashCode();
-      return Returned;
+      return m_InternalAccess.RemoteGetHashCode();
     }
 
     [SecuritySafeCritical]
     public override string ToString()
     {
-      string Returned = m_InternalAccess.GetFullName();
-      return Returned;
+      return m_InternalAccess.GetFullName();
     }
 
     /// <summary>
@@ -194,8 +178,7 @@ namespace Siemens.Engineering.Safety.Internal
     [SecurityCritical]
     private static Exception NotSupportedException()
     {
-      Exception Returned = new NotSupportedException("Collection is read-only.");
-      return Returned;
+      return new NotSupportedException("Collection is read-only.");
     }
   }
 }

@@ -25,8 +25,7 @@ namespace Siemens.Engineering.MC.Drives.DFI
 		{
 			// Rejecting null here keeps every forwarded call from failing later with a less
 			// specific error.
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}

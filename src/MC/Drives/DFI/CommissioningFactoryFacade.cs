@@ -17,9 +17,8 @@ namespace Siemens.Engineering.MC.Drives.DFI
 		{
 			// A null internal access yields a null wrapper instead of throwing, unlike the
 			// Commissioning constructor, which rejects null.
-			bool flag = internalAccess == null;
 			IInternalObjectAccess result;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}

@@ -23,8 +23,7 @@ namespace Siemens.Engineering.MC.Drives.DFI
 		internal ConfigurationEntry(InternalObjectAccess internalAccess)
 		{
 			// Construction requires internal access; null is rejected at once.
-			bool flag = internalAccess == null;
-			if (flag)
+			if (internalAccess == null)
 			{
 				throw new ArgumentNullException("internalAccess");
 			}

@@ -16,9 +16,8 @@ namespace Siemens.Engineering.MC.Drives.DFI
 		{
 			// Null input maps to a null wrapper so callers can pass through absent internal
 			// objects without an exception.
-			bool flag = internalAccess == null;
 			IInternalObjectAccess result;
-			if (flag)
+			if (internalAccess == null)
 			{
 				result = null;
 			}

@@ -17,17 +17,16 @@ namespace Siemens.Engineering.Safety.Download.Configurations
     [SecurityCritical]
     internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
     {
-      IInternalObjectAccess Returned;
-      var Assert3 = internalAccess == null;
-      if (Assert3)
+      IInternalObjectAccess result;
+      if (internalAccess == null)
       {
-        Returned = null;
+        result = null;
       }
       else
       {
-        Returned = new SafetyProgram(internalAccess);
+        result = new SafetyProgram(internalAccess);
       }
-      return Returned;
+      return result;
     }
   }
 
@@ -48,8 +47,7 @@ namespace Siemens.Engineering.Safety.Download.Configurations
     {
       // This check runs only after the base constructor has already received the argument, so the
       // base class sees a null value before this throw happens.
-      var Assert4 = internalAccess == null;
-      if (Assert4)
+      if (internalAccess == null)
       {
         throw new ArgumentNullException("internalAccess");
       }
@@ -59,8 +57,7 @@ namespace Siemens.Engineering.Safety.Download.Configurations
     [SecurityCritical]
     object IInternalInstanceAccess.GetBoxedContract()
     {
-      object Returned = m_InternalAccess.GetBoxedContract();
-      return Returned;
+      return m_InternalAccess.GetBoxedContract();
     }
 
     public IEngineeringObject Parent
@@ -68,9 +65,7 @@ namespace Siemens.Engineering.Safety.Download.Configurations
       [SecuritySafeCritical]
       get
       {
-        var input = "Parent";
-        IEngineeringObject Returned = m_InternalAccess.GetComposition<IEngineeringObject>(input);
-        return Returned;
+        return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
       }
     }
 
@@ -79,9 +74,7 @@ namespace Siemens.Engineering.Safety.Download.Configurations
       [SecuritySafeCritical]
       get
       {
-        var input = "CurrentSelection";
-        SafetyProgramSelections Returned = m_InternalAccess.GetAttribute<SafetyProgramSelections>(input);
-        return Returned;
+        return m_InternalAccess.GetAttribute<SafetyProgramSelections>("CurrentSelection");
       }
 
       [SecuritySafeCritical]
@@ -89,32 +82,25 @@ namespace Siemens.Engineering.Safety.Download.Configurations
       {
         // The enum is boxed to object before being sent, and the remote side is what validates the
         // value.
-        var input = "CurrentSelection";
-
-        object input1 = value;
-        m_InternalAccess.SetAttribute(input, input1);
+        m_InternalAccess.SetAttribute("CurrentSelection", value);
       }
     }
     [SecuritySafeCritical]
     public override bool Equals(object obj)
     {
-      var input = obj;
-      bool Returned = m_InternalAccess.RemoteEquals(input);
-      return Returned;
+      return m_InternalAccess.RemoteEquals(obj);
     }
 
     [SecuritySafeCritical]
     public override int GetHashCode()
     {
-      int Returned = m_InternalAccess.RemoteGetHashCode();
-      return Returned;
+      return m_InternalAccess.RemoteGetHashCode();
     }
 
     [SecuritySafeCritical]
     public override string ToString()
     {
-      string Returned = m_InternalAccess.GetFullName();
-      return Returned;
+      return m_InternalAccess.GetFullName();
     }
   }
 }
