@@ -193,7 +193,7 @@ namespace Siemens.Engineering.AdvancedProtection
       // nor disposed here, so the caller keeps ownership of it.
       this.m_InternalAccess.InvokeAction("Protect", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (SecureString), (object) newPassword)
+        new KeyValuePair<Type, object>(typeof (SecureString), newPassword)
       });
     }
 
@@ -206,7 +206,7 @@ namespace Siemens.Engineering.AdvancedProtection
       // disposes the SecureString.
       this.m_InternalAccess.InvokeAction("Unprotect", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (SecureString), (object) currentPassword)
+        new KeyValuePair<Type, object>(typeof (SecureString), currentPassword)
       });
     }
 

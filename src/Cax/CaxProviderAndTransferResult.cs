@@ -187,8 +187,8 @@ namespace Siemens.Engineering.Cax
       // read, because a failed export does not surface as an exception here.
       return this.m_InternalAccess.InvokeFunc<TransferResult>("Export", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (Device), (object) deviceToExport),
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) exportFilePath)
+        new KeyValuePair<Type, object>(typeof (Device), deviceToExport),
+        new KeyValuePair<Type, object>(typeof (FileInfo), exportFilePath)
       });
     }
 
@@ -205,8 +205,8 @@ namespace Siemens.Engineering.Cax
       // the argument, selects the target overload.
       return this.m_InternalAccess.InvokeFunc<TransferResult>("Export", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (ProjectBase), (object) projectToExport),
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) exportFilePath)
+        new KeyValuePair<Type, object>(typeof (ProjectBase), projectToExport),
+        new KeyValuePair<Type, object>(typeof (FileInfo), exportFilePath)
       });
     }
 
@@ -225,9 +225,9 @@ namespace Siemens.Engineering.Cax
       // same type, so the export path must stay before the log path.
       return this.m_InternalAccess.InvokeFunc<bool>("Export", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (Device), (object) deviceToExport),
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) exportFilePath),
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) logFilePath)
+        new KeyValuePair<Type, object>(typeof (Device), deviceToExport),
+        new KeyValuePair<Type, object>(typeof (FileInfo), exportFilePath),
+        new KeyValuePair<Type, object>(typeof (FileInfo), logFilePath)
       });
     }
 
@@ -245,9 +245,9 @@ namespace Siemens.Engineering.Cax
       // ProjectBase form below even when the same object is passed.
       return this.m_InternalAccess.InvokeFunc<bool>("Export", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (Project), (object) projectToExport),
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) exportFilePath),
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) logFilePath)
+        new KeyValuePair<Type, object>(typeof (Project), projectToExport),
+        new KeyValuePair<Type, object>(typeof (FileInfo), exportFilePath),
+        new KeyValuePair<Type, object>(typeof (FileInfo), logFilePath)
       });
     }
 
@@ -265,9 +265,9 @@ namespace Siemens.Engineering.Cax
       // unless it is cast.
       return this.m_InternalAccess.InvokeFunc<bool>("Export", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (ProjectBase), (object) projectToExport),
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) exportFilePath),
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) logFilePath)
+        new KeyValuePair<Type, object>(typeof (ProjectBase), projectToExport),
+        new KeyValuePair<Type, object>(typeof (FileInfo), exportFilePath),
+        new KeyValuePair<Type, object>(typeof (FileInfo), logFilePath)
       });
     }
 
@@ -284,8 +284,8 @@ namespace Siemens.Engineering.Cax
       // wording in the summary, this is an import result and must be checked the same way.
       return this.m_InternalAccess.InvokeFunc<TransferResult>("Import", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) importFilePath),
-        new KeyValuePair<Type, object>(typeof (CaxImportOptions), (object) importOption)
+        new KeyValuePair<Type, object>(typeof (FileInfo), importFilePath),
+        new KeyValuePair<Type, object>(typeof (CaxImportOptions), importOption)
       });
     }
 
@@ -303,9 +303,9 @@ namespace Siemens.Engineering.Cax
       // before the log file. The option comes last here, unlike in the two-argument form.
       return this.m_InternalAccess.InvokeFunc<bool>("Import", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) importFilePath),
-        new KeyValuePair<Type, object>(typeof (FileInfo), (object) logFilePath),
-        new KeyValuePair<Type, object>(typeof (CaxImportOptions), (object) importOption)
+        new KeyValuePair<Type, object>(typeof (FileInfo), importFilePath),
+        new KeyValuePair<Type, object>(typeof (FileInfo), logFilePath),
+        new KeyValuePair<Type, object>(typeof (CaxImportOptions), importOption)
       });
     }
 

@@ -140,13 +140,13 @@ namespace Siemens.Engineering.Multiuser
       public bool Contains(Marking item)
       {
          // Cast to object selects the untyped overload of the remote access.
-         return m_InternalAccess.Contains((object) item);
+         return m_InternalAccess.Contains(item);
       }
 
       [SecuritySafeCritical]
       public int IndexOf(Marking item)
       {
-         return m_InternalAccess.IndexOf((object) item);
+         return m_InternalAccess.IndexOf(item);
       }
 
       [SecuritySafeCritical]

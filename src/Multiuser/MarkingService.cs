@@ -117,7 +117,7 @@ namespace Siemens.Engineering.Multiuser
          IList<KeyValuePair<Type, object>> keyValuePairList = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
          {
             // A null engineeringObject is sent as is; any rejection happens remotely.
-            new KeyValuePair<Type, object>(typeof (IEngineeringObject), (object) engineeringObject)
+            new KeyValuePair<Type, object>(typeof (IEngineeringObject), engineeringObject)
          };
          // The operation name must match the remote side exactly; the result comes back already
          // wrapped as MarkStateInfo.

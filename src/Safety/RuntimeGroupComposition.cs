@@ -159,13 +159,13 @@ namespace Siemens.Engineering.Safety
     [SecuritySafeCritical]
     public bool Contains(RuntimeGroup item)
     {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
     public int IndexOf(RuntimeGroup item)
     {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     /// <summary>
@@ -176,7 +176,7 @@ namespace Siemens.Engineering.Safety
     public RuntimeGroup Create(string name)
     {
       System.Collections.Generic.Dictionary<string, object> parameters = new System.Collections.Generic.Dictionary<string, object>();
-      parameters.Add("Name", (object) name);
+      parameters.Add("Name", name);
       return this.m_InternalAccess.Create<RuntimeGroup>(typeof (RuntimeGroup), (System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, object>>) parameters);
     }
 
@@ -188,8 +188,8 @@ namespace Siemens.Engineering.Safety
     public RuntimeGroup Create(string name, Siemens.Engineering.SW.Blocks.PlcBlock function)
     {
       System.Collections.Generic.Dictionary<string, object> parameters = new System.Collections.Generic.Dictionary<string, object>();
-      parameters.Add("Name", (object) name);
-      parameters.Add("Function", (object) function);
+      parameters.Add("Name", name);
+      parameters.Add("Function", function);
       return this.m_InternalAccess.Create<RuntimeGroup>(typeof (RuntimeGroup), (System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, object>>) parameters);
     }
 
@@ -201,9 +201,9 @@ namespace Siemens.Engineering.Safety
     public RuntimeGroup Create(string name, Siemens.Engineering.SW.Blocks.PlcBlock functionBlock, Siemens.Engineering.SW.Blocks.PlcBlock instanceDataBlock)
     {
       System.Collections.Generic.Dictionary<string, object> parameters = new System.Collections.Generic.Dictionary<string, object>();
-      parameters.Add("Name", (object) name);
-      parameters.Add("FunctionBlock", (object) functionBlock);
-      parameters.Add("InstanceDataBlock", (object) instanceDataBlock);
+      parameters.Add("Name", name);
+      parameters.Add("FunctionBlock", functionBlock);
+      parameters.Add("InstanceDataBlock", instanceDataBlock);
       return this.m_InternalAccess.Create<RuntimeGroup>(typeof (RuntimeGroup), (System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, object>>) parameters);
     }
 
@@ -215,8 +215,8 @@ namespace Siemens.Engineering.Safety
     public RuntimeGroup Find(string name)
     {
       System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
-      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (string), (object) name));
-      return this.m_InternalAccess.InvokeFunc<RuntimeGroup>("Find", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) parameters);
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (string), name));
+      return this.m_InternalAccess.InvokeFunc<RuntimeGroup>("Find", parameters);
     }
 
     /// <summary>

@@ -160,15 +160,15 @@ namespace Siemens.Engineering.Safety
     public void LoginToSafetyOfflineProgram(SecureString currentPassword)
     {
       System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
-      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), (object) currentPassword));
-      this.m_InternalAccess.InvokeAction("LoginToSafetyOfflineProgram", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) parameters);
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), currentPassword));
+      this.m_InternalAccess.InvokeAction("LoginToSafetyOfflineProgram", parameters);
     }
 
     [SecuritySafeCritical]
     public void LogoffFromSafetyOfflineProgram()
     {
       // Logoff takes no arguments, but an empty list is still passed to the invoke call.
-      System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>> parameters = (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
+      System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
       this.m_InternalAccess.InvokeAction("LogoffFromSafetyOfflineProgram", parameters);
     }
 
@@ -180,8 +180,8 @@ namespace Siemens.Engineering.Safety
     public void RevokeSafetyOfflineProgramPassword(SecureString currentPassword)
     {
       System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
-      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), (object) currentPassword));
-      this.m_InternalAccess.InvokeAction("RevokeSafetyOfflineProgramPassword", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) parameters);
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), currentPassword));
+      this.m_InternalAccess.InvokeAction("RevokeSafetyOfflineProgramPassword", parameters);
     }
 
     /// <summary>
@@ -192,8 +192,8 @@ namespace Siemens.Engineering.Safety
     public void SetSafetyOfflineProgramPassword(SecureString newPassword)
     {
       System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
-      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), (object) newPassword));
-      this.m_InternalAccess.InvokeAction("SetSafetyOfflineProgramPassword", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) parameters);
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SecureString), newPassword));
+      this.m_InternalAccess.InvokeAction("SetSafetyOfflineProgramPassword", parameters);
     }
 
     [SecuritySafeCritical]

@@ -126,11 +126,11 @@ namespace Siemens.Engineering.Safety
     public bool Print(SafetyPrintoutFilePrinter filePrinter, FileInfo fullOutputPath, string documentLayout, SafetyPrintoutOption documentationOption)
     {
       System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>> parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Type, object>>();
-      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SafetyPrintoutFilePrinter), (object) filePrinter));
-      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (FileInfo), (object) fullOutputPath));
-      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (string), (object) documentLayout));
-      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SafetyPrintoutOption), (object) documentationOption));
-      return this.m_InternalAccess.InvokeFunc<bool>("Print", (System.Collections.Generic.IList<System.Collections.Generic.KeyValuePair<Type, object>>) parameters);
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SafetyPrintoutFilePrinter), filePrinter));
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (FileInfo), fullOutputPath));
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (string), documentLayout));
+      parameters.Add(new System.Collections.Generic.KeyValuePair<Type, object>(typeof (SafetyPrintoutOption), documentationOption));
+      return this.m_InternalAccess.InvokeFunc<bool>("Print", parameters);
     }
 
     [SecuritySafeCritical]

@@ -293,7 +293,7 @@ namespace Siemens.Engineering.Security
             set
             {
                 // Boxed explicitly so the enum reaches the untyped setter as its own type.
-                this.m_InternalAccess.SetAttribute("Signature", (object)value);
+                this.m_InternalAccess.SetAttribute("Signature", value);
             }
         }
 
@@ -337,7 +337,7 @@ namespace Siemens.Engineering.Security
             set
             {
                 // Boxed explicitly so the enum type is kept on the way to the untyped setter.
-                this.m_InternalAccess.SetAttribute("Usage", (object)value);
+                this.m_InternalAccess.SetAttribute("Usage", value);
             }
         }
         /// <summary>
@@ -359,7 +359,7 @@ namespace Siemens.Engineering.Security
             {
                 // No check that ValidFrom comes before ValidUntil is made here; the two are set
                 // independently.
-                this.m_InternalAccess.SetAttribute("ValidFrom", (object)value);
+                this.m_InternalAccess.SetAttribute("ValidFrom", value);
             }
         }
         /// <summary>
@@ -381,7 +381,7 @@ namespace Siemens.Engineering.Security
             {
                 // Setting this before ValidFrom, or the other way round, is not ordered by this
                 // class; the engineering system decides whether an interim pair is allowed.
-                this.m_InternalAccess.SetAttribute("ValidUntil", (object)value);
+                this.m_InternalAccess.SetAttribute("ValidUntil", value);
             }
         }
 

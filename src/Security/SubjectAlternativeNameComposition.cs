@@ -186,8 +186,8 @@ namespace Siemens.Engineering.Security
 		{
 			// Dictionary.Add throws on a duplicate key, so each key can be added only once here.
 			Dictionary<string, object> dictionary = new Dictionary<string, object>();
-			dictionary.Add("Type", (object) type);
-			dictionary.Add("Value", (object) value);
+			dictionary.Add("Type", type);
+			dictionary.Add("Value", value);
 			// The returned wrapper refers to the new remote item; the value string is passed on as
 			// given, null included.
 			return this.m_InternalAccess.Create<SubjectAlternativeName>(typeof (SubjectAlternativeName), (IEnumerable<KeyValuePair<string, object>>) dictionary);

@@ -264,13 +264,13 @@ namespace Siemens.Engineering.Umac
     {
       // The item is boxed to object so the remote side does its own type and identity check; a
       // right from another project or a null item is judged there.
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
     int IEngineeringAssociation.IndexOf(IEngineeringObject item)
     {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     IEngineeringObject IEngineeringAssociation.this[int index]
@@ -372,7 +372,7 @@ namespace Siemens.Engineering.Umac
     [SecuritySafeCritical]
     public bool Contains(EngineeringFunctionRight item)
     {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     ///\brief \translate{siemens.engineering.umac_engineeringfunctionrightassociation.indexof}<br>
@@ -382,7 +382,7 @@ namespace Siemens.Engineering.Umac
     [SecuritySafeCritical]
     public int IndexOf(EngineeringFunctionRight item)
     {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     ///\brief \translate{siemens.engineering.umac_engineeringfunctionrightassociation.add}<br>
@@ -397,7 +397,7 @@ namespace Siemens.Engineering.Umac
       // null.
       this.m_InternalAccess.InvokeAction("Add", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (EngineeringFunctionRight), (object) item)
+        new KeyValuePair<Type, object>(typeof (EngineeringFunctionRight), item)
       });
     }
 
@@ -412,7 +412,7 @@ namespace Siemens.Engineering.Umac
       // by the remote side and is not checked here first.
       return this.m_InternalAccess.InvokeFunc<bool>("Remove", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (EngineeringFunctionRight), (object) item)
+        new KeyValuePair<Type, object>(typeof (EngineeringFunctionRight), item)
       });
     }
 
@@ -511,13 +511,13 @@ namespace Siemens.Engineering.Umac
     [SecuritySafeCritical]
     bool IEngineeringComposition.Contains(IEngineeringObject item)
     {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     [SecuritySafeCritical]
     int IEngineeringComposition.IndexOf(IEngineeringObject item)
     {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     IEngineeringObject IEngineeringComposition.this[int index]
@@ -629,7 +629,7 @@ namespace Siemens.Engineering.Umac
     [SecuritySafeCritical]
     public bool Contains(EngineeringFunctionRight item)
     {
-      return this.m_InternalAccess.Contains((object) item);
+      return this.m_InternalAccess.Contains(item);
     }
 
     ///\brief \translate{siemens.engineering.umac_engineeringfunctionrightcomposition.indexof}<br>
@@ -639,7 +639,7 @@ namespace Siemens.Engineering.Umac
     [SecuritySafeCritical]
     public int IndexOf(EngineeringFunctionRight item)
     {
-      return this.m_InternalAccess.IndexOf((object) item);
+      return this.m_InternalAccess.IndexOf(item);
     }
 
     ///\brief \translate{siemens.engineering.umac_engineeringfunctionrightcomposition.find}<br>
@@ -654,7 +654,7 @@ namespace Siemens.Engineering.Umac
       // identifier. A result of "not found" comes from the remote call and is not translated here.
       return this.m_InternalAccess.InvokeFunc<EngineeringFunctionRight>("Find", (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
       {
-        new KeyValuePair<Type, object>(typeof (string), (object) name)
+        new KeyValuePair<Type, object>(typeof (string), name)
       });
     }
 
@@ -830,7 +830,7 @@ namespace Siemens.Engineering.Umac
       {
         // Each setter sends one attribute at a time; to change several policy values together,
         // SetAttributes can send them in one call.
-        this.m_InternalAccess.SetAttribute("EnablePasswordAging", (object) value);
+        this.m_InternalAccess.SetAttribute("EnablePasswordAging", value);
       }
     }
 
@@ -849,7 +849,7 @@ namespace Siemens.Engineering.Umac
       [SecuritySafeCritical]
       set
       {
-        this.m_InternalAccess.SetAttribute("IncludesLowerCaseAndUpperCaseCharacters", (object) value);
+        this.m_InternalAccess.SetAttribute("IncludesLowerCaseAndUpperCaseCharacters", value);
       }
     }
 
@@ -870,7 +870,7 @@ namespace Siemens.Engineering.Umac
       [SecuritySafeCritical]
       set
       {
-        this.m_InternalAccess.SetAttribute("MinimumLength", (object) value);
+        this.m_InternalAccess.SetAttribute("MinimumLength", value);
       }
     }
 
@@ -891,7 +891,7 @@ namespace Siemens.Engineering.Umac
       {
         // The numeric and special character minimums are set separately from MinimumLength;
         // nothing here ensures their sum fits within it.
-        this.m_InternalAccess.SetAttribute("MinimumNumericCharacterLength", (object) value);
+        this.m_InternalAccess.SetAttribute("MinimumNumericCharacterLength", value);
       }
     }
 
@@ -910,7 +910,7 @@ namespace Siemens.Engineering.Umac
       [SecuritySafeCritical]
       set
       {
-        this.m_InternalAccess.SetAttribute("MinimumSpecialCharacterLength", (object) value);
+        this.m_InternalAccess.SetAttribute("MinimumSpecialCharacterLength", value);
       }
     }
 
@@ -931,7 +931,7 @@ namespace Siemens.Engineering.Umac
       {
         // A single short covers this setting; whether it counts passwords or a time span is
         // decided by the remote side.
-        this.m_InternalAccess.SetAttribute("MinimumUserPasswordsBlockedForReuse", (object) value);
+        this.m_InternalAccess.SetAttribute("MinimumUserPasswordsBlockedForReuse", value);
       }
     }
 
@@ -951,7 +951,7 @@ namespace Siemens.Engineering.Umac
       [SecuritySafeCritical]
       set
       {
-        this.m_InternalAccess.SetAttribute("PasswordValidity", (object) value);
+        this.m_InternalAccess.SetAttribute("PasswordValidity", value);
       }
     }
 
@@ -972,7 +972,7 @@ namespace Siemens.Engineering.Umac
       [SecuritySafeCritical]
       set
       {
-        this.m_InternalAccess.SetAttribute("PasswordValidityPrewarningTime", (object) value);
+        this.m_InternalAccess.SetAttribute("PasswordValidityPrewarningTime", value);
       }
     }
 
