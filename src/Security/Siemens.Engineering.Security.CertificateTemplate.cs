@@ -67,8 +67,7 @@ namespace Siemens.Engineering.Security
         [SecurityCritical]
         object Siemens.Engineering.Private.IInternalInstanceAccess.GetBoxedContract()
         {
-            object obj = this.m_InternalAccess.GetBoxedContract();
-            return obj;
+            return this.m_InternalAccess.GetBoxedContract();
         }
 
         /// <summary>
@@ -117,8 +116,7 @@ namespace Siemens.Engineering.Security
         {
             // Read as object, so value types come back boxed and the caller casts to the expected
             // type.
-            object obj = this.m_InternalAccess.GetAttribute<object>(name);
-            return obj;
+            return this.m_InternalAccess.GetAttribute<object>(name);
         }
 
         [SecuritySafeCritical]
@@ -295,7 +293,7 @@ namespace Siemens.Engineering.Security
             set
             {
                 // Boxed explicitly so the enum reaches the untyped setter as its own type.
-                this.m_InternalAccess.SetAttribute("Signature", (object)value);
+                this.m_InternalAccess.SetAttribute("Signature", value);
             }
         }
 
@@ -339,7 +337,7 @@ namespace Siemens.Engineering.Security
             set
             {
                 // Boxed explicitly so the enum type is kept on the way to the untyped setter.
-                this.m_InternalAccess.SetAttribute("Usage", (object)value);
+                this.m_InternalAccess.SetAttribute("Usage", value);
             }
         }
         /// <summary>
@@ -361,7 +359,7 @@ namespace Siemens.Engineering.Security
             {
                 // No check that ValidFrom comes before ValidUntil is made here; the two are set
                 // independently.
-                this.m_InternalAccess.SetAttribute("ValidFrom", (object)value);
+                this.m_InternalAccess.SetAttribute("ValidFrom", value);
             }
         }
         /// <summary>
@@ -383,7 +381,7 @@ namespace Siemens.Engineering.Security
             {
                 // Setting this before ValidFrom, or the other way round, is not ordered by this
                 // class; the engineering system decides whether an interim pair is allowed.
-                this.m_InternalAccess.SetAttribute("ValidUntil", (object)value);
+                this.m_InternalAccess.SetAttribute("ValidUntil", value);
             }
         }
 
