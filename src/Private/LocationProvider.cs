@@ -62,7 +62,7 @@ namespace Siemens.Engineering.Private
         [SecurityCritical]
         internal static void Validation()
         {
-            if (LocationProvider.s_Assembly == (System.Reflection.Assembly)null)
+            if (LocationProvider.s_Assembly == null)
                 throw new InvalidOperationException("Failed to initialize.");
             if (!Directory.Exists(LocationProvider.s_BinDirectory))
                 throw new FileLoadException("Cannot load assembly. Check your openness environment or contact your administrator.", LocationProvider.s_BinDirectory);
@@ -71,9 +71,9 @@ namespace Siemens.Engineering.Private
         [SecurityCritical]
         internal static bool IsLocal(Type type)
         {
-            if (type == (Type)null)
+            if (type == null)
                 throw new ArgumentNullException(nameof(type));
-            return LocationProvider.s_Assembly.Equals((object)type.Assembly);
+            return LocationProvider.s_Assembly.Equals(type.Assembly);
         }
 
         [SecurityCritical]
@@ -104,10 +104,9 @@ namespace Siemens.Engineering.Private
             // Process refers to the started program.
             startInfo.UseShellExecute = false;
             startInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            ProcessStartInfo processStartInfo = startInfo;
             try
             {
-                return Process.Start(processStartInfo);
+                return Process.Start(startInfo);
             }
             catch (Win32Exception ex)
             {
@@ -129,7 +128,7 @@ namespace Siemens.Engineering.Private
                 // throwing, and a key that already holds a loaded Assembly is never replaced by a
                 // path.
                 if (!LocationProvider.s_AssemblyCache.ContainsKey(keyValuePair.Key))
-                    LocationProvider.s_AssemblyCache.Add(keyValuePair.Key, (object)keyValuePair.Value);
+                    LocationProvider.s_AssemblyCache.Add(keyValuePair.Key, keyValuePair.Value);
             }
         }
 
@@ -139,8 +138,8 @@ namespace Siemens.Engineering.Private
           ResolveEventArgs args)
         {
             string name = args.Name;
-            object obj;
-            if (!LocationProvider.s_AssemblyCache.TryGetValue(name, out obj))
+            object entry;
+            if (!LocationProvider.s_AssemblyCache.TryGetValue(name, out entry))
             {
                 // A request that is not cached is matched by name prefix and public key token, so
                 // any version of the contract library is served from the same PublicAPI folder
@@ -152,22 +151,21 @@ namespace Siemens.Engineering.Private
             }
             else
             {
-                System.Reflection.Assembly assembly1 = obj as System.Reflection.Assembly;
-                if (assembly1 != (System.Reflection.Assembly)null)
-                    return assembly1;
+                System.Reflection.Assembly cachedAssembly = entry as System.Reflection.Assembly;
+                if (cachedAssembly != null)
+                    return cachedAssembly;
                 // A string entry is a file path registered through AddToAssemblyCache. Once it
                 // loads, the entry under the assembly's full name becomes the Assembly itself, so
                 // later requests skip the file read.
-                if (obj is string assemblyPath)
+                if (entry is string assemblyPath)
                     return LocationProvider.AssemblyLoad(assemblyPath);
                 // An entry that is neither an Assembly nor a path string cannot be served, and the
                 // resolve fails with an error instead of returning null.
-                throw new FileLoadException("Cannot load assembly. Check your openness environment or contact your administrator.", obj.ToString());
+                throw new FileLoadException("Cannot load assembly. Check your openness environment or contact your administrator.", entry.ToString());
             }
             // Returning null tells the runtime this handler has no match, so other resolve
             // handlers or the normal failure take over.
-            System.Reflection.Assembly assembly = (System.Reflection.Assembly)null;
-            return assembly;
+            return null;
         }
 
         [SecurityCritical]
@@ -184,13 +182,13 @@ namespace Siemens.Engineering.Private
         [SecurityCritical]
         private static System.Reflection.Assembly AssemblyLoad(string assemblyPath)
         {
-            byte[] numArray;
+            byte[] rawAssembly;
             using (Stream stream = File.OpenRead(assemblyPath))
             {
-                numArray = new byte[stream.Length];
-                stream.Read(numArray, 0, numArray.Length);
+                rawAssembly = new byte[stream.Length];
+                stream.Read(rawAssembly, 0, rawAssembly.Length);
             }
-            byte[] rawSymbolStore = (byte[])null;
+            byte[] rawSymbolStore = null;
             // Debug symbols are optional. If a matching .pdb sits beside the file, it is loaded
             // with it so stack traces can show source lines.
             string path = Path.ChangeExtension(assemblyPath, "pdb");
@@ -204,11 +202,11 @@ namespace Siemens.Engineering.Private
             }
             // Loading from a byte array leaves the file on disk unlocked, and the assembly gets no
             // load context tied to its path.
-            System.Reflection.Assembly assembly = System.Reflection.Assembly.Load(numArray, rawSymbolStore, SecurityContextSource.CurrentAppDomain);
+            System.Reflection.Assembly assembly = System.Reflection.Assembly.Load(rawAssembly, rawSymbolStore, SecurityContextSource.CurrentAppDomain);
             // The cache is keyed by the loaded assembly's full name, which is the form the runtime
             // passes in a resolve request. A later request for the same identity therefore gets
             // this instance back instead of a second copy loaded from bytes.
-            LocationProvider.s_AssemblyCache[assembly.FullName] = (object)assembly;
+            LocationProvider.s_AssemblyCache[assembly.FullName] = assembly;
             return assembly;
         }
     }
