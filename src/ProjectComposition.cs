@@ -23,8 +23,7 @@ internal ProjectComposition(InternalCompositionAccess internalAccess)
 {
     // A wrapper without an access object could do nothing, so a null argument is rejected here
     // instead of failing on first use.
-    bool c = !(internalAccess == null);
-    if (!c)
+    if (internalAccess == null)
     {
         throw new ArgumentNullException("internalAccess");
     }
@@ -33,8 +32,7 @@ internal ProjectComposition(InternalCompositionAccess internalAccess)
 [SecurityCritical]
 object IInternalInstanceAccess.GetBoxedContract()
 {
-    object c = m_InternalAccess.GetBoxedContract();
-    return c;
+    return m_InternalAccess.GetBoxedContract();
 }
 
 /// <summary>
@@ -46,8 +44,7 @@ IEngineeringObject IEngineeringInstance.Parent
     [SecuritySafeCritical]
     get
     {
-        IEngineeringObject c = m_InternalAccess.GetParent();
-        return c;
+        return m_InternalAccess.GetParent();
     }
 }
 
@@ -56,8 +53,7 @@ int IEngineeringComposition.Count
     [SecuritySafeCritical]
     get
     {
-        int c = m_InternalAccess.GetCount();
-        return c;
+        return m_InternalAccess.GetCount();
     }
 }
 
@@ -66,23 +62,20 @@ bool IEngineeringComposition.IsReadOnly
     [SecuritySafeCritical]
     get
     {
-        bool c = m_InternalAccess.GetIsReadOnly();
-        return c;
+        return m_InternalAccess.GetIsReadOnly();
     }
 }
 
 [SecuritySafeCritical]
 bool IEngineeringComposition.Contains(IEngineeringObject item)
 {
-    bool c = m_InternalAccess.Contains(item);
-    return c;
+    return m_InternalAccess.Contains(item);
 }
 
 [SecuritySafeCritical]
 int IEngineeringComposition.IndexOf(IEngineeringObject item)
 {
-    int c = m_InternalAccess.IndexOf(item);
-    return c;
+    return m_InternalAccess.IndexOf(item);
 }
 
 IEngineeringObject IEngineeringComposition.this[int index]
@@ -92,16 +85,14 @@ IEngineeringObject IEngineeringComposition.this[int index]
     {
         // The untyped indexer asks for the item as IEngineeringObject, while the public indexer
         // below asks for Project; both use the same index.
-        IEngineeringObject c = m_InternalAccess.GetItem<IEngineeringObject>(index);
-        return c;
+        return m_InternalAccess.GetItem<IEngineeringObject>(index);
     }
 }
 
 [SecuritySafeCritical]
 IList<EngineeringInvocationInfo> IEngineeringComposition.GetInvocationInfos()
 {
-    IList<EngineeringInvocationInfo> c = m_InternalAccess.GetInvocationInfos();
-    return c;
+    return m_InternalAccess.GetInvocationInfos();
 }
 
 [SecuritySafeCritical]
@@ -109,29 +100,25 @@ object IEngineeringComposition.Invoke(string name, IEnumerable<KeyValuePair<Type
 {
     // The untyped Invoke passes the caller's name and parameters straight through, so a wrong name
     // or parameter type fails only at the remote call.
-    object c = m_InternalAccess.InvokeFunc<object>(name, parameters);
-    return c;
+    return m_InternalAccess.InvokeFunc<object>(name, parameters);
 }
 
 [SecuritySafeCritical]
 IList<EngineeringCreationInfo> IEngineeringComposition.GetCreationInfos()
 {
-    IList<EngineeringCreationInfo> c = m_InternalAccess.GetCreationInfos();
-    return c;
+    return m_InternalAccess.GetCreationInfos();
 }
 
 [SecuritySafeCritical]
 IEngineeringObject IEngineeringComposition.Create(Type type, IEnumerable<KeyValuePair<string, object>> parameters)
 {
-    IEngineeringObject c = m_InternalAccess.Create<IEngineeringObject>(type, parameters);
-    return c;
+    return m_InternalAccess.Create<IEngineeringObject>(type, parameters);
 }
 
 [SecuritySafeCritical]
 public IEnumerator<Project> GetEnumerator()
 {
-    IEnumerator<Project> c = m_InternalAccess.GetEnumerator<Project>();
-    return c;
+    return m_InternalAccess.GetEnumerator<Project>();
 }
 
 [SecuritySafeCritical]
@@ -139,8 +126,7 @@ System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 {
     // The non-generic enumerator still requests Project items, so both enumerators yield the same
     // sequence.
-    System.Collections.IEnumerator c = m_InternalAccess.GetEnumerator<Project>();
-    return c;
+    return m_InternalAccess.GetEnumerator<Project>();
 }
 
 public IEngineeringObject Parent
@@ -148,8 +134,7 @@ public IEngineeringObject Parent
     [SecuritySafeCritical]
     get
     {
-        IEngineeringObject c = m_InternalAccess.GetParent();
-        return c;
+        return m_InternalAccess.GetParent();
     }
 }
 
@@ -158,8 +143,7 @@ public int Count
     [SecuritySafeCritical]
     get
     {
-        int c = m_InternalAccess.GetCount();
-        return c;
+        return m_InternalAccess.GetCount();
     }
 }
 
@@ -168,8 +152,7 @@ public bool IsReadOnly
     [SecuritySafeCritical]
     get
     {
-        bool c = m_InternalAccess.GetIsReadOnly();
-        return c;
+        return m_InternalAccess.GetIsReadOnly();
     }
 }
 
@@ -178,23 +161,20 @@ public Project this[int index]
     [SecuritySafeCritical]
     get
     {
-        Project c = m_InternalAccess.GetItem<Project>(index);
-        return c;
+        return m_InternalAccess.GetItem<Project>(index);
     }
 }
 
 [SecuritySafeCritical]
 public bool Contains(Project item)
 {
-    bool c = m_InternalAccess.Contains(item);
-    return c;
+    return m_InternalAccess.Contains(item);
 }
 
 [SecuritySafeCritical]
 public int IndexOf(Project item)
 {
-    int c = m_InternalAccess.IndexOf(item);
-    return c;
+    return m_InternalAccess.IndexOf(item);
 }
 
 /// <summary>
@@ -204,14 +184,13 @@ public int IndexOf(Project item)
 [SecuritySafeCritical]
 public Project Open(FileInfo path)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), path)
     };
     // The operation name string must match the remote invocation name exactly, since nothing here
     // checks it.
-    Project f = m_InternalAccess.InvokeFunc<Project>("Open", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("Open", parameters);
 }
 
 /// <summary>
@@ -221,26 +200,24 @@ public Project Open(FileInfo path)
 [SecuritySafeCritical]
 public Project Open(FileInfo path, UmacDelegate umacDelegate)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), path),
         new KeyValuePair<Type, object>(typeof(UmacDelegate), umacDelegate)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("Open", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("Open", parameters);
 }
 
 [SecuritySafeCritical]
 public Project Open(FileInfo path, UmacDelegate umacDelegate, ProjectOpenMode projectOpenMode)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), path),
         new KeyValuePair<Type, object>(typeof(UmacDelegate), umacDelegate),
         new KeyValuePair<Type, object>(typeof(ProjectOpenMode), projectOpenMode)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("Open", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("Open", parameters);
 }
 
 /// <summary>
@@ -250,37 +227,34 @@ public Project Open(FileInfo path, UmacDelegate umacDelegate, ProjectOpenMode pr
 [SecuritySafeCritical]
 public Project OpenWithUpgrade(FileInfo path)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), path)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("OpenWithUpgrade", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("OpenWithUpgrade", parameters);
 }
 
 [SecuritySafeCritical]
 public Project OpenWithUpgrade(FileInfo path, UmacDelegate umacDelegate)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), path),
         new KeyValuePair<Type, object>(typeof(UmacDelegate), umacDelegate)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("OpenWithUpgrade", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("OpenWithUpgrade", parameters);
 }
 
 [SecuritySafeCritical]
 public Project OpenWithUpgrade(FileInfo path, UmacDelegate umacDelegate, ProjectOpenMode projectOpenMode)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), path),
         new KeyValuePair<Type, object>(typeof(UmacDelegate), umacDelegate),
         new KeyValuePair<Type, object>(typeof(ProjectOpenMode), projectOpenMode)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("OpenWithUpgrade", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("OpenWithUpgrade", parameters);
 }
 
 /// <summary>
@@ -290,40 +264,37 @@ public Project OpenWithUpgrade(FileInfo path, UmacDelegate umacDelegate, Project
 [SecuritySafeCritical]
 public Project Retrieve(FileInfo sourcePath, DirectoryInfo targetDirectory)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), sourcePath),
         new KeyValuePair<Type, object>(typeof(DirectoryInfo), targetDirectory)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("Retrieve", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("Retrieve", parameters);
 }
 
 [SecuritySafeCritical]
 public Project Retrieve(FileInfo sourcePath, DirectoryInfo targetDirectory, UmacDelegate umacDelegate)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), sourcePath),
         new KeyValuePair<Type, object>(typeof(DirectoryInfo), targetDirectory),
         new KeyValuePair<Type, object>(typeof(UmacDelegate), umacDelegate)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("Retrieve", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("Retrieve", parameters);
 }
 
 [SecuritySafeCritical]
 public Project Retrieve(FileInfo sourcePath, DirectoryInfo targetDirectory, UmacDelegate umacDelegate, ProjectOpenMode projectOpenMode)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), sourcePath),
         new KeyValuePair<Type, object>(typeof(DirectoryInfo), targetDirectory),
         new KeyValuePair<Type, object>(typeof(UmacDelegate), umacDelegate),
         new KeyValuePair<Type, object>(typeof(ProjectOpenMode), projectOpenMode)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("Retrieve", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("Retrieve", parameters);
 }
 
 /// <summary>
@@ -333,40 +304,37 @@ public Project Retrieve(FileInfo sourcePath, DirectoryInfo targetDirectory, Umac
 [SecuritySafeCritical]
 public Project RetrieveWithUpgrade(FileInfo sourcePath, DirectoryInfo targetDirectory)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), sourcePath),
         new KeyValuePair<Type, object>(typeof(DirectoryInfo), targetDirectory)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("RetrieveWithUpgrade", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("RetrieveWithUpgrade", parameters);
 }
 
 [SecuritySafeCritical]
 public Project RetrieveWithUpgrade(FileInfo sourcePath, DirectoryInfo targetDirectory, UmacDelegate umacDelegate)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), sourcePath),
         new KeyValuePair<Type, object>(typeof(DirectoryInfo), targetDirectory),
         new KeyValuePair<Type, object>(typeof(UmacDelegate), umacDelegate)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("RetrieveWithUpgrade", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("RetrieveWithUpgrade", parameters);
 }
 
 [SecuritySafeCritical]
 public Project RetrieveWithUpgrade(FileInfo sourcePath, DirectoryInfo targetDirectory, UmacDelegate umacDelegate, ProjectOpenMode projectOpenMode)
 {
-    IList<KeyValuePair<Type, object>> c = new List<KeyValuePair<Type, object>>
+    IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>
     {
         new KeyValuePair<Type, object>(typeof(FileInfo), sourcePath),
         new KeyValuePair<Type, object>(typeof(DirectoryInfo), targetDirectory),
         new KeyValuePair<Type, object>(typeof(UmacDelegate), umacDelegate),
         new KeyValuePair<Type, object>(typeof(ProjectOpenMode), projectOpenMode)
     };
-    Project f = m_InternalAccess.InvokeFunc<Project>("RetrieveWithUpgrade", c);
-    return f;
+    return m_InternalAccess.InvokeFunc<Project>("RetrieveWithUpgrade", parameters);
 }
 
 [SecuritySafeCritical]
@@ -374,14 +342,13 @@ public Project Create(DirectoryInfo targetDirectory, string name)
 {
     // Creation parameters are keyed by attribute name, unlike invocations, which are keyed by
     // type; the keys must match the remote creation info.
-    Dictionary<string, object> c = new Dictionary<string, object>
+    Dictionary<string, object> parameters = new Dictionary<string, object>
     {
         { "TargetDirectory", targetDirectory },
         { "Name", name }
     };
     // The collection-level Create is used here, so no composition name is needed.
-    Project f = m_InternalAccess.Create<Project>(typeof(Project), c);
-    return f;
+    return m_InternalAccess.Create<Project>(typeof(Project), parameters);
 }
 
 [SecuritySafeCritical]
@@ -389,23 +356,20 @@ public override bool Equals(object obj)
 {
     // Equality and hashing are decided remotely, so two wrappers around the same remote project
     // compare equal and hash alike.
-    bool c = m_InternalAccess.RemoteEquals(obj);
-    return c;
+    return m_InternalAccess.RemoteEquals(obj);
 }
 
 [SecuritySafeCritical]
 public override int GetHashCode()
 {
-    int c = m_InternalAccess.RemoteGetHashCode();
-    return c;
+    return m_InternalAccess.RemoteGetHashCode();
 }
 
 [SecuritySafeCritical]
 public override string ToString()
 {
     // ToString returns the remote full name, which costs a remote call each time.
-    string c = m_InternalAccess.GetFullName();
-    return c;
+    return m_InternalAccess.GetFullName();
 }
 
 }

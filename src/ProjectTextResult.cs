@@ -17,19 +17,18 @@ namespace Siemens.Engineering
         [SecurityCritical]
         internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
         {
-            IInternalObjectAccess c;
+            IInternalObjectAccess facade;
             // The constructor throws on null, so this check is what lets the factory return null
             // instead.
-            bool e = !(internalAccess == null);
-            if (!e)
+            if (internalAccess == null)
             {
-                c = null;
+                facade = null;
             }
             else
             {
-                c = new ProjectTextResult(internalAccess);
+                facade = new ProjectTextResult(internalAccess);
             }
-            return c;
+            return facade;
         }
     }
 
@@ -47,8 +46,7 @@ namespace Siemens.Engineering
         [SecurityCritical]
         internal ProjectTextResult(InternalObjectAccess internalAccess)
         {
-            bool c = !(internalAccess == null);
-            if (!c)
+            if (internalAccess == null)
             {
                 throw new ArgumentNullException("internalAccess");
             }
@@ -57,8 +55,7 @@ namespace Siemens.Engineering
         [SecurityCritical]
         object IInternalInstanceAccess.GetBoxedContract()
         {
-            object c = m_InternalAccess.GetBoxedContract();
-            return c;
+            return m_InternalAccess.GetBoxedContract();
         }
 
         /// <summary>
@@ -68,36 +65,31 @@ namespace Siemens.Engineering
         [SecuritySafeCritical]
         IEngineeringCompositionOrObject IEngineeringObject.GetComposition(string name)
         {
-            IEngineeringCompositionOrObject c = m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
-            return c;
+            return m_InternalAccess.GetComposition<IEngineeringCompositionOrObject>(name);
         }
 
         [SecuritySafeCritical]
         IList<EngineeringCompositionInfo> IEngineeringObject.GetCompositionInfos()
         {
-            IList<EngineeringCompositionInfo> c = m_InternalAccess.GetCompositionInfos();
-            return c;
+            return m_InternalAccess.GetCompositionInfos();
         }
 
         [SecuritySafeCritical]
         public object GetAttribute(string name)
         {
-            object c = m_InternalAccess.GetAttribute<object>(name);
-            return c;
+            return m_InternalAccess.GetAttribute<object>(name);
         }
 
         [SecuritySafeCritical]
         public IList<object> GetAttributes(IEnumerable<string> names)
         {
-            IList<object> c = m_InternalAccess.GetAttributes(names);
-            return c;
+            return m_InternalAccess.GetAttributes(names);
         }
 
         [SecuritySafeCritical]
         public IList<EngineeringAttributeInfo> GetAttributeInfos()
         {
-            IList<EngineeringAttributeInfo> c = m_InternalAccess.GetAttributeInfos();
-            return c;
+            return m_InternalAccess.GetAttributeInfos();
         }
 
         [SecuritySafeCritical]
@@ -125,29 +117,25 @@ namespace Siemens.Engineering
         [SecuritySafeCritical]
         IList<EngineeringInvocationInfo> IEngineeringObject.GetInvocationInfos()
         {
-            IList<EngineeringInvocationInfo> c = m_InternalAccess.GetInvocationInfos();
-            return c;
+            return m_InternalAccess.GetInvocationInfos();
         }
 
         [SecuritySafeCritical]
         object IEngineeringObject.Invoke(string name, IEnumerable<KeyValuePair<Type, object>> parameters)
         {
-            object c = m_InternalAccess.InvokeFunc<object>(name, parameters);
-            return c;
+            return m_InternalAccess.InvokeFunc<object>(name, parameters);
         }
 
         [SecuritySafeCritical]
         IEngineeringObject IEngineeringObject.Create(string compositionName, Type type, IEnumerable<KeyValuePair<string, object>> parameters)
         {
-            IEngineeringObject c = m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
-            return c;
+            return m_InternalAccess.Create<IEngineeringObject>(compositionName, type, parameters);
         }
 
         [SecuritySafeCritical]
         IList<EngineeringCreationInfo> IEngineeringObject.GetCreationInfos(string compositionName)
         {
-            IList<EngineeringCreationInfo> c = m_InternalAccess.GetCreationInfos(compositionName);
-            return c;
+            return m_InternalAccess.GetCreationInfos(compositionName);
         }
 
         public IEngineeringObject Parent
@@ -157,8 +145,7 @@ namespace Siemens.Engineering
             {
                 // Parent is read as a composition named "Parent", not through a dedicated parent
                 // call as on the collection wrapper.
-                IEngineeringObject c = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-                return c;
+                return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
             }
         }
 
@@ -169,8 +156,7 @@ namespace Siemens.Engineering
             {
                 // Path and State are read as attributes by string name on every access; nothing is
                 // cached here.
-                FileInfo c = m_InternalAccess.GetAttribute<FileInfo>("Path");
-                return c;
+                return m_InternalAccess.GetAttribute<FileInfo>("Path");
             }
         }
 
@@ -179,8 +165,7 @@ namespace Siemens.Engineering
             [SecuritySafeCritical]
             get
             {
-                ProjectTextResultState c = m_InternalAccess.GetAttribute<ProjectTextResultState>("State");
-                return c;
+                return m_InternalAccess.GetAttribute<ProjectTextResultState>("State");
             }
         }
 
@@ -189,22 +174,19 @@ namespace Siemens.Engineering
         {
             // Equality and hash come from the remote object, keeping them consistent with each
             // other across wrappers.
-            bool c = m_InternalAccess.RemoteEquals(obj);
-            return c;
+            return m_InternalAccess.RemoteEquals(obj);
         }
 
         [SecuritySafeCritical]
         public override int GetHashCode()
         {
-            int c = m_InternalAccess.RemoteGetHashCode();
-            return c;
+            return m_InternalAccess.RemoteGetHashCode();
         }
 
         [SecuritySafeCritical]
         public override string ToString()
         {
-            string c = m_InternalAccess.GetFullName();
-            return c;
+            return m_InternalAccess.GetFullName();
         }
     }
 }

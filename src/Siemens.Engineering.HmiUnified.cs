@@ -48,14 +48,12 @@ namespace Siemens.Engineering
             [SecuritySafeCritical]
             Siemens.Engineering.IEngineeringCompositionOrObject Siemens.Engineering.IEngineeringObject.GetComposition( System.String name)
             {
-                Siemens.Engineering.IEngineeringCompositionOrObject onj = this.m_InternalAccess.GetComposition< Siemens.Engineering.IEngineeringCompositionOrObject >( name );
-                return onj;
+                return this.m_InternalAccess.GetComposition< Siemens.Engineering.IEngineeringCompositionOrObject >( name );
             }
             [SecuritySafeCritical]
             System.Collections.Generic.IList< Siemens.Engineering.EngineeringCompositionInfo> Siemens.Engineering.IEngineeringObject.GetCompositionInfos()
             {
-                System.Collections.Generic.IList< EngineeringCompositionInfo> onj = this.m_InternalAccess.GetCompositionInfos();
-                return onj;
+                return this.m_InternalAccess.GetCompositionInfos();
             }
             public IEngineeringObject Parent
             {
@@ -65,8 +63,7 @@ namespace Siemens.Engineering
                     // Parent is read as a composition named "Parent", not through a separate
                     // parent call like the one the composition wrapper uses. Renaming that string
                     // breaks the lookup.
-                    IEngineeringObject ret = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-                    return ret;
+                    return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
                 }
             }
             [SecuritySafeCritical]
@@ -74,20 +71,17 @@ namespace Siemens.Engineering
             {
                 // The value comes back boxed and untyped. The caller must cast it, and a wrong
                 // name fails in the remote layer, not here.
-                System.Object onj = this.m_InternalAccess.GetAttribute<System.Object >( name );
-                return onj;
+                return this.m_InternalAccess.GetAttribute<System.Object >( name );
             }
             [SecuritySafeCritical]
             public System.Collections.Generic.IList< System.Object> GetAttributes( System.Collections.Generic.IEnumerable< System.String> names)
             {
-                System.Collections.Generic.IList< System.Object> onj = this.m_InternalAccess.GetAttributes( names );
-                return onj;
+                return this.m_InternalAccess.GetAttributes( names );
             }
             [SecuritySafeCritical]
             public System.Collections.Generic.IList< Siemens.Engineering.EngineeringAttributeInfo> GetAttributeInfos()
             {
-                System.Collections.Generic.IList< EngineeringAttributeInfo> onj = this.m_InternalAccess.GetAttributeInfos();
-                return onj;
+                return this.m_InternalAccess.GetAttributeInfos();
             }
             [SecuritySafeCritical]
             public void SetAttribute( System.String name,  System.Object value)
@@ -111,28 +105,24 @@ namespace Siemens.Engineering
             [SecuritySafeCritical]
             System.Collections.Generic.IList< Siemens.Engineering.EngineeringInvocationInfo> Siemens.Engineering.IEngineeringObject.GetInvocationInfos()
             {
-                System.Collections.Generic.IList< EngineeringInvocationInfo> onj = this.m_InternalAccess.GetInvocationInfos();
-                return onj;
+                return this.m_InternalAccess.GetInvocationInfos();
             }
             [SecuritySafeCritical]
             System.Object Siemens.Engineering.IEngineeringObject.Invoke( System.String name,  System.Collections.Generic.IEnumerable< System.Collections.Generic.KeyValuePair< System.Type, System.Object>> parameters)
             {
                 // The caller's list goes through as given. Its order and its Type keys must match
                 // the target function's signature, because nothing here reorders or converts them.
-                System.Object onj = this.m_InternalAccess.InvokeFunc<System.Object >( name, parameters );
-                return onj;
+                return this.m_InternalAccess.InvokeFunc<System.Object >( name, parameters );
             }
             [SecuritySafeCritical]
             Siemens.Engineering.IEngineeringObject Siemens.Engineering.IEngineeringObject.Create( System.String compositionName,  System.Type type,  System.Collections.Generic.IEnumerable< System.Collections.Generic.KeyValuePair< System.String, System.Object>> parameters)
             {
-                IEngineeringObject onj = this.m_InternalAccess.Create< Siemens.Engineering.IEngineeringObject >( compositionName, type, parameters );
-                return onj;
+                return this.m_InternalAccess.Create< Siemens.Engineering.IEngineeringObject >( compositionName, type, parameters );
             }
             [SecuritySafeCritical]
             System.Collections.Generic.IList< Siemens.Engineering.EngineeringCreationInfo> Siemens.Engineering.IEngineeringObject.GetCreationInfos( System.String compositionName)
             {
-                System.Collections.Generic.IList< EngineeringCreationInfo> onj = this.m_InternalAccess.GetCreationInfos( compositionName );
-                return onj;
+                return this.m_InternalAccess.GetCreationInfos( compositionName );
             }
             /// <summary>
             /// Each of the five parts is a separate remote attribute. Reading all five takes five
@@ -143,8 +133,7 @@ namespace Siemens.Engineering
                 [SecuritySafeCritical]
                 get
                 {
-                    System.UInt32 ret = m_InternalAccess.GetAttribute<System.UInt32 >( "Days" );
-                    return ret;
+                    return m_InternalAccess.GetAttribute<System.UInt32 >( "Days" );
                 }
                 [SecuritySafeCritical]
                 set
@@ -159,8 +148,7 @@ namespace Siemens.Engineering
                 [SecuritySafeCritical]
                 get
                 {
-                    System.UInt32 ret = m_InternalAccess.GetAttribute<System.UInt32 >( "Hours" );
-                    return ret;
+                    return m_InternalAccess.GetAttribute<System.UInt32 >( "Hours" );
                 }
                 [SecuritySafeCritical]
                 set
@@ -173,8 +161,7 @@ namespace Siemens.Engineering
                 [SecuritySafeCritical]
                 get
                 {
-                    System.UInt32 ret = m_InternalAccess.GetAttribute<System.UInt32 >( "Minutes" );
-                    return ret;
+                    return m_InternalAccess.GetAttribute<System.UInt32 >( "Minutes" );
                 }
                 [SecuritySafeCritical]
                 set
@@ -187,8 +174,7 @@ namespace Siemens.Engineering
                 [SecuritySafeCritical]
                 get
                 {
-                    System.UInt32 ret = m_InternalAccess.GetAttribute<System.UInt32 >( "Seconds" );
-                    return ret;
+                    return m_InternalAccess.GetAttribute<System.UInt32 >( "Seconds" );
                 }
                 [SecuritySafeCritical]
                 set
@@ -201,8 +187,7 @@ namespace Siemens.Engineering
                 [SecuritySafeCritical]
                 get
                 {
-                    System.UInt32 ret = m_InternalAccess.GetAttribute<System.UInt32 >( "Ticks" );
-                    return ret;
+                    return m_InternalAccess.GetAttribute<System.UInt32 >( "Ticks" );
                 }
                 [SecuritySafeCritical]
                 set
@@ -215,15 +200,13 @@ namespace Siemens.Engineering
             {
                 // An empty list, not null, marks a call with no arguments.
                 var parameters = new List< System.Collections.Generic.KeyValuePair< System.Type, Object>>();
-                System.Double onj = this.m_InternalAccess.InvokeFunc<System.Double >( "GetDoubleSegmentDuration", parameters );
-                return onj;
+                return this.m_InternalAccess.InvokeFunc<System.Double >( "GetDoubleSegmentDuration", parameters );
             }
             [SecuritySafeCritical]
             public System.String GetStringSegmentDuration()
             {
                 var parameters = new List< System.Collections.Generic.KeyValuePair< System.Type, Object>>();
-                System.String onj = this.m_InternalAccess.InvokeFunc<System.String >( "GetStringSegmentDuration", parameters );
-                return onj;
+                return this.m_InternalAccess.InvokeFunc<System.String >( "GetStringSegmentDuration", parameters );
             }
             /// <summary>
             /// Sends all five parts in one invocation, so they arrive together instead of as five
@@ -241,16 +224,14 @@ namespace Siemens.Engineering
                 parameters.Add(new System.Collections.Generic.KeyValuePair< System.Type, Object>( typeof ( System.UInt32 ), minutes ));
                 parameters.Add(new System.Collections.Generic.KeyValuePair< System.Type, Object>( typeof ( System.UInt32 ), seconds ));
                 parameters.Add(new System.Collections.Generic.KeyValuePair< System.Type, Object>( typeof ( System.UInt32 ), ticks ));
-                System.String onj = this.m_InternalAccess.InvokeFunc<System.String >( "SetSegmentDuration", parameters );
-                return onj;
+                return this.m_InternalAccess.InvokeFunc<System.String >( "SetSegmentDuration", parameters );
             }
             [SecuritySafeCritical]
             public override bool Equals(Object obj)
             {
                 // Equality is decided by the remote layer, not by reference identity of this
                 // wrapper.
-                var ret = m_InternalAccess.RemoteEquals(obj);
-                return ret;
+                return m_InternalAccess.RemoteEquals(obj);
             }
             [SecuritySafeCritical]
             public override int GetHashCode()
@@ -258,16 +239,14 @@ namespace Siemens.Engineering
                 // The hash also comes from the remote layer. It must stay paired with Equals
                 // above, so that objects the remote layer calls equal keep equal hashes in
                 // dictionaries.
-                var ret = m_InternalAccess.RemoteGetHashCode();
-                return ret;
+                return m_InternalAccess.RemoteGetHashCode();
             }
             [SecuritySafeCritical]
             public override string ToString()
             {
                 // The text is the remote full name, so every ToString call, including one made by
                 // a debugger or logger, is a remote call.
-                var ret = m_InternalAccess.GetFullName();
-                return ret;
+                return m_InternalAccess.GetFullName();
             }
         }
     }
@@ -337,8 +316,7 @@ namespace Siemens.Engineering
                 {
                     // The explicit interface members and the public members of the same name make
                     // identical remote calls. Keep both sets in step when changing either one.
-                    var ret = m_InternalAccess.GetParent();
-                    return ret;
+                    return m_InternalAccess.GetParent();
                 }
             }
             int IEngineeringComposition.Count
@@ -346,8 +324,7 @@ namespace Siemens.Engineering
                 [SecuritySafeCritical]
                 get
                 {
-                    var ret = m_InternalAccess.GetCount();
-                    return ret;
+                    return m_InternalAccess.GetCount();
                 }
             }
             bool IEngineeringComposition.IsReadOnly
@@ -355,21 +332,18 @@ namespace Siemens.Engineering
                 [SecuritySafeCritical]
                 get
                 {
-                    var ret = m_InternalAccess.GetIsReadOnly();
-                    return ret;
+                    return m_InternalAccess.GetIsReadOnly();
                 }
             }
             [SecuritySafeCritical]
             bool IEngineeringComposition.Contains( Siemens.Engineering.IEngineeringObject item)
             {
-                var ret = m_InternalAccess.Contains(item);
-                return ret;
+                return m_InternalAccess.Contains(item);
             }
             [SecuritySafeCritical]
             int IEngineeringComposition.IndexOf( Siemens.Engineering.IEngineeringObject item)
             {
-                var ret = m_InternalAccess.IndexOf(item);
-                return ret;
+                return m_InternalAccess.IndexOf(item);
             }
             Siemens.Engineering.IEngineeringObject IEngineeringComposition.this[ int index]
             {
@@ -378,56 +352,48 @@ namespace Siemens.Engineering
                 {
                     // Same remote item as the typed indexer, returned through the untyped
                     // interface.
-                    IEngineeringObject ret = m_InternalAccess.GetItem<IEngineeringObject>(index);
-                    return ret;
+                    return m_InternalAccess.GetItem<IEngineeringObject>(index);
                 }
             }
             [SecuritySafeCritical]
             System.Collections.Generic.IList< Siemens.Engineering.EngineeringInvocationInfo> Siemens.Engineering.IEngineeringComposition.GetInvocationInfos()
             {
-                System.Collections.Generic.IList< EngineeringInvocationInfo> onj = this.m_InternalAccess.GetInvocationInfos();
-                return onj;
+                return this.m_InternalAccess.GetInvocationInfos();
             }
             [SecuritySafeCritical]
             System.Object Siemens.Engineering.IEngineeringComposition.Invoke( System.String name,  System.Collections.Generic.IEnumerable< System.Collections.Generic.KeyValuePair< System.Type, System.Object>> parameters)
             {
-                System.Object onj = this.m_InternalAccess.InvokeFunc<System.Object >( name, parameters );
-                return onj;
+                return this.m_InternalAccess.InvokeFunc<System.Object >( name, parameters );
             }
             [SecuritySafeCritical]
             System.Collections.Generic.IList< Siemens.Engineering.EngineeringCreationInfo> Siemens.Engineering.IEngineeringComposition.GetCreationInfos()
             {
-                System.Collections.Generic.IList< EngineeringCreationInfo> onj = this.m_InternalAccess.GetCreationInfos();
-                return onj;
+                return this.m_InternalAccess.GetCreationInfos();
             }
             [SecuritySafeCritical]
             Siemens.Engineering.IEngineeringObject Siemens.Engineering.IEngineeringComposition.Create( System.Type type,  System.Collections.Generic.IEnumerable< System.Collections.Generic.KeyValuePair< System.String, System.Object>> parameters)
             {
-                IEngineeringObject onj = this.m_InternalAccess.Create< Siemens.Engineering.IEngineeringObject >( type, parameters );
-                return onj;
+                return this.m_InternalAccess.Create< Siemens.Engineering.IEngineeringObject >( type, parameters );
             }
             [SecuritySafeCritical]
             public IEnumerator<Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType> GetEnumerator()
             {
                 // Enumeration is produced by the remote layer, not by a local list.
-                var ret = m_InternalAccess.GetEnumerator<HmiOpcUaAlarmType>();
-                return ret;
+                return m_InternalAccess.GetEnumerator<HmiOpcUaAlarmType>();
             }
             [SecuritySafeCritical]
             IEnumerator IEnumerable.GetEnumerator()
             {
                 // The non-generic path asks for the same typed enumerator, so both forms yield
                 // HmiOpcUaAlarmType items.
-                var ret = m_InternalAccess.GetEnumerator<HmiOpcUaAlarmType>();
-                return ret;
+                return m_InternalAccess.GetEnumerator<HmiOpcUaAlarmType>();
             }
             public IEngineeringObject Parent
             {
                 [SecuritySafeCritical]
                 get
                 {
-                    var ret = m_InternalAccess.GetParent();
-                    return ret;
+                    return m_InternalAccess.GetParent();
                 }
             }
             public int Count
@@ -435,8 +401,7 @@ namespace Siemens.Engineering
                 [SecuritySafeCritical]
                 get
                 {
-                    var ret = m_InternalAccess.GetCount();
-                    return ret;
+                    return m_InternalAccess.GetCount();
                 }
             }
             public bool IsReadOnly
@@ -444,8 +409,7 @@ namespace Siemens.Engineering
                 [SecuritySafeCritical]
                 get
                 {
-                    var ret = m_InternalAccess.GetIsReadOnly();
-                    return ret;
+                    return m_InternalAccess.GetIsReadOnly();
                 }
             }
             public HmiOpcUaAlarmType this[ int index]
@@ -453,21 +417,18 @@ namespace Siemens.Engineering
                 [SecuritySafeCritical]
                 get
                 {
-                    HmiOpcUaAlarmType ret = m_InternalAccess.GetItem<HmiOpcUaAlarmType>(index);
-                    return ret;
+                    return m_InternalAccess.GetItem<HmiOpcUaAlarmType>(index);
                 }
             }
             [SecuritySafeCritical]
             public bool Contains( Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType item)
             {
-                System.Boolean ret = m_InternalAccess.Contains( item );
-                return ret;
+                return m_InternalAccess.Contains( item );
             }
             [SecuritySafeCritical]
             public int IndexOf( Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType item)
             {
-                System.Int32 ret = m_InternalAccess.IndexOf( item );
-                return ret;
+                return m_InternalAccess.IndexOf( item );
             }
             [SecuritySafeCritical]
             public Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType Create(System.String nodeId, System.String connection, System.String name)
@@ -481,8 +442,7 @@ namespace Siemens.Engineering
                 parameters.Add("Name", name);
                 // The concrete type is given explicitly, so the remote layer creates an alarm
                 // type, not any other type the composition might accept.
-                Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType ret = m_InternalAccess.Create< Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType >( typeof ( Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType ), parameters );
-                return ret;
+                return m_InternalAccess.Create< Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType >( typeof ( Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType ), parameters );
             }
             [SecuritySafeCritical]
             public Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType Find(System.String name)
@@ -491,26 +451,22 @@ namespace Siemens.Engineering
                 // The result is whatever that function returns, with no local search.
                 var parameters = new List< System.Collections.Generic.KeyValuePair< System.Type, Object>>();
                 parameters.Add(new System.Collections.Generic.KeyValuePair< System.Type, Object>( typeof ( System.String ), name ));
-                Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType ret = m_InternalAccess.InvokeFunc<Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType >( "Find", parameters );
-                return ret;
+                return m_InternalAccess.InvokeFunc<Siemens.Engineering.HmiUnified.HmiOpcUaAlarm.HmiOpcUaAlarmType >( "Find", parameters );
             }
             [SecuritySafeCritical]
             public override bool Equals(Object obj)
             {
-                var ret = m_InternalAccess.RemoteEquals(obj);
-                return ret;
+                return m_InternalAccess.RemoteEquals(obj);
             }
             [SecuritySafeCritical]
             public override int GetHashCode()
             {
-                var ret = m_InternalAccess.RemoteGetHashCode();
-                return ret;
+                return m_InternalAccess.RemoteGetHashCode();
             }
             [SecuritySafeCritical]
             public override string ToString()
             {
-                var ret = m_InternalAccess.GetFullName();
-                return ret;
+                return m_InternalAccess.GetFullName();
             }
         }
     }
@@ -560,41 +516,35 @@ namespace Siemens.Engineering
             [SecuritySafeCritical]
             Siemens.Engineering.IEngineeringCompositionOrObject Siemens.Engineering.IEngineeringObject.GetComposition( System.String name)
             {
-                Siemens.Engineering.IEngineeringCompositionOrObject onj = this.m_InternalAccess.GetComposition< Siemens.Engineering.IEngineeringCompositionOrObject >( name );
-                return onj;
+                return this.m_InternalAccess.GetComposition< Siemens.Engineering.IEngineeringCompositionOrObject >( name );
             }
             [SecuritySafeCritical]
             System.Collections.Generic.IList< Siemens.Engineering.EngineeringCompositionInfo> Siemens.Engineering.IEngineeringObject.GetCompositionInfos()
             {
-                System.Collections.Generic.IList< EngineeringCompositionInfo> onj = this.m_InternalAccess.GetCompositionInfos();
-                return onj;
+                return this.m_InternalAccess.GetCompositionInfos();
             }
             public IEngineeringObject Parent
             {
                 [SecuritySafeCritical]
                 get
                 {
-                    IEngineeringObject ret = m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
-                    return ret;
+                    return m_InternalAccess.GetComposition<IEngineeringObject>("Parent");
                 }
             }
             [SecuritySafeCritical]
             public System.Object GetAttribute( System.String name)
             {
-                System.Object onj = this.m_InternalAccess.GetAttribute<System.Object >( name );
-                return onj;
+                return this.m_InternalAccess.GetAttribute<System.Object >( name );
             }
             [SecuritySafeCritical]
             public System.Collections.Generic.IList< System.Object> GetAttributes( System.Collections.Generic.IEnumerable< System.String> names)
             {
-                System.Collections.Generic.IList< System.Object> onj = this.m_InternalAccess.GetAttributes( names );
-                return onj;
+                return this.m_InternalAccess.GetAttributes( names );
             }
             [SecuritySafeCritical]
             public System.Collections.Generic.IList< Siemens.Engineering.EngineeringAttributeInfo> GetAttributeInfos()
             {
-                System.Collections.Generic.IList< EngineeringAttributeInfo> onj = this.m_InternalAccess.GetAttributeInfos();
-                return onj;
+                return this.m_InternalAccess.GetAttributeInfos();
             }
             [SecuritySafeCritical]
             public void SetAttribute( System.String name,  System.Object value)
@@ -614,26 +564,22 @@ namespace Siemens.Engineering
             [SecuritySafeCritical]
             System.Collections.Generic.IList< Siemens.Engineering.EngineeringInvocationInfo> Siemens.Engineering.IEngineeringObject.GetInvocationInfos()
             {
-                System.Collections.Generic.IList< EngineeringInvocationInfo> onj = this.m_InternalAccess.GetInvocationInfos();
-                return onj;
+                return this.m_InternalAccess.GetInvocationInfos();
             }
             [SecuritySafeCritical]
             System.Object Siemens.Engineering.IEngineeringObject.Invoke( System.String name,  System.Collections.Generic.IEnumerable< System.Collections.Generic.KeyValuePair< System.Type, System.Object>> parameters)
             {
-                System.Object onj = this.m_InternalAccess.InvokeFunc<System.Object >( name, parameters );
-                return onj;
+                return this.m_InternalAccess.InvokeFunc<System.Object >( name, parameters );
             }
             [SecuritySafeCritical]
             Siemens.Engineering.IEngineeringObject Siemens.Engineering.IEngineeringObject.Create( System.String compositionName,  System.Type type,  System.Collections.Generic.IEnumerable< System.Collections.Generic.KeyValuePair< System.String, System.Object>> parameters)
             {
-                IEngineeringObject onj = this.m_InternalAccess.Create< Siemens.Engineering.IEngineeringObject >( compositionName, type, parameters );
-                return onj;
+                return this.m_InternalAccess.Create< Siemens.Engineering.IEngineeringObject >( compositionName, type, parameters );
             }
             [SecuritySafeCritical]
             System.Collections.Generic.IList< Siemens.Engineering.EngineeringCreationInfo> Siemens.Engineering.IEngineeringObject.GetCreationInfos( System.String compositionName)
             {
-                System.Collections.Generic.IList< EngineeringCreationInfo> onj = this.m_InternalAccess.GetCreationInfos( compositionName );
-                return onj;
+                return this.m_InternalAccess.GetCreationInfos( compositionName );
             }
             public Siemens.Engineering.HmiUnified.HmiTags.HmiSubstituteValueUsage SubstituteValueUsage
             {
@@ -642,8 +588,7 @@ namespace Siemens.Engineering
                 {
                     // The usage enum is read and written as a remote attribute, with no local
                     // validation of the enum value.
-                    var ret = m_InternalAccess.GetAttribute<Siemens.Engineering.HmiUnified.HmiTags.HmiSubstituteValueUsage >( "SubstituteValueUsage" );
-                    return ret;
+                    return m_InternalAccess.GetAttribute<Siemens.Engineering.HmiUnified.HmiTags.HmiSubstituteValueUsage >( "SubstituteValueUsage" );
                 }
                 [SecuritySafeCritical]
                 set
@@ -658,8 +603,7 @@ namespace Siemens.Engineering
                 {
                     // Value is typed as object. Its runtime type is whatever the remote layer
                     // stores, and a write is not converted or checked here.
-                    System.Object ret = m_InternalAccess.GetAttribute<System.Object >( "Value" );
-                    return ret;
+                    return m_InternalAccess.GetAttribute<System.Object >( "Value" );
                 }
                 [SecuritySafeCritical]
                 set
@@ -672,20 +616,17 @@ namespace Siemens.Engineering
             {
                 // Equality, hash and name are all remote calls, and Equals and GetHashCode must
                 // stay paired for hashed collections.
-                var ret = m_InternalAccess.RemoteEquals(obj);
-                return ret;
+                return m_InternalAccess.RemoteEquals(obj);
             }
             [SecuritySafeCritical]
             public override int GetHashCode()
             {
-                var ret = m_InternalAccess.RemoteGetHashCode();
-                return ret;
+                return m_InternalAccess.RemoteGetHashCode();
             }
             [SecuritySafeCritical]
             public override string ToString()
             {
-                var ret = m_InternalAccess.GetFullName();
-                return ret;
+                return m_InternalAccess.GetFullName();
             }
         }
     }

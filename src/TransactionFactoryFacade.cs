@@ -15,17 +15,16 @@ namespace Siemens.Engineering
         [SecurityCritical]
         internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
         {
-            IInternalObjectAccess c;
-            bool e = !(internalAccess == null);
-            if (!e)
+            IInternalObjectAccess facade;
+            if (internalAccess == null)
             {
-                c = null;
+                facade = null;
             }
             else
             {
-                c = new Transaction(internalAccess);
+                facade = new Transaction(internalAccess);
             }
-            return c;
+            return facade;
         }
     }
 }
