@@ -37,12 +37,12 @@ namespace Siemens.Engineering.Private {
 					return default(T);
 				}
 			} else if (m_ObjectFactoryCache.TryGetValue(instanceRepresentation.Type, out ObjectFactory objectFactory)) {
-				return objectFactory(new InternalObjectAccess((LifetimeContractRepresentation<IObjectContract>)lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
+				return objectFactory(new InternalObjectAccess(lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
 			} else if (m_InterfaceFactoryCache.TryGetValue(typeof(T).ToString(), out InterfaceFactory interfaceFactory)) {
-				return interfaceFactory(new InternalObjectAccess((LifetimeContractRepresentation<IObjectContract>)lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
+				return interfaceFactory(new InternalObjectAccess(lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
 			} else {
 				// Unlike the object overload below, the fallback here is the service facade.
-				return EngineeringServiceFactoryFacade.Factory(new InternalObjectAccess((LifetimeContractRepresentation<IObjectContract>)lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
+				return EngineeringServiceFactoryFacade.Factory(new InternalObjectAccess(lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
 			}
 		}
 
@@ -60,11 +60,11 @@ namespace Siemens.Engineering.Private {
 					return default(T);
 				}
 			} else if (m_ObjectFactoryCache.TryGetValue(instanceRepresentation.Type, out ObjectFactory objectFactory)) {
-				return objectFactory(new InternalObjectAccess((LifetimeContractRepresentation<IObjectContract>)lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
+				return objectFactory(new InternalObjectAccess(lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
 			} else if (m_InterfaceFactoryCache.TryGetValue(typeof(T).ToString(), out InterfaceFactory interfaceFactory)) {
-				return interfaceFactory(new InternalObjectAccess((LifetimeContractRepresentation<IObjectContract>)lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
+				return interfaceFactory(new InternalObjectAccess(lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
 			} else {
-				return EngineeringObjectFactoryFacade.Factory(new InternalObjectAccess((LifetimeContractRepresentation<IObjectContract>)lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
+				return EngineeringObjectFactoryFacade.Factory(new InternalObjectAccess(lifetimeContractRepresentation, session, instanceRepresentation.Type)) as T;
 			}
 		}
 

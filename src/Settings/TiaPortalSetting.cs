@@ -134,7 +134,7 @@ namespace Siemens.Engineering.Settings
 			[SecuritySafeCritical]
 			set
 			{
-				this.m_InternalAccess.SetAttribute("Name", (object) value);
+				this.m_InternalAccess.SetAttribute("Name", value);
 			}
 		}
 

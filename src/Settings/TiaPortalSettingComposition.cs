@@ -182,9 +182,9 @@ namespace Siemens.Engineering.Settings
 		{
 			// Parameters are keyed by type, not by name, so their order and types have to match
 			// the remote Find signature.
-			IList<KeyValuePair<Type, object>> parameters = (IList<KeyValuePair<Type, object>>) new List<KeyValuePair<Type, object>>()
+			IList<KeyValuePair<Type, object>> parameters = new List<KeyValuePair<Type, object>>()
 			{
-				new KeyValuePair<Type, object>(typeof (string), (object) name)
+				new KeyValuePair<Type, object>(typeof (string), name)
 			};
 			return this.m_InternalAccess.InvokeFunc<TiaPortalSetting>("Find", parameters);
 		}

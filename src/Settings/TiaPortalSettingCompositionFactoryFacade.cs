@@ -23,7 +23,7 @@ namespace Siemens.Engineering.Settings
 		[SecurityCritical]
 		internal static IInternalCompositionAccess Factory(InternalCompositionAccess internalAccess)
 		{
-			return (IInternalCompositionAccess) new TiaPortalSettingComposition(internalAccess);
+			return new TiaPortalSettingComposition(internalAccess);
 		}
 	}
 }

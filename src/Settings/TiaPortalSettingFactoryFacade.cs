@@ -23,7 +23,7 @@ namespace Siemens.Engineering.Settings
 		[SecurityCritical]
 		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
 		{
-			return internalAccess != null ? (IInternalObjectAccess) new TiaPortalSetting(internalAccess) : (IInternalObjectAccess) null;
+			return internalAccess != null ? new TiaPortalSetting(internalAccess) : null;
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace Siemens.Engineering.Settings
 		[SecurityCritical]
 		internal static IInternalObjectAccess Factory(InternalObjectAccess internalAccess)
 		{
-			return internalAccess != null ? (IInternalObjectAccess) new TiaPortalSettingsFolder(internalAccess) : (IInternalObjectAccess) null;
+			return internalAccess != null ? new TiaPortalSettingsFolder(internalAccess) : null;
 		}
 	}
 }
