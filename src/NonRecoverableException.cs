@@ -141,10 +141,10 @@ namespace Siemens.Engineering
                 if (m_Message == null)
                 {
                     m_Message = m_MessageData.Text ?? string.Empty;
-                    string text = m_MessageData.DetailText;
-                    if (text != null)
+                    string detailText = m_MessageData.DetailText;
+                    if (detailText != null)
                     {
-                        m_Message += Environment.NewLine + text;
+                        m_Message += Environment.NewLine + detailText;
                     }
 
                     if (m_DetailMessageData != null)
@@ -152,10 +152,10 @@ namespace Siemens.Engineering
                         foreach (var msgData in m_DetailMessageData)
                         {
                             m_Message = m_Message + Environment.NewLine + Environment.NewLine + (msgData.Text ?? string.Empty);
-                            text = msgData.DetailText;
-                            if (text != null)
+                            detailText = msgData.DetailText;
+                            if (detailText != null)
                             {
-                                m_Message += Environment.NewLine + text;
+                                m_Message += Environment.NewLine + detailText;
                             }
                         }
                     }

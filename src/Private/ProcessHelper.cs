@@ -177,7 +177,7 @@ internal sealed class ProcessHelper : EventWaitHandle
 		{
 			// The handle is opened before the timer starts so the first tick already has it;
 			// failure leaves no timer running.
-			m_Handle = OpenProcess(4096u, bInheritHandle: false, process.Id);
+			m_Handle = OpenProcess(s_ProcessQueryLimitedInformation, bInheritHandle: false, process.Id);
 			// Read immediately after the call so no other call can overwrite the error code.
 			int lastWin32Error = Marshal.GetLastWin32Error();
 			if (m_Handle == IntPtr.Zero)
@@ -266,18 +266,18 @@ internal sealed class ProcessHelper : EventWaitHandle
 				// written length.
 				StringBuilder stringBuilder = new StringBuilder(1024);
 				int size = stringBuilder.Capacity;
-				bool flag = QueryFullProcessImageName(m_Handle, 0u, stringBuilder, ref size);
+				bool succeeded = QueryFullProcessImageName(m_Handle, 0u, stringBuilder, ref size);
 				int lastWin32Error = Marshal.GetLastWin32Error();
-				if (flag)
+				if (succeeded)
 				{
-					string text = stringBuilder.ToString();
+					string fileName = stringBuilder.ToString();
 					// The queried path can name a file that no longer exists; the main module path
 					// is used instead.
-					if (!System.IO.File.Exists(text))
+					if (!System.IO.File.Exists(fileName))
 					{
-						text = m_Process.MainModule.FileName;
+						fileName = m_Process.MainModule.FileName;
 					}
-					return text;
+					return fileName;
 				}
 				throw new NotSupportedException(string.Format("The process '{0}' is not accessable", m_Id), new Win32Exception(lastWin32Error));
 			}
@@ -295,7 +295,7 @@ internal sealed class ProcessHelper : EventWaitHandle
 		{
 			// A missing handle or a failed query counts as exited, so only a confirmed running
 			// code returns false.
-			if (m_Handle != IntPtr.Zero && GetExitCodeProcess(m_Handle, out var dwExitCode) && dwExitCode == 259)
+			if (m_Handle != IntPtr.Zero && GetExitCodeProcess(m_Handle, out var dwExitCode) && dwExitCode == s_StillActive)
 			{
 				return false;
 			}
