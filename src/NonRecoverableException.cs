@@ -59,12 +59,12 @@ namespace Siemens.Engineering
                 m_MessageData = new ExceptionMessageData(text, -1, -1);
                 if (detailTexts != null && detailTexts.Length != 0)
                 {
-                    List<ExceptionMessageData> v = new List<ExceptionMessageData>(detailTexts.Length);
-                    foreach (string dt in detailTexts)
+                    List<ExceptionMessageData> detailMessageData = new List<ExceptionMessageData>(detailTexts.Length);
+                    foreach (string detailText in detailTexts)
                     {
-                        v.Add(new ExceptionMessageData(dt, -1, -1));
+                        detailMessageData.Add(new ExceptionMessageData(detailText, -1, -1));
                     }
-                    m_DetailMessageData = v.ToArray();
+                    m_DetailMessageData = detailMessageData.ToArray();
                 }
             }
         }

@@ -77,9 +77,9 @@ namespace Siemens.Engineering
 			if (detailTexts != null && detailTexts.Length != 0)
 			{
 			    var list = new List<ExceptionMessageData>(detailTexts.Length);
-			    foreach (var x in detailTexts)
+			    foreach (var detailText in detailTexts)
 			    {
-			        list.Add(new ExceptionMessageData(x, -1, -1));
+			        list.Add(new ExceptionMessageData(detailText, -1, -1));
 			    }
 			    m_DetailMessageData = list.ToArray();
 			}

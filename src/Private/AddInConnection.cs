@@ -174,12 +174,12 @@ namespace Siemens.Engineering.Private
                     methodParams = new object[0];
                 }
                 List<object> objectList = new List<object>(methodParams.Length);
-                foreach (object o in methodParams)
+                foreach (object methodParam in methodParams)
                 {
                     // Each argument is converted from its contract form into a view object before
                     // the dynamic call. This needs m_Session, which Initialize sets, so Invoke
                     // before Initialize fails.
-                    objectList.Add(m_Session.ContractToView(o));
+                    objectList.Add(m_Session.ContractToView(methodParam));
                 }
                 // A timeout of -1 means wait forever, and the diagnostic flag is false only in
                 // that case.
