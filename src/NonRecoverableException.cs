@@ -59,12 +59,12 @@ namespace Siemens.Engineering
                 m_MessageData = new ExceptionMessageData(text, -1, -1);
                 if (detailTexts != null && detailTexts.Length != 0)
                 {
-                    List<ExceptionMessageData> v = new List<ExceptionMessageData>(detailTexts.Length);
-                    foreach (string dt in detailTexts)
+                    List<ExceptionMessageData> detailMessageData = new List<ExceptionMessageData>(detailTexts.Length);
+                    foreach (string detailText in detailTexts)
                     {
-                        v.Add(new ExceptionMessageData(dt, -1, -1));
+                        detailMessageData.Add(new ExceptionMessageData(detailText, -1, -1));
                     }
-                    m_DetailMessageData = v.ToArray();
+                    m_DetailMessageData = detailMessageData.ToArray();
                 }
             }
         }
@@ -141,10 +141,10 @@ namespace Siemens.Engineering
                 if (m_Message == null)
                 {
                     m_Message = m_MessageData.Text ?? string.Empty;
-                    string text = m_MessageData.DetailText;
-                    if (text != null)
+                    string detailText = m_MessageData.DetailText;
+                    if (detailText != null)
                     {
-                        m_Message += Environment.NewLine + text;
+                        m_Message += Environment.NewLine + detailText;
                     }
 
                     if (m_DetailMessageData != null)
@@ -152,10 +152,10 @@ namespace Siemens.Engineering
                         foreach (var msgData in m_DetailMessageData)
                         {
                             m_Message = m_Message + Environment.NewLine + Environment.NewLine + (msgData.Text ?? string.Empty);
-                            text = msgData.DetailText;
-                            if (text != null)
+                            detailText = msgData.DetailText;
+                            if (detailText != null)
                             {
-                                m_Message += Environment.NewLine + text;
+                                m_Message += Environment.NewLine + detailText;
                             }
                         }
                     }
