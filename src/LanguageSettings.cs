@@ -255,6 +255,7 @@ namespace Siemens.Engineering
     /// EngineeringTargetInvocationException so it can be caught along with the other invocation
     /// errors.
     /// </summary>
+    [Serializable]
     [DebuggerNonUserCode()]
     [SecuritySafeCritical()]
     public class LicenseNotFoundException : EngineeringTargetInvocationException
@@ -341,6 +342,7 @@ namespace Siemens.Engineering
     /// Raised when required products are missing. It shares its base with LicenseNotFoundException
     /// so both can be caught together.
     /// </summary>
+    [Serializable]
     [DebuggerNonUserCode()]
     [SecuritySafeCritical()]
     public class MissingProductsException : EngineeringTargetInvocationException

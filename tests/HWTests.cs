@@ -38,11 +38,13 @@ namespace Siemens.Engineering.Tests
 
                     NetworkInterface networkInterface = item.GetService<NetworkInterface>();
                     Assert.IsType<NetworkInterface>(networkInterface);
+                    Assert.IsType<NetworkPort>(item.GetService<NetworkPort>());
 
                     Subnet subnet = project.Subnets.Create("System:Subnet.Ethernet", "PN/IE_1");
                     Assert.IsType<Subnet>(subnet);
                     Assert.Equal("PN/IE_1", subnet.Name);
                     Assert.Equal("PN/IE_1", project.Subnets.Find("PN/IE_1").Name);
+                    Assert.IsType<MrpDomainOwner>(subnet.GetService<MrpDomainOwner>());
 
                     var nodeParameters = new[] { new KeyValuePair<string, object>("Name", "PROFINET interface_1") };
                     ((IEngineeringComposition)networkInterface.Nodes).Create(typeof(Node), nodeParameters);

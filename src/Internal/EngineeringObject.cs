@@ -121,7 +121,7 @@ namespace Siemens.Engineering.Internal
         [SecuritySafeCritical]
         void IEngineeringObject.SetAttributes(IEnumerable<KeyValuePair<string, object>> attributes, AttributeDelegate errorHandler)
         {
-            m_InternalAccess.SetAttributes(attributes);
+            m_InternalAccess.SetAttributes(attributes, errorHandler);
         }
         #endregion
 

@@ -60,11 +60,14 @@ namespace Siemens.Engineering.Private
                         {
                             return;
                         }
+                        // On timeout the callback service is withdrawn and m_AppToPortal is
+                        // cleared, so Initialize fails its null check.
                         if (m_PortalToAppService != null)
                         {
                             m_PortalToAppService.Dispose();
                             m_PortalToAppService = null;
                         }
+                        m_AppToPortal = null;
                     }
                     finally
                     {

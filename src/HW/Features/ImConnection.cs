@@ -29,7 +29,7 @@ namespace Siemens.Engineering.HW.Features
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class ImConnection : DeviceItemFeature, IInternalObjectAccess
+    public sealed class ImConnection : DeviceItemFeature, IEngineeringService, IInternalObjectAccess
     {
         /// <summary>
         /// The base class is given the same access object. This field keeps a typed copy for the

@@ -28,7 +28,7 @@ namespace Siemens.Engineering.HW.Features
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class ModuleDescriptionUpdater : DeviceItemFeature, IInternalObjectAccess
+    public sealed class ModuleDescriptionUpdater : DeviceItemFeature, IEngineeringService, IInternalObjectAccess
     {
         [SecurityCritical]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

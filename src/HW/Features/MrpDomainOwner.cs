@@ -122,7 +122,7 @@ namespace Siemens.Engineering.HW.Features
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class MrpDomainOwner : SubnetFeature, IInternalObjectAccess
+    public sealed class MrpDomainOwner : SubnetFeature, IEngineeringService, IInternalObjectAccess
     {
         /// <summary>
         /// A second copy of the access object, separate from the private field in SubnetFeature.

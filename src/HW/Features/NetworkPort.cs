@@ -28,7 +28,7 @@ namespace Siemens.Engineering.HW.Features
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerNonUserCode]
-    public sealed class NetworkPort : DeviceItemFeature, IInternalObjectAccess
+    public sealed class NetworkPort : DeviceItemFeature, IEngineeringService, IInternalObjectAccess
     {
         [SecurityCritical]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
