@@ -142,7 +142,7 @@ namespace Siemens.Engineering.Private
             }
 
             // return result
-            object contractFunctionResult = functionResult;
+            object contractFunctionResult = m_Session.ViewToContract(functionResult);
 
             // Null when no delegate is set or the list is empty.
             return contractFunctionResult;
