@@ -24,6 +24,8 @@ namespace Siemens.Engineering.Tests
             };
             using (Process suite = Process.Start(startInfo))
             {
+                // Its first line says it serves; until it has started, its image can still be the starting runtime's.
+                suite.StandardOutput.ReadLine();
                 using (TiaPortal tiaPortal = TiaPortal.GetProcess(suite.Id, 30000).Attach())
                 {
                     tiaPortal.Projects.Create(CoreTests.NewFolder(), "ForAddIn");

@@ -23,6 +23,11 @@
 #include <mono/metadata/debug-helpers.h>
 #include <mono/metadata/object.h>
 
+/* Exported by the runtime but not in its installed headers. A P/Invoke runs native code in a GC-safe
+ * region; calls back into the runtime must leave it first, or a contended runtime lock aborts. */
+void *mono_threads_enter_gc_unsafe_region(void **stackdata);
+void mono_threads_exit_gc_unsafe_region(void *cookie, void **stackdata);
+
 typedef int BOOL;
 typedef uint32_t DWORD;
 typedef void *HANDLE;
@@ -185,6 +190,7 @@ static MonoMethod *find_wait(void)
 
 static DWORD wait_handles(DWORD count, HANDLE *handles, BOOL all, DWORD ms)
 {
+	void *stackdata, *cookie = mono_threads_enter_gc_unsafe_region(&stackdata);
 	MonoMethod *method = find_wait();
 	MonoObject *ret, *exc = NULL;
 	int n = count, timeout = ms == INFINITE ? -1 : ms > INT_MAX ? INT_MAX : (int)ms;
@@ -193,11 +199,13 @@ static DWORD wait_handles(DWORD count, HANDLE *handles, BOOL all, DWORD ms)
 	DWORD r;
 
 	if (!method) {
+		mono_threads_exit_gc_unsafe_region(cookie, &stackdata);
 		errno = ERROR_INVALID_FUNCTION;
 		return WAIT_FAILED;
 	}
 	ret = mono_runtime_invoke(method, NULL, args, &exc);
 	r = exc || !ret ? WAIT_FAILED : *(DWORD *)mono_object_unbox(ret);
+	mono_threads_exit_gc_unsafe_region(cookie, &stackdata);
 	if (r == WAIT_FAILED)
 		errno = ERROR_INVALID_HANDLE;
 	return r;
